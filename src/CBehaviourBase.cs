@@ -1,0 +1,9 @@
+using UnityDependence;
+using UnityEngine;
+
+/// <summary>
+/// An abstract base type with no members.
+/// </summary>
+public abstract class CBehaviourBase
+{
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+/// <summary>
+/// A MonoBehaviour with no behaviour of its own yet.
+/// </summary>
+public class CCharacterBehaviour : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}

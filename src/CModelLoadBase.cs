@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty implementation of IModelLoad.
+/// </summary>
+public class CModelLoadBase : IModelLoad
+{
+    
+}

@@ -1,0 +1,20 @@
+using UnityDependence;
+using UnityEngine;
+
+/// <summary>
+/// A MonoBehaviour with no behaviour of its own yet.
+/// </summary>
+public class CPlayerBehaviour : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}

@@ -1,0 +1,9 @@
+public enum ComposeType
+{
+    SkillWarrior = 1,
+    SkillMaster,
+    SkillTaoist,
+    MagicMark,
+    Activity,
+    Other,
+}

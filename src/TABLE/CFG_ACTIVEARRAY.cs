@@ -1,0 +1,66 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace TABLE {
+
+  /// <summary>
+  /// The whole activity table: a list of CFG_ACTIVE rows under field 4.
+  /// </summary>
+  public sealed class CFG_ACTIVEARRAY : pb::IMessage {
+    private readonly pbc::RepeatedField<global::TABLE.CFG_ACTIVE> rows_ = new pbc::RepeatedField<global::TABLE.CFG_ACTIVE>();
+    private static readonly pb::MessageParser<CFG_ACTIVEARRAY> _parser = new pb::MessageParser<CFG_ACTIVEARRAY>(() => new CFG_ACTIVEARRAY());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CFG_ACTIVEARRAY> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      // Each row is written as its own length-delimited entry with tag 34, which is (4 << 3) | 2.
+      rows_.WriteTo(output, _repeated_rows_codec);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += rows_.CalculateSize(_repeated_rows_codec);
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      // Unknown tags are skipped. Rows are appended in stream order, so calling this on a
+      // non-empty instance adds to the existing rows.
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 34: {
+            rows_.AddEntriesFrom(input, _repeated_rows_codec);
+            break;
+          }
+        }
+      }
+    }
+
+    /// <summary>
+    /// Read-only reference, but the list itself can be changed.
+    /// </summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::TABLE.CFG_ACTIVE> Rows {
+      get { return rows_; }
+    }
+
+    /// <summary>Field number for the "Rows" field.</summary>
+    public const int RowsFieldNumber = 4;
+    private static readonly pb::FieldCodec<global::TABLE.CFG_ACTIVE> _repeated_rows_codec
+        = pb::FieldCodec.ForMessage(34, global::TABLE.CFG_ACTIVE.Parser);
+  }
+
+}
+
+#endregion Designer generated code
