@@ -5,18 +5,9 @@ using FightV2;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using TABLE;
-using UnityDependence;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
-
-public enum EMAvatarType 
-{
-    None = -1,
-    NPC,
-    Player,
-    Monster 
-}
 
 /// <summary>
 /// The self-referencing type parameter lets each subclass cast FSM to CFSM of its own type when it

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Google.Protobuf;
 using TABLE;
-using UnityDependence;
 using UnityEngine;
 
 public class CAvatarBuff

@@ -1,4 +1,3 @@
-using UnityDependence;
 using UnityEngine;
 
 /// <summary>

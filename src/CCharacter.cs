@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using static RoleV2;
+using RoleV2;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine;
 using System;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using UnityDependence;
-using LuaFramework;
 
 public class CClientConfig : CSingletonBase<CClientConfig>
 {

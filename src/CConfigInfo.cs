@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System;
-using Skill;
 using RoleV2;
 using UnityEngine;
 using System.Linq;

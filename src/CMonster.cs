@@ -1,6 +1,6 @@
 using TABLE;
 using UnityEngine;
-using static MapV2;
+using MapV2;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.AddressableAssets;
 

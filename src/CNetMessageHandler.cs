@@ -44,6 +44,11 @@ public class CNetMessageHandler : Singleton<CNetMessageHandler>
         }
     }
 
+    public void AddMessageParser(uint messageID, MessageParser parser, System.Action<IMessage, object> action)
+    {
+        AddMessageParser((int)messageID, parser, action);
+    }
+
     /// <summary>
     /// Drops the whole entry once the last callback is gone, so a later Add can install a new
     /// parser.
@@ -59,6 +64,11 @@ public class CNetMessageHandler : Singleton<CNetMessageHandler>
         }
         else
             CLog.Log("没有注册对应消息:" + ((EMServerEventID)messageID).ToString() + "    " + messageID.ToString());
+    }
+
+    public void RemoveMessageParser(uint messageID, System.Action<IMessage, object> msgHandlerAction)
+    {
+        RemoveMessageParser((int)messageID, msgHandlerAction);
     }
 
     /// <summary>

@@ -1,6 +1,6 @@
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine;
-using static MapV2;
+using MapV2;
 using UnityEngine.AddressableAssets;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using ResoureceManager;
 using System.Collections.Generic;
 using UnityEngine;
 

@@ -1,5 +1,5 @@
 /// <summary>
-/// These identifiers run without gaps from 1 to 19. A new one should take the next number so that
+/// These identifiers run without gaps from 1 to 20. A new one should take the next number so that
 /// no value is duplicated.
 /// </summary>
 public enum EMRedPointEventID
@@ -23,4 +23,5 @@ public enum EMRedPointEventID
     RedpointGoldReward = 17,
     RedpointDailyTask = 18,
     RedpointFreeBox = 19,
+    EventUIClosedDestroy = 20,
 }

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using UnityEditor;
 using UnityEngine;
-using UnityEditor.AddressableAssets;
 using UnityEditor.AddressableAssets.Settings;
-using UnityEditor.AddressableAssets.Settings.GroupSchemas;
 #if WECHAT_PROJECT
 using WeChatWASM;
 #endif
@@ -71,7 +69,7 @@ public class ExportBasePackageWindow : EditorWindow
                     string path = entry.AssetPath;
                     if (!path.Contains("Art/BaseAssets"))
                         continue;
-                    outputMain.Add(path.Substring("Art/".Length));
+                    outputMain.Add(path.Substring(path.IndexOf("Art/BaseAssets") + "Art/".Length));
                 }
             }
             

@@ -1,4 +1,3 @@
-using ASpeedGame.Data.Award;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,12 +5,7 @@ using UnityEngine;
 using BagV2;
 using Google.Protobuf.Collections;
 using Network;
-using Module.Log;
 using RoleintensifyV2;
-using ProtoBuf;
-using Global;
-using GAME;
-using Thor.UI;
 
 [ProtoclAttribute]
 public class Protocl_Bag : Protocl_BagBase

@@ -2,34 +2,17 @@ using UnityEngine;
 
 using Google.Protobuf.Collections;
 using ChatV2;
-using Global;
-using PetV2;
 using Network;
-using AccountV2;
-using WorldMapV2;
-using Effect;
-using ProtoBuf;
 using FightV2;
 using BagV2;
 
-using CSV;
 using RoleV2;
 using TABLE;
 using VipV2;
-using ServerListV2;
-using TalentV2;
-using TreasureMapV2;
 using WingV2;
 using BossV2;
 using RankV2;
-using Guide;
-using CatchPetV2;
 using UnityEngine.UI;
-using DataStruct;
-using Newbieprocess;
-using OffLineArenaV2;
-using SystemDataV2;
-using Thor.UI;
 
 [ProtoclAttribute]
 public class Protocl_Boss : Protocl_BossBase
@@ -80,7 +63,7 @@ public class Protocl_Boss : Protocl_BossBase
     {
         BossV2.ReqSpeedKillBoss info = new BossV2.ReqSpeedKillBoss();
         info.BossId = bossID;
-        Network.CNetwork.Instance.SendToServer((int)Network.MSG_TYPE.REQ_SPEED_KILL_BOSS, info);
+        CNetwork.Instance.SendToServer((int)Network.MSG_TYPE.REQ_SPEED_KILL_BOSS, info);
     }
 
     public override void ClearData()

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Google.Protobuf.Collections;
 using Network;
-using LogicInterface;
 using BufferV2;
 using FightV2;
 

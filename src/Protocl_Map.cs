@@ -1,4 +1,3 @@
-using ExcelConfig;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using UnityEngine;

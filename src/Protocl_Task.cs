@@ -76,7 +76,7 @@ public class Protocl_Task : Protocl_TaskBase
     {
         var SendData = new TaskV2.OpenPanelInfoRequest();
 		SendData.Type = type ;
-		CNetwork.Instance.SendToServer ((ushort)TaskV2.MessageId.ReqOpenPanelInfo, SendData);
+		CNetwork.Instance.SendToServer ((int)TaskV2.MessageId.ReqOpenPanelInfo, SendData);
     }
 
     /// <summary>
@@ -89,7 +89,7 @@ public class Protocl_Task : Protocl_TaskBase
         var SendData = new TaskV2.SubmitTaskRequest();
 		SendData.TaskId = taskId;
 		SendData.TaskValue = taskValue;
-		CNetwork.Instance.SendToServer ((ushort)TaskV2.MessageId.ReqSubmitTask, SendData);
+		CNetwork.Instance.SendToServer ((int)TaskV2.MessageId.ReqSubmitTask, SendData);
     }
 
     /// <summary>
@@ -111,7 +111,7 @@ public class Protocl_Task : Protocl_TaskBase
     {
         var SendData = new ActiveV2.GetActiveRewardRequest();
 		SendData.Id = activeRewardId;
-		CNetwork.Instance.SendToServer ((ushort)ActiveV2.MessageId.ReqGetActiveRewards, SendData);
+		CNetwork.Instance.SendToServer ((int)ActiveV2.MessageId.ReqGetActiveRewards, SendData);
     }
 
     /// <summary>
@@ -121,7 +121,7 @@ public class Protocl_Task : Protocl_TaskBase
     {
         var SendData = new ActiveV2.GetActiveCompleteRequest();
 		SendData.Id = activeId;
-		CNetwork.Instance.SendToServer ((ushort)ActiveV2.MessageId.ReqGetActiveComplete, SendData);
+		CNetwork.Instance.SendToServer ((int)ActiveV2.MessageId.ReqGetActiveComplete, SendData);
     }
 
     /// <summary>
@@ -131,6 +131,6 @@ public class Protocl_Task : Protocl_TaskBase
     {
         // This request carries no body.
         IMessage SendData = null;
-		CNetwork.Instance.SendToServer ((ushort)ActiveV2.MessageId.ReqGetAllActiveInfo, SendData);
+		CNetwork.Instance.SendToServer ((int)ActiveV2.MessageId.ReqGetAllActiveInfo, SendData);
     }
 }

@@ -77,7 +77,7 @@ public class Protocl_User : Protocl_UserBase
     {
         var SendData = new PlayV2.CommonInfo();
 		SendData.Type = type ;
-		CNetwork.Instance.SendToServer ((ushort)PlayV2.MessageId.ReqCommon, SendData);
+		CNetwork.Instance.SendToServer ((int)PlayV2.MessageId.ReqCommon, SendData);
     }
 
     public override void ClearData()

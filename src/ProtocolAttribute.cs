@@ -16,6 +16,13 @@ public class ProtoclAttribute : System.Attribute
         // GetType() gives the attribute's own type, not the type of the class it marks.
         ProtoclType = GetType();
     }
+
+    /// <summary>
+    /// The form the protocol classes are marked with: name, description and module number.
+    /// </summary>
+    public ProtoclAttribute(string name, string desc, int module) : this()
+    {
+    }
 }
 
 

@@ -1,4 +1,3 @@
-using Protocol;
 using ProtoTable;
 using TABLE;
 using UnityEngine;

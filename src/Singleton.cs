@@ -21,6 +21,11 @@ public class Singleton<T>
             return m_instance;
         }
     }
+    public static T GetInstance()
+    {
+        return Instance;
+    }
+
     protected virtual void InitData()
     {
     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using TABLE;
-using Account;
 using UnityEngine.Events;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Google.Protobuf.Protocol;
 using OurEvents;
 using UnityEngine;
 using UnityEngine.UI;

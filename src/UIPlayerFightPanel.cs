@@ -1,5 +1,4 @@
 using System.Collections;
-using Google.Protobuf.Protocol;
 using OurEvents;
 using UnityEngine;
 using UnityEngine.Networking;

@@ -1,5 +1,4 @@
 using System;
-using Google.Protobuf.Protocol;
 using OurEvents;
 using UnityEngine;
 using UnityEngine.UI;

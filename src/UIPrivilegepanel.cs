@@ -1,4 +1,3 @@
-using Google.Protobuf.Protocol;
 using OurEvents;
 using UnityEngine;
 using UnityEngine.UI;

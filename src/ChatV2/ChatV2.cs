@@ -8,7 +8,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using stu = Google.Protobuf.Collections;
 using msk = Google.Protobuf;
-using mgsi = pbc::MapField<string, int>;
+using mgsi = Google.Protobuf.Collections.MapField<string, int>;
 namespace ChatV2
 {
     /// <summary>

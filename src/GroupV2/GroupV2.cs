@@ -381,15 +381,15 @@ namespace GroupV2 {
     /// Tag 10 is field 1 with wire type 2. Each element is written as its own length-prefixed entry
     /// under this tag.
     /// </summary>
-    private static readonly pb::FieldCodec<global::GroupV2.GroupInfo> _repeated_groups_codec
-        = pb::FieldCodec.ForMessage(10, global::GroupV2.GroupInfo.Parser);
+    private static readonly pb::FieldCodec<global::ShareGroupV2.GroupInfo> _repeated_groups_codec
+        = pb::FieldCodec.ForMessage(10, global::ShareGroupV2.GroupInfo.Parser);
     /// <summary>
     /// The list is readonly and created once, so Groups is never null. Callers fill it through Add
     /// or Clear, not by assignment.
     /// </summary>
-    private readonly pbc::RepeatedField<global::GroupV2.GroupInfo> groups_ = new pbc::RepeatedField<global::GroupV2.GroupInfo>();
+    private readonly pbc::RepeatedField<global::ShareGroupV2.GroupInfo> groups_ = new pbc::RepeatedField<global::ShareGroupV2.GroupInfo>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::GroupV2.GroupInfo> Groups {
+    public pbc::RepeatedField<global::ShareGroupV2.GroupInfo> Groups {
       get { return groups_; }
     }
 

@@ -473,14 +473,14 @@ namespace MapV2 {
     /// Field number for the "servants" field.
     /// </summary>
     public const int ServantsFieldNumber = 33;
-    private static readonly pb::FieldCodec<global::ResServantInfo> _repeated_servants_codec
-        = pb::FieldCodec.ForMessage(266, global::ResServantInfo.Parser);
-    private readonly pbc::RepeatedField<global::ResServantInfo> servants_ = new pbc::RepeatedField<global::ResServantInfo>();
+    private static readonly pb::FieldCodec<global::MapV2.ResServantInfo> _repeated_servants_codec
+        = pb::FieldCodec.ForMessage(266, global::MapV2.ResServantInfo.Parser);
+    private readonly pbc::RepeatedField<global::MapV2.ResServantInfo> servants_ = new pbc::RepeatedField<global::MapV2.ResServantInfo>();
     /// <summary>
     /// 仆人列表
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::ResServantInfo> Servants {
+    public pbc::RepeatedField<global::MapV2.ResServantInfo> Servants {
       get { return servants_; }
     }
 

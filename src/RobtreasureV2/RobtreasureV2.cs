@@ -101,11 +101,11 @@ public sealed class ResRobFiveTimes : pb::IMessage {
   public static pb::MessageParser<ResRobFiveTimes> Parser { get { return _parser; } }
 
   public const int RewardListFieldNumber = 1;
-  private static readonly pb::FieldCodec<global::FakeRewardInfo> _repeated_rewardList_codec
-      = pb::FieldCodec.ForMessage(10, global::FakeRewardInfo.Parser);
-  private readonly pbc::RepeatedField<global::FakeRewardInfo> rewardList_ = new pbc::RepeatedField<global::FakeRewardInfo>();
+  private static readonly pb::FieldCodec<global::RobtreasureV2.FakeRewardInfo> _repeated_rewardList_codec
+      = pb::FieldCodec.ForMessage(10, global::RobtreasureV2.FakeRewardInfo.Parser);
+  private readonly pbc::RepeatedField<global::RobtreasureV2.FakeRewardInfo> rewardList_ = new pbc::RepeatedField<global::RobtreasureV2.FakeRewardInfo>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public pbc::RepeatedField<global::FakeRewardInfo> RewardList {
+  public pbc::RepeatedField<global::RobtreasureV2.FakeRewardInfo> RewardList {
     // The list has no setter, so callers fill or clear this instance. MergeFrom appends to
     // whatever the list already holds, so parsing into a reused message accumulates rewards.
     get { return rewardList_; }
@@ -269,20 +269,20 @@ public sealed class ResOneKeyRobTreasure : pb::IMessage {
   }
 
   public const int BasicRewardFieldNumber = 4;
-  private static readonly pb::FieldCodec<global::RewardInfo> _repeated_basicReward_codec
-      = pb::FieldCodec.ForMessage(34, global::RewardInfo.Parser);
-  private readonly pbc::RepeatedField<global::RewardInfo> basicReward_ = new pbc::RepeatedField<global::RewardInfo>();
+  private static readonly pb::FieldCodec<global::RobtreasureV2.RewardInfo> _repeated_basicReward_codec
+      = pb::FieldCodec.ForMessage(34, global::RobtreasureV2.RewardInfo.Parser);
+  private readonly pbc::RepeatedField<global::RobtreasureV2.RewardInfo> basicReward_ = new pbc::RepeatedField<global::RobtreasureV2.RewardInfo>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public pbc::RepeatedField<global::RewardInfo> BasicReward {
+  public pbc::RepeatedField<global::RobtreasureV2.RewardInfo> BasicReward {
     get { return basicReward_; }
   }
 
   public const int RewardListFieldNumber = 5;
-  private static readonly pb::FieldCodec<global::RewardInfo> _repeated_rewardList_codec
-      = pb::FieldCodec.ForMessage(42, global::RewardInfo.Parser);
-  private readonly pbc::RepeatedField<global::RewardInfo> rewardList_ = new pbc::RepeatedField<global::RewardInfo>();
+  private static readonly pb::FieldCodec<global::RobtreasureV2.RewardInfo> _repeated_rewardList_codec
+      = pb::FieldCodec.ForMessage(42, global::RobtreasureV2.RewardInfo.Parser);
+  private readonly pbc::RepeatedField<global::RobtreasureV2.RewardInfo> rewardList_ = new pbc::RepeatedField<global::RobtreasureV2.RewardInfo>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public pbc::RepeatedField<global::RewardInfo> RewardList {
+  public pbc::RepeatedField<global::RobtreasureV2.RewardInfo> RewardList {
     get { return rewardList_; }
   }
 
@@ -624,9 +624,9 @@ public sealed class ResLingBaoChange : pb::IMessage {
   }
 
   public const int LingBaoInfoFieldNumber = 3;
-  private global::LingBaoInfo lingBaoInfo_;
+  private global::RobtreasureV2.LingBaoInfo lingBaoInfo_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public global::LingBaoInfo LingBaoInfo {
+  public global::RobtreasureV2.LingBaoInfo LingBaoInfo {
     get { return lingBaoInfo_; }
     set {
       lingBaoInfo_ = value;
@@ -690,7 +690,7 @@ public sealed class ResLingBaoChange : pb::IMessage {
           // first instance instead of replacing it. If the field never arrives, the property stays
           // null and readers must check for that.
           if (lingBaoInfo_ == null) {
-            LingBaoInfo = new global::LingBaoInfo();
+            LingBaoInfo = new global::RobtreasureV2.LingBaoInfo();
           }
           input.ReadMessage(LingBaoInfo);
           break;
@@ -823,9 +823,9 @@ public sealed class ResLingBaoInfo : pb::IMessage {
   }
 
   public const int LingBaoInfoFieldNumber = 3;
-  private global::LingBaoInfo lingBaoInfo_;
+  private global::RobtreasureV2.LingBaoInfo lingBaoInfo_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public global::LingBaoInfo LingBaoInfo {
+  public global::RobtreasureV2.LingBaoInfo LingBaoInfo {
     get { return lingBaoInfo_; }
     set {
       lingBaoInfo_ = value;
@@ -881,7 +881,7 @@ public sealed class ResLingBaoInfo : pb::IMessage {
         }
         case 26: {
           if (lingBaoInfo_ == null) {
-            LingBaoInfo = new global::LingBaoInfo();
+            LingBaoInfo = new global::RobtreasureV2.LingBaoInfo();
           }
           input.ReadMessage(LingBaoInfo);
           break;
@@ -920,9 +920,9 @@ public sealed class ResLevelUpLingBao : pb::IMessage {
   }
 
   public const int LingBaoInfoFieldNumber = 3;
-  private global::LingBaoInfo lingBaoInfo_;
+  private global::RobtreasureV2.LingBaoInfo lingBaoInfo_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public global::LingBaoInfo LingBaoInfo {
+  public global::RobtreasureV2.LingBaoInfo LingBaoInfo {
     get { return lingBaoInfo_; }
     set {
       lingBaoInfo_ = value;
@@ -978,7 +978,7 @@ public sealed class ResLevelUpLingBao : pb::IMessage {
         }
         case 26: {
           if (lingBaoInfo_ == null) {
-            LingBaoInfo = new global::LingBaoInfo();
+            LingBaoInfo = new global::RobtreasureV2.LingBaoInfo();
           }
           input.ReadMessage(LingBaoInfo);
           break;

@@ -1,11 +1,8 @@
-using mission;
-using pbcmessage;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
-using scene;
 
 namespace UnionV2 {
   /// <summary>

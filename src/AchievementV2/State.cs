@@ -1,0 +1,9 @@
+namespace AchievementV2 {
+
+  public enum State {
+    UnCompleted = 0,
+    Completed = 1,
+    Received = 2,
+  }
+
+}

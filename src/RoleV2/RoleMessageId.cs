@@ -1,0 +1,10 @@
+namespace RoleV2
+{
+    /// <summary>
+    /// 角色消息ID (values from EMServerEventID)
+    /// </summary>
+    public enum RoleMessageId
+    {
+        MIResTotalFightValueChangeId = (int)EMServerEventID.ResTotalFightValueChangeMessage,
+    }
+}

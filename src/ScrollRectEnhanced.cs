@@ -1,0 +1,28 @@
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+/// <summary>
+/// A ScrollRect that tells listeners when a drag begins and ends, with the view's scroll speed
+/// (none here: nothing scrolls on its own headless).
+/// </summary>
+public class ScrollRectEnhanced : ScrollRect
+{
+    public class DragEvent : UnityEvent<Vector2> { }
+
+    public DragEvent onBeginDragEvent = new DragEvent();
+    public DragEvent onEndDragEvent = new DragEvent();
+
+    public override void OnBeginDrag(PointerEventData eventData)
+    {
+        base.OnBeginDrag(eventData);
+        onBeginDragEvent.Invoke(Vector2.zero);
+    }
+
+    public override void OnEndDrag(PointerEventData eventData)
+    {
+        base.OnEndDrag(eventData);
+        onEndDragEvent.Invoke(Vector2.zero);
+    }
+}

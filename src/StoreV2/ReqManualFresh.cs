@@ -1,0 +1,82 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+namespace StoreV2 {
+
+  public sealed class ReqManualFresh : pb::IMessage {
+    private static readonly pb::MessageParser<ReqManualFresh> _parser = new pb::MessageParser<ReqManualFresh>(() => new ReqManualFresh());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<ReqManualFresh> Parser { get { return _parser; } }
+
+    /// <summary>Field number for the "storeClassId" field.</summary>
+    public const int StoreClassIdFieldNumber = 1;
+    private int storeClassId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int StoreClassId {
+      get { return storeClassId_; }
+      set {
+        storeClassId_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "type" field.</summary>
+    public const int TypeFieldNumber = 2;
+    private int type_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Type {
+      get { return type_; }
+      set {
+        type_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (StoreClassId != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(StoreClassId);
+      }
+      if (Type != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(Type);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (StoreClassId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(StoreClassId);
+      }
+      if (Type != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Type);
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 8: {
+            StoreClassId = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            Type = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+}
+
+#endregion Designer generated code

@@ -1,0 +1,8 @@
+namespace TABLE {
+
+  public enum EFFECT_TYPE {
+    ANIMATION = 1,
+    PROJECTILE = 2,
+  }
+
+}

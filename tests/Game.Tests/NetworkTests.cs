@@ -1,0 +1,102 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using BagV2;
+using Google.Protobuf;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The network client: CNetMessageHandler's dispatch and CNetwork's frames over loopback.
+/// </summary>
+[Collection("Engine")]
+public class NetworkTests
+{
+    [Fact]
+    public void HandlerMessage_ParsesTheBodyWithTheRegisteredParser_AndCallsTheHandler()
+    {
+        CNetMessageHandler handler = Singleton<CNetMessageHandler>.Instance;
+        IMessage got = null;
+        Action<IMessage, object> onMessage = (msg, data) => got = msg;
+        int id = (int)EMServerEventID.ReqDiscardItemMessage;
+        handler.AddMessageParser(id, DiscardItemRequest.Parser, onMessage);
+        try
+        {
+            handler.HandlerMessage(id, new DiscardItemRequest { ObjId = 12345678901L, Count = 3 }.ToByteArray());
+        }
+        finally
+        {
+            handler.RemoveMessageParser(id, onMessage);
+        }
+
+        DiscardItemRequest request = Assert.IsType<DiscardItemRequest>(got);
+        Assert.Equal(12345678901L, request.ObjId);
+        Assert.Equal(3, request.Count);
+    }
+
+    [Fact]
+    public void SendToServer_WritesOneFrame_AndAReceivedFrameReachesItsHandlerOnTheNextFrame()
+    {
+        Headless.Reset();
+        CNetMessageHandler handler = Singleton<CNetMessageHandler>.Instance;
+        int id = (int)Network.MSG_TYPE.USE_ITEM;
+        bool connected = false;
+        IMessage received = null;
+        Action<IMessage, object> onConnect = (msg, data) => connected = true;
+        Action<IMessage, object> onReceive = (msg, data) => received = msg;
+        handler.AddMessageParser(257, null, onConnect);
+        handler.AddMessageParser(id, UseItemRequest.Parser, onReceive);
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        try
+        {
+            CNetwork.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+            using TcpClient server = listener.AcceptTcpClient();
+            NetworkStream stream = server.GetStream();
+            stream.ReadTimeout = 5000;
+            FramesUntil(() => connected);
+
+            UseItemRequest request = new UseItemRequest { ItemId = 300, Count = 2 };
+            CNetwork.Instance.SendToServer(id, request);
+            byte[] body = request.ToByteArray();
+            byte[] frame = ReadExactly(stream, 8 + body.Length);
+            Assert.Equal(new byte[] { 0, 0, 0, (byte)(4 + body.Length), 0, 0, (byte)(id >> 8), (byte)id }, frame[..8]);
+            Assert.Equal(body, frame[8..]);
+
+            // The same frame back: the receive thread queues it, the next frame hands it on.
+            stream.Write(frame, 0, frame.Length);
+            Thread.Sleep(50);
+            Assert.Null(received);
+            FramesUntil(() => received != null);
+            UseItemRequest echo = Assert.IsType<UseItemRequest>(received);
+            Assert.Equal(300, echo.ItemId);
+            Assert.Equal(2, echo.Count);
+        }
+        finally
+        {
+            CNetwork.Instance.CloseNetwork();
+            handler.RemoveMessageParser(257, onConnect);
+            handler.RemoveMessageParser(id, onReceive);
+            listener.Stop();
+        }
+    }
+
+    private static void FramesUntil(Func<bool> done)
+    {
+        for (int i = 0; i < 500 && !done(); i++)
+        {
+            Thread.Sleep(10);
+            Headless.Frame();
+        }
+        Assert.True(done());
+    }
+
+    private static byte[] ReadExactly(Stream stream, int count)
+    {
+        byte[] buffer = new byte[count];
+        stream.ReadExactly(buffer, 0, count);
+        return buffer;
+    }
+}
