@@ -1,6 +1,3 @@
-using Assets.Scripts.Game.Tips;
-using Assets.Scripts.ManaulResource;
-using Assets.Scripts.UI;
 using System;
 using System.Collections.Generic;
 using TABLE;

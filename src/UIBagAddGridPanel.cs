@@ -1,10 +1,6 @@
 using System.Collections.Generic;
-using LuaInterface;
-using Client.Framework;
-using Framework;
 using UnityEngine;
 using UnityEngine.UI;
-using Client;
 using TABLE;
 
 

@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using System.IO;
 using UnityEngine.AddressableAssets;
 using System.Collections.Generic;
-using Common;
 using TABLE;
 using UnityEngine.ResourceManagement.AsyncOperations;
 

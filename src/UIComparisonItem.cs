@@ -1,8 +1,6 @@
 using UnityEngine.UI;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using Framework.Managers;
-using Framework.ManagerArgs;
 using UnityEngine.Events;
 
 /// <summary>

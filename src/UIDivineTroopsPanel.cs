@@ -1,5 +1,3 @@
-using Battle;
-using GameClient;
 using System.Collections;
 using System.Collections.Generic;
 using TABLE;

@@ -1,10 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections;
-using Valroren;
-using Protocol;
 using System.Collections.Generic;
-using Table;
 
 public class UIIronsmithPanel : UIBase
 {

@@ -1,4 +1,3 @@
-using Att;
 using BagV2;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using CSProtocol;
 using TABLE;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,11 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Games.Item;
-using GameMain;
-using cmessage;
-using Games;
 using TABLE;
-using Games.GlobeDefine;
 
 /// <summary>
 /// Popup with the current and next full-body chain bonuses. The tiers are read from slot 0 table

@@ -2,15 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using System;
 using System.Collections.Generic;
-using Mosframe;
 using TABLE;
-using Games.GlobeDefine;
-using Games.Item;
-using Games;
-using Games.Role;
-using GameMain;
-using cmessage;
-using Games.Role.Command;
 
 /// <summary>
 /// Main gold upgrade panel for the ten equipment slots. It reads slot levels from the bag

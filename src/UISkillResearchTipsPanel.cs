@@ -1,4 +1,3 @@
-using TorvoVel;
 using SkillV2;
 using System;
 using System.Collections.Generic;

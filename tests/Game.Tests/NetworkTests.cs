@@ -61,7 +61,7 @@ public class NetworkTests
             UseItemRequest request = new UseItemRequest { ItemId = 300, Count = 2 };
             CNetwork.Instance.SendToServer(id, request);
             byte[] body = request.ToByteArray();
-            byte[] frame = ReadExactly(stream, 8 + body.Length);
+            byte[] frame = ReadFrame(stream, id);
             Assert.Equal(new byte[] { 0, 0, 0, (byte)(4 + body.Length), 0, 0, (byte)(id >> 8), (byte)id }, frame[..8]);
             Assert.Equal(body, frame[8..]);
 
@@ -93,10 +93,21 @@ public class NetworkTests
         Assert.True(done());
     }
 
-    private static byte[] ReadExactly(Stream stream, int count)
+    // The next frame with this id, head included; frames others send on connect (a login) are passed over.
+    private static byte[] ReadFrame(Stream stream, int id)
     {
-        byte[] buffer = new byte[count];
-        stream.ReadExactly(buffer, 0, count);
-        return buffer;
+        while (true)
+        {
+            byte[] head = new byte[8];
+            stream.ReadExactly(head, 0, 8);
+            int length = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
+            byte[] frame = new byte[4 + length];
+            Array.Copy(head, frame, 8);
+            stream.ReadExactly(frame, 8, length - 4);
+            if (((head[4] << 24) | (head[5] << 16) | (head[6] << 8) | head[7]) == id)
+            {
+                return frame;
+            }
+        }
     }
 }

@@ -68,6 +68,7 @@ namespace UnityEngine
                     if (!t.m_GameObject.m_Placeholder) return null;
                     var go = new GameObject(part, t is RectTransform) { m_Placeholder = true };
                     go.transform.SetParentNoActivation(t);
+                    if (t.root.m_GameObject.m_Asset) Headless.Unregister(go);
                     next = go.transform;
                 }
                 t = next;

@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// 登录界面: the account, the server chosen from the web service's list, and the login button.
+/// Login signs in through the SDK; once sign-in answers, the client connects to the chosen server,
+/// and the connect handler sends the login request.
+/// </summary>
+public class UILoginPanel : UIBase
+{
+    /// <summary>
+    /// Whether the server list shows when the panel opens.
+    /// </summary>
+    public static bool IsShowServerList = true;
+
+    private UILoginPanelController mPanelController;
+    private InputField _InputAccount;
+    private Dropdown _DropdownServer;
+    private ButtonWithParams _BtnLogin;
+    private List<ServerInfo> mServerList = new List<ServerInfo>();
+
+    protected override void Init()
+    {
+        mPanelController = new UILoginPanelController(this);
+        ClientEvent.RegisterEvent((int)MsgID.MSG_ID_SERVERLIST, OnServerListLoaded);
+        ClientEvent.RegisterEvent((int)EMClientEventID.SDKLoginCallback, OnSDKLogin);
+        _BtnLogin.onClick.AddListener(OnLoginClick);
+        CSingletonBase<HttpRequest>.Instance.ReqGetServerInfoList();
+    }
+
+    public override void Show()
+    {
+        _DropdownServer.gameObject.SetActive(IsShowServerList);
+    }
+
+    private void OnServerListLoaded(int eventID, object[] data)
+    {
+        mServerList = CSingletonBase<HttpRequest>.Instance.GetShowServerList();
+        List<ServerInfo> recommend = CSingletonBase<HttpRequest>.Instance.GetRecommendServerList();
+        List<Dropdown.OptionData> names = new List<Dropdown.OptionData>();
+        for (int i = 0; i < mServerList.Count; i++)
+        {
+            names.Add(new Dropdown.OptionData(mServerList[i].ServerName));
+        }
+        _DropdownServer.ClearOptions();
+        _DropdownServer.AddOptions(names);
+        if (recommend.Count > 0)
+        {
+            _DropdownServer.value = mServerList.IndexOf(recommend[0]);
+        }
+    }
+
+    private void OnLoginClick(GameObject go, object param)
+    {
+        if (string.IsNullOrEmpty(_InputAccount.text))
+        {
+            UIShowTipsInfoPanel.CreatePanel("请输入账号", ColorType.White, 1f);
+            return;
+        }
+        if (_DropdownServer.value < 0 || _DropdownServer.value >= mServerList.Count)
+        {
+            UIShowTipsInfoPanel.CreatePanel("请选择服务器", ColorType.White, 1f);
+            return;
+        }
+        CSDKManager.Instance.Login(_InputAccount.text);
+    }
+
+    private void OnSDKLogin(int eventID, object[] data)
+    {
+        ServerInfo server = mServerList[_DropdownServer.value];
+        CGameManager.Instance.CurSelectServerInfo = server;
+        CSDKCallBack.MainServerID = server.MainServerID;
+        CSDKCallBack.ServerName = server.ServerName;
+        CConstant.IsReconnect = false;
+        CNetwork.Instance.Connect(server.Domain, server.Port);
+    }
+
+    public override void SerializedPrefab()
+    {
+        _InputAccount = Utility.Get<InputField>(transform, "Root/InputAccount");
+        _DropdownServer = Utility.Get<Dropdown>(transform, "Root/DropdownServer");
+        _BtnLogin = Utility.Get<ButtonWithParams>(transform, "Root/BtnLogin");
+    }
+
+    protected override void OnDestroy()
+    {
+        mPanelController.OnDestroy();
+        base.OnDestroy();
+    }
+}
