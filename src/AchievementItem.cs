@@ -1,5 +1,3 @@
-using Logic;
-using Logic.TABLE;
 using System;
 using UnityEngine;
 using UnityEngine.UI;

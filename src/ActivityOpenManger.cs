@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using TABLE;
-using DataTable;
 
 /// <summary>
 /// Caches one ActivityInfo per activity id, built from the activity table on first request.

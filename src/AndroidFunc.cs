@@ -23,6 +23,9 @@ public class AndroidFunc
                 SDKLoginMessage login = JsonMapper.ToObject<SDKLoginMessage>(json);
                 CSDKCallBack.UserName = login.UserID;
                 CSDKCallBack.LoginName = login.UserID;
+                // No SDK signs the login here: the time is the sign-in's own, the sign is empty.
+                CSDKCallBack.Time = DateTimeOffset.UtcNow.ToUnixTimeSeconds().ToString();
+                CSDKCallBack.Sign = string.Empty;
                 mClientEvent.ProcessEvent((int)EMClientEventID.SDKLoginCallback, login.UserID);
                 break;
             case "logOut":

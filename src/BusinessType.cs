@@ -64,4 +64,8 @@ public enum BusinessType
     /// 背包扩容
     /// </summary>
     AddBagCell = 1016,
+    /// <summary>
+    /// Arena challenge orders bought from the arena panel
+    /// </summary>
+    ArenaOrder = 1017,
 }

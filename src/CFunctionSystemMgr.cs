@@ -34,7 +34,7 @@ public class CFunctionSystemMgr : CSingletonBase<CFunctionSystemMgr>
                 if (Utility.CheckCondition(Singleton<ConditionsTableManager>.Instance.GetTable(conditionId)))
                 {
                     //且开放类型是或
-                    if (table.OpenType == TABLE.OPEN_TYPE.OPEN_TYPE_OR)
+                    if (table.OpenType == (int)TABLE.OPEN_TYPE.OPEN_TYPE_OR)
                     {
                         // With OR, the first met condition opens the function and stops the scan.
                         funcOpenInfo.SetInfo(true, true);
@@ -49,7 +49,7 @@ public class CFunctionSystemMgr : CSingletonBase<CFunctionSystemMgr>
                     //未开启功能
                     funcOpenInfo.SetInfo(false, table.Conceal == 0);
                     //且开放类型是与
-                    if (table.OpenType == TABLE.OPEN_TYPE.OPEN_TYPE_AND)
+                    if (table.OpenType == (int)TABLE.OPEN_TYPE.OPEN_TYPE_AND)
                     {
                         break;
                     }

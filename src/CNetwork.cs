@@ -10,9 +10,10 @@ using UnityEngine;
 /// <summary>
 /// 网络连接: one TCP connection to the game server. Every frame, both ways, is
 /// [uint32 big-endian length = 4 + body][int32 big-endian message id][protobuf body]. A receive
-/// thread queues what arrives; Update hands the queue to GameEntrance.ProcessNetwork on the main
-/// thread. Connect success, connect failure and a lost connection come through the same queue as
-/// 257, 258 (body: the reason as UTF-8) and 259 (EMServerEventID.Connect/ConnectFailed/Disconnect).
+/// thread queues what arrives; Update hands the queue on on the main thread: the heartbeat reply
+/// (ResHeartMessage) to GameEntrance.ProcessServerTime, the rest to GameEntrance.ProcessNetwork.
+/// Connect success, connect failure and a lost connection come through the same queue as 257, 258
+/// (body: the reason as UTF-8) and 259 (EMServerEventID.Connect/ConnectFailed/Disconnect).
 /// </summary>
 public class CNetwork : CSingletonBase<CNetwork>
 {
@@ -49,6 +50,7 @@ public class CNetwork : CSingletonBase<CNetwork>
     {
         Connection connection = mConnection;
         mConnection = null;
+        mProcessQueue.Clear();
         lock (mLock)
         {
             mMessageQueue.Clear();
@@ -111,7 +113,14 @@ public class CNetwork : CSingletonBase<CNetwork>
             NetMessage message = mProcessQueue.Dequeue();
             try
             {
-                GameEntrance.ProcessNetwork(message);
+                if (message.messageID == (int)EMServerEventID.ResHeartMessage)
+                {
+                    GameEntrance.ProcessServerTime(UserV2.ResHeart.Parser.ParseFrom(message.messageBody));
+                }
+                else
+                {
+                    GameEntrance.ProcessNetwork(message);
+                }
             }
             catch (Exception e)
             {

@@ -8,7 +8,7 @@ using UnityEngine;
 /// <summary>
 /// 真实物品属性类，已经过各种处理
 /// </summary>
-public class CRealEquipAttribute
+public partial class CRealEquipAttribute
 {
     #region 子类
 

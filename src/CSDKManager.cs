@@ -71,7 +71,7 @@ public abstract class CSDKManager
     /// Subclasses must call this base method so the ad start is reported and the callback is
     /// stored.
     /// </summary>
-    public virtual void ShowRewardVideo(ADVType _advType, int _timer, Action<string> _action, params int[] advert)
+    public virtual void ShowRewardVideo(ADVType _advType, int _timer = 0, Action<string> _action = null, params int[] advert)
     {
         Protocl_Bag.ReqStartAdvertMessage((int)_advType);
         CSDKCallBack.Instance.AdvPlayCompleteCallBack = _action;

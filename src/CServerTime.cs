@@ -47,7 +47,7 @@ public class CServerTime : Singleton<CServerTime>
     /// <summary>
     /// 更新心跳时间
     /// </summary>
-    public void UpdateHeartBeatTime(UserheartV2.ResHeart msg)
+    public void UpdateHeartBeatTime(UserV2.ResHeart msg)
     {
         if (msg == null)
             return;

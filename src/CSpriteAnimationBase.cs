@@ -98,7 +98,7 @@ public class CSpriteAnimationBase : MonoBehaviour
     /// <summary>
     /// 第一次播放
     /// </summary>
-    public virtual void ResetAndPlay(string atlasName,float angle, float startDelay = 0f)
+    public virtual void ResetAndPlay(string atlasName,float angle = 0f, float startDelay = 0f)
     {
         // Stop marks the play complete first, so FixedUpdate stays idle until the setup below is
         // finished.

@@ -4,7 +4,6 @@ using UnityEditor;
 using UnityEngine;
 using UnityEditor.AddressableAssets.Settings;
 #if WECHAT_PROJECT
-using WeChatWASM;
 #endif
 
 /// <summary>

@@ -1,14 +1,10 @@
-using UnityDependence;
 using UnityEngine;
-using data_module;
 using Google.Protobuf.Collections;
-using LuaFramework;
 using TABLE;
-using UserheartV2;
+using UserV2;
 using Google.Protobuf;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
-using UnityServiceContainer;
 
 class GameEntrance
 {

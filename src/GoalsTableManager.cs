@@ -1,4 +1,3 @@
-using Table;
 using System.Collections.Generic;
 using Google.Protobuf;
 using UnityEngine.ResourceManagement.AsyncOperations;

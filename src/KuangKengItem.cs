@@ -1,7 +1,6 @@
 using TABLE;
 using UnityEngine;
 using UnityEngine.UI;
-using Protocol;
 using System;
 using System.Collections.Generic;
 using MineV2;

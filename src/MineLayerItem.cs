@@ -1,7 +1,6 @@
 using TABLE;
 using UnityEngine;
 using UnityEngine.UI;
-using Protocol;
 using MineV2;
 
 public class MineLayerItem : MonoBehaviour

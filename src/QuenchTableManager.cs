@@ -1,4 +1,3 @@
-using Table;
 using Google.Protobuf;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine;

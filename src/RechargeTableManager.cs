@@ -1,5 +1,4 @@
 using System;
-using Table;
 using System.Collections.Generic;
 using Google.Protobuf;
 using UnityEngine.ResourceManagement.AsyncOperations;

@@ -673,7 +673,7 @@ public class RedpointManager : CSingletonBase<RedpointManager>
     /// <summary>
     /// 检查是否有可领的签到
     /// </summary>
-    public void CheckSignRedpoint(int evenID, object[] data)
+    public void CheckSignRedpoint(int evenID, params object[] data)
     {
         if (!CSingletonBase<CFunctionSystemMgr>.Instance.IsOpenFunC((int)COMDT_FUNCTIONSWITCH_DEF.COMDT_FUNCTIONSWITCH_SIGN))
         {

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Module;
 using System.Collections.Generic;
-using Logic;
 
 /// <summary>
 /// 活动页面水平滚动组

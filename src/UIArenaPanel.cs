@@ -248,7 +248,7 @@ public partial class UIArenaPanel : UIBase
 	public void ResPlayerFightMessage(int eventID, object data)
 	{
 		// Opening the fight screen hides this panel and the NPC panel instead of closing them.
-		UIMainPanel.CreatePanelSelectChildPanel();
+		UIMainPanel.CreatePanelSelectChildPanel((int)EPanelEnum.Fight, 0);
 		UIPlayerFightPanel.CreatePanel(FightType.Arena);
 		UINPCPanel.HidePanel(true);
 		HidePanel(true);
@@ -400,7 +400,7 @@ public partial class UIArenaPanel : UIBase
 	{
 		if (storeTbl != null)
 		{
-			UIDrugBuyPanel.CreatePanel(storeTbl, BusinessType.ArenaOrder);
+			UIDrugBuyPanel.CreatePanel(storeTbl, (int)BusinessType.ArenaOrder);
 		}
 	}
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Google.Protobuf.Collections;
 using Google.Protobuf;
-using DataTable;
 
 /// <summary>
 /// Base for the arena panel's network handlers: registers seven reply parsers when built and

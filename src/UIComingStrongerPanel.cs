@@ -239,7 +239,7 @@ public class UIComingStrongerPanel : UIBase
             case (uint)CStrongerID.Tower:       //爬塔
                 if (CSingletonBase<CFunctionSystemMgr>.Instance.IsOpenFunC((uint)CFunctionID.Tower,true))
                 {
-                    Protocl_Map.ReqEnterDuplicateMessage((uint)CDuplicateID.Tower_Enter);
+                    Protocl_Map.ReqEnterDuplicateMessage((int)CDuplicateID.Tower_Enter);
                 }
                 break;
             case (uint)CStrongerID.ArenaPanel:       //竞技场

@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections;
+using Network;
 
 public class UIDeadPanel : UIBase
 {

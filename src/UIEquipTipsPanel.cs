@@ -531,7 +531,7 @@ public class UIEquipTipsPanel : ItemTipsBase
         }
         else
         {
-            if (!mBagInstance.IsHaveEnoughItems(id))
+            if (!mBagInstance.IsHaveEnoughItems(id, 1))
             {
                 return;
             }

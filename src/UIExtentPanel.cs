@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using TABLE;
 using UnityEngine;
 using UnityEngine.UI;
-using Utility = CSUtility.Support.Utility;
 
 /// <summary>
 /// Panel that shows the current and next stage of the mortal and reincarnation paths, their six

@@ -1,7 +1,6 @@
 using TABLE;
 using UnityEngine;
 using UnityEngine.UI;
-using Utility = CSUtility.Support.Utility;
 /// <summary>
 /// Arena duel result: the local player is side 1 and the opponent is side 2, each with icon, level,
 /// name, power, score and score change, plus a reward list.
@@ -101,7 +100,7 @@ public class UIFightResultPanel : UIBase
         {
             InitItemGridList(itemGrid.controlList[i], info.ResultRewardList[i]);
         }
-        UINPCPanel.HidePanel();
+        UINPCPanel.HidePanel(false);
     }
 
     /// <summary>
@@ -153,9 +152,9 @@ public class UIFightResultPanel : UIBase
 
     private void Onbtn_returnClick(GameObject go, object data)
     {
-        // Return closes this panel, hides the arena panel and reopens it on child panel 1.
+        // Return closes this panel, shows the arena panel again and reopens it on child panel 1.
         ClosePanel();
-        UIArenaPanel.HidePanel();
+        UIArenaPanel.HidePanel(false);
         UIArenaPanel.CreatePanelSelectChildPanel(1);
     }
 

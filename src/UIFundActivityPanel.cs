@@ -7,7 +7,6 @@
  */
 #endregion
 
-using EventLib;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;

@@ -128,7 +128,7 @@ public class UIGetAntiqueItemPanel : UIBase
         // never sent with zero free slots.
         if (mBagInstance.EmptyGridCount == 0)//背包满
         {
-            TABLE.ITEM _tableItem = Singleton<ItemTableManager>.Instance.GetTable(1130001);
+            TABLE.CFG_ITEMS _tableItem = Singleton<ItemTableManager>.Instance.GetTable(1130001);
             UIItemfromPanel.CreatePanel(_tableItem, true);
         }
         else

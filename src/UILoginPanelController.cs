@@ -136,7 +136,7 @@ public class UILoginPanelController : UILoginPanelControllerBase
             Client = 2,
             IDNumber = "000000000000000000",//身份证号
             Qudao = CSingletonBaseInClient<CVersionMgr>.Instance.ClientParams.Platform,
-            Time = time.LongTryParseString(),
+            Time = Utility.LongTryParseString(time),
             Sign = sign,
             Reconnect = reconnect
         };

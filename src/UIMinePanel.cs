@@ -1,4 +1,3 @@
-using Cross;
 using MineV2;
 using System;
 using System.Collections.Generic;

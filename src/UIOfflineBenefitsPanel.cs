@@ -132,7 +132,7 @@ public class UIOfflineBenefitsPanel : UIBase
     void RefreshCardBtn(int eventID, System.Object[] data)
     {
         // Owning either card kind 2 or 5 lights the recovery button; otherwise it is grey.
-        bool isHaveCard = (mVipInfo.HaveCardByKind((uint)VipCardProto.VIP_CARD_2) || mVipInfo.HaveCardByKind((uint)VipCardProto.VIP_CARD_5));
+        bool isHaveCard = (mVipInfo.HaveCardByKind((int)VipCardProto.VIP_CARD_2) || mVipInfo.HaveCardByKind((int)VipCardProto.VIP_CARD_5));
 
         //切换卡片图片
         Image btImage = bt_Recovery.GetComponent<Image>();
@@ -179,7 +179,7 @@ public class UIOfflineBenefitsPanel : UIBase
     void OpenPrivilegeTipsPanel()
     {
         // The hosting prompt is offered only to players without card kind 4.
-        bool isHaveCard = (mVipInfo.HaveCardByKind((uint)VipCardProto.VIP_CARD_4));
+        bool isHaveCard = (mVipInfo.HaveCardByKind((int)VipCardProto.VIP_CARD_4));
         if (isHaveCard == false)
         {
             // The key combines the local date and role name, so the prompt is limited per role per

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using OurEvents;
 using UnityEngine;
 using UnityEngine.UI;
 

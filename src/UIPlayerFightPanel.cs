@@ -1,5 +1,4 @@
 using System.Collections;
-using OurEvents;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.UI;

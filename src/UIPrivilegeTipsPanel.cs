@@ -1,5 +1,4 @@
 using System;
-using OurEvents;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,4 +1,3 @@
-using OurEvents;
 using UnityEngine;
 using UnityEngine.UI;
 /// <summary>

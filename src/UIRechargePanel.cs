@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Protocol;
-using Protocol.V3;
 using TABLE;
 
 public partial class UIRechargePanel : UIBase

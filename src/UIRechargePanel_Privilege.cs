@@ -1,11 +1,9 @@
-using Protocol;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using TABLE;
 using UnityEngine;
 using UnityEngine.UI;
-using Protocol.V3;
 using UnityEngine.Events;
 public partial class UIRechargePanel : UIBase
 {

@@ -321,7 +321,7 @@ public class UIRemodelingPanel : UIBase
                         isSkipRefineTempRefine = isOn;
                         RemodelingEquip();
                     }
-                },UIPublicTipsPanel.Type.Confirm_Cancel_Tick1);
+                },1);
             }
             else
             {

@@ -157,7 +157,7 @@ public class UISignInPanel : UIBase {
 	}
 
 	private void OnBtn_Sign(UnityEngine.GameObject arg0, object arg) {
-		if(info.RewardGet == 1 && protocl_Count.GetCount((long)(uint)EMCountType.PAY_COUNT, 1) == 0) {
+		if(info.RewardGet == 1 && protocl_Count.GetCount((int)EMCountType.PAY_COUNT, 1) == 0) {
 			UIPublicTipsPanel.CreatePanel((UIPublicTipsPanel panel) =>
 			{
 				string msg;

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System;
-using HotFix;
-using DG.Tweening;
 
 /// <summary>
 /// Bar that fills over maxValue seconds of fixed-step time, then fires the callback once and closes

@@ -134,8 +134,8 @@ public class UITaskItemPanel : UIBase
     {
         // Both task responses funnel into RefreshUI, so the panel follows server updates while
         // open.
-        ClientEvent.RegisterEvent((ushort)ClientEvent.TASK_MSG_RESPONSE, OnResTaskInfoMessage);
-        ClientEvent.RegisterEvent((ushort)ClientEvent.TASK_MSG_RESPONSE_TASK_PROCESS_CHANGED, OnResTaskInfoChanged);
+        ClientEvent.RegisterEvent((ushort)CEvent.Task_InfoChange, OnResTaskInfoMessage);
+        ClientEvent.RegisterEvent((ushort)CEvent.Task_StateChange, OnResTaskInfoChanged);
     }
 
 

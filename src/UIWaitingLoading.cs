@@ -1,11 +1,9 @@
 using System;
 using System.Collections;
-using Battle;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
-using Common;
 using Object = UnityEngine.Object;
 using TABLE;
 

@@ -1,9 +1,7 @@
 using System;
-using Battle;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using Common;
 using Object = UnityEngine.Object;
 using TABLE;
 

@@ -24,6 +24,23 @@ public partial class Utility
         return default(T);
     }
 
+    /// <summary>
+    /// The T at path under parent: the node's GameObject, or its component T; null when either is missing.
+    /// </summary>
+    public static T Get<T>(Transform parent, string path) where T : UnityEngine.Object
+    {
+        Transform trans = parent != null ? parent.Find(path) : null;
+        if (trans == null)
+        {
+            return null;
+        }
+        if (typeof(T) == typeof(GameObject))
+        {
+            return trans.gameObject as T;
+        }
+        return trans.GetComponent(typeof(T)) as T;
+    }
+
     #region 类型转换
     public static int IntTryParseString(string str, int normal = 0)
     {

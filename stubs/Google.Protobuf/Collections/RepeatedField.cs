@@ -69,6 +69,11 @@ namespace Google.Protobuf.Collections
             list.Add(ProtoPreconditions.CheckNotNullUnconstrained(item, "item"));
         }
 
+        public void Add(IEnumerable<T> values)
+        {
+            AddRange(values);
+        }
+
         public void AddRange(IEnumerable<T> values)
         {
             foreach (T value in ProtoPreconditions.CheckNotNull(values, "values"))

@@ -1,0 +1,7 @@
+/// <summary>
+/// The main panel tab UIMainPanel.CreatePanelSelectChildPanel selects: the functions (playing) tab.
+/// </summary>
+public enum CMainPanelChildPanelType
+{
+    Function = EPanelEnum.Playing,
+}
