@@ -15,9 +15,10 @@ public class CTextJumpCallback : MonoBehaviour
     {
         List<Text> texts = new List<Text>();
         GetComponentsInChildren(texts);
-        if (texts.Count > 0)
+        Text txt = texts.Count > 0 ? texts[0] : GetComponent<Text>();
+        if (txt != null)
         {
-            texts[0].text = text;
+            txt.text = text;
         }
     }
 

@@ -113,7 +113,7 @@ public class UIMapInfoTipsPanel : UIBase
         }
         string name = duplicateTbl.Name;
         int fight = (int)duplicateTbl.Recommendinfo;
-        int level = curMap.MapLv;
+        int level = (int)curMap.MapLv;
 
         int curFight = CSingletonBase<CSceneManager>.Instance.Character != null ? CSingletonBase<CSceneManager>.Instance.Character.FightValue : 0;
 
