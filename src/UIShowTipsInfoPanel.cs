@@ -72,10 +72,8 @@ public class UIShowTipsInfoPanel : UIBase {
 		this._ContentLb = null;
 	}
 
-#if UNITY_EDITOR
 	public override void SerializedPrefab() {
 		this._BGTween = Utility.Get<TweenPosition>(this.transform, "root/Bg");
 		this._ContentLb = Utility.Get<UnityEngine.UI.Text>(this.transform, "root/Bg/content");
 	}
-#endif
 }

@@ -232,7 +232,6 @@ public class UISignInPanel : UIBase {
 		redpoint = null;
 	}
 
-#if UNITY_EDITOR
 	public override void SerializedPrefab() {
 		this.itemlistGrid = this.transform.GetTransform("root/view/Scroll View/Viewport/Content").GetComponent<UIGridContainer>();
 		this.reward = this.transform.GetTransform("root/view/reward").gameObject.AddComponent<UIItem>();
@@ -247,5 +246,4 @@ public class UISignInPanel : UIBase {
 
 		this.redpoint = this.transform.GetTransform("root/event/btn_sign").gameObject.AddComponent<UIRedpoint>();
 	}
-#endif
 }

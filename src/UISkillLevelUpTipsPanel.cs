@@ -157,7 +157,6 @@ public class UISkillLevelUpTipsPanel : UIBase {
 		this._BtnCloseObj = null;
 	}
 
-#if UNITY_EDITOR
 	public override void SerializedPrefab() {
 		this._CostItemObj1 = this.transform.GetTransform("root/BG/itemBg/UIItem1").GetUIItem();
 		this._CostItemObj2 = this.transform.GetTransform("root/BG/itemBg/UIItem2").GetUIItem();
@@ -165,5 +164,4 @@ public class UISkillLevelUpTipsPanel : UIBase {
 		this._BtnLevelUpSkillObj = Utility.Get<ButtonWithParams>(this.transform, "root/BG/btnLevelUp");
 		this._BtnCloseObj = Utility.Get<ButtonWithParams>(this.transform, "root/BG/btnClose");
 	}
-#endif
 }

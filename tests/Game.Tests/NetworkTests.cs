@@ -39,7 +39,7 @@ public class NetworkTests
     [Fact]
     public void SendToServer_WritesOneFrame_AndAReceivedFrameReachesItsHandlerOnTheNextFrame()
     {
-        Headless.Reset();
+        GameHarness.Reset();
         CNetMessageHandler handler = Singleton<CNetMessageHandler>.Instance;
         int id = (int)Network.MSG_TYPE.USE_ITEM;
         bool connected = false;
@@ -56,7 +56,7 @@ public class NetworkTests
             using TcpClient server = listener.AcceptTcpClient();
             NetworkStream stream = server.GetStream();
             stream.ReadTimeout = 5000;
-            FramesUntil(() => connected);
+            GameHarness.FramesUntil(() => connected);
 
             UseItemRequest request = new UseItemRequest { ItemId = 300, Count = 2 };
             CNetwork.Instance.SendToServer(id, request);
@@ -69,7 +69,7 @@ public class NetworkTests
             stream.Write(frame, 0, frame.Length);
             Thread.Sleep(50);
             Assert.Null(received);
-            FramesUntil(() => received != null);
+            GameHarness.FramesUntil(() => received != null);
             UseItemRequest echo = Assert.IsType<UseItemRequest>(received);
             Assert.Equal(300, echo.ItemId);
             Assert.Equal(2, echo.Count);
@@ -81,16 +81,6 @@ public class NetworkTests
             handler.RemoveMessageParser(id, onReceive);
             listener.Stop();
         }
-    }
-
-    private static void FramesUntil(Func<bool> done)
-    {
-        for (int i = 0; i < 500 && !done(); i++)
-        {
-            Thread.Sleep(10);
-            Headless.Frame();
-        }
-        Assert.True(done());
     }
 
     // The next frame with this id, head included; frames others send on connect (a login) are passed over.

@@ -1,0 +1,56 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using Google.Protobuf;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// What the engine tests share: a fresh engine and message handler, frames pumped as the host pumps
+/// them, and a server reply handed in as the network hands it.
+/// </summary>
+static class GameHarness
+{
+    /// <summary>
+    /// Destroys every object and drops the handlers earlier tests registered, as a new process starts.
+    /// </summary>
+    public static void Reset()
+    {
+        Headless.Reset();
+        typeof(Singleton<CNetMessageHandler>).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+    }
+
+    public static void Frames(int count)
+    {
+        for (int i = 0; i < count; i++)
+        {
+            Headless.Frame();
+        }
+    }
+
+    /// <summary>
+    /// Frames in real time (web and game server answer on their own threads) until done, five seconds at most.
+    /// </summary>
+    public static void FramesUntil(Func<bool> done)
+    {
+        for (int i = 0; i < 500 && !done(); i++)
+        {
+            Thread.Sleep(10);
+            Headless.Frame();
+        }
+        Assert.True(done());
+    }
+
+    public static void Receive(int id, IMessage message)
+    {
+        Singleton<CNetMessageHandler>.Instance.HandlerMessage(id, message.ToByteArray());
+    }
+
+    /// <summary>
+    /// A touch as the Player sends it; the screen answers nothing when the touch landed.
+    /// </summary>
+    public static void Touch(string line)
+    {
+        Assert.Equal("", Touches.Run(line));
+    }
+}

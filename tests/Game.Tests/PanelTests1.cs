@@ -1,0 +1,138 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using Google.Protobuf;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// Panels of jobs 6 to 11 (bag, tips and equipment, ironsmith, role intensify, skills, compose), opened
+/// as the program opens them, their requests read off a loopback server and the server's replies
+/// handed on as the network hands them.
+/// </summary>
+[Collection("Engine")]
+public class PanelTests1 : IDisposable
+{
+    const string Bag = "UIRoot/UIBagPanel(Clone)/root/view/bagItemObj";
+    readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+    TcpClient server;
+
+    static UIManager Manager => CSingletonBase<UIManager>.Instance;
+
+    static void Frames(int count)
+    {
+        for (int i = 0; i < count; i++)
+        {
+            Headless.Frame();
+        }
+    }
+
+    static void Receive(int id, IMessage message)
+    {
+        Singleton<CNetMessageHandler>.Instance.HandlerMessage(id, message.ToByteArray());
+        Frames(2);
+    }
+
+    static void Run(string line)
+    {
+        Assert.Equal("", Touches.Run(line));
+        Frames(8);
+    }
+
+    /// <summary>
+    /// Starts the game until the login panel is up, connects to the loopback server and logs a
+    /// warrior of the given level in, with a bag of a wooden sword (grid 0) and five potions (grid 1).
+    /// </summary>
+    void EnterGame(int level = 10)
+    {
+        Headless.Reset();
+        new GameObject("GameEntrance").AddComponent<CGameManager>();
+        for (int i = 0; i < 300 && Manager.GetPanel<UILoginPanel>() == null; i++)
+        {
+            Headless.Frame();
+        }
+        listener.Start();
+        CNetwork.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        server = listener.AcceptTcpClient();
+        server.GetStream().ReadTimeout = 5000;
+        Frames(2);
+        Receive(8002, new RoleV2.ResPlayerBasicInfo { RoleId = 10001, Name = "hero", Level = level, Career = 1, Sex = 1, Hp = 100, MaxHp = 100 });
+        BagV2.ResBagInfo bag = new BagV2.ResBagInfo { EmptyGridCount = 38, MaxGridCount = 40 };
+        bag.ItemList.Add(new BagV2.BagItemInfo { Lid = 501, ItemId = 2000101, Count = 1, BagIndex = 0 });
+        bag.ItemList.Add(new BagV2.BagItemInfo { Lid = 502, ItemId = 3000101, Count = 5, BagIndex = 1 });
+        bag.CoinList.Add(new BagV2.CoinInfo { ItemId = 1080001, Count = 100000 });
+        Receive((int)BagV2.MessageId.ResBagInfo, bag);
+    }
+
+    /// <summary>
+    /// The next request with this id the client sent, those before it passed over.
+    /// </summary>
+    T Sent<T>(int id, MessageParser<T> parser) where T : class, IMessage
+    {
+        Stream stream = server.GetStream();
+        while (true)
+        {
+            byte[] head = new byte[8];
+            stream.ReadExactly(head, 0, 8);
+            int length = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
+            byte[] body = new byte[length - 4];
+            stream.ReadExactly(body, 0, body.Length);
+            if (((head[4] << 24) | (head[5] << 16) | (head[6] << 8) | head[7]) == id)
+            {
+                return parser.ParseFrom(body);
+            }
+        }
+    }
+
+    public void Dispose()
+    {
+        CNetwork.Instance.CloseNetwork();
+        server?.Dispose();
+        listener.Stop();
+    }
+
+    static string ItemName(string cell)
+    {
+        // The cell keeps its item's name in its (hidden) name label.
+        return Manager.Root.Find(cell + "/name").GetComponent<Text>().text;
+    }
+
+    [Fact]
+    public void Bag_ListsTheServersItemsByTheirTableNames_AndTheEquipmentFilterHidesTheRest()
+    {
+        EnterGame();
+        UIBagPanel.CreatePanelSelectChildPanel(0);
+        Frames(3);
+
+        string bag = Touches.Dump(Bag);
+        Assert.Contains("gridCount \"2/40\"", bag);
+        Assert.Equal("木剑", ItemName("UIBagPanel(Clone)/root/view/bagItemObj/Scroll View/Viewport/Content/UIItem_0"));
+        Assert.Equal("金创药", ItemName("UIBagPanel(Clone)/root/view/bagItemObj/Scroll View/Viewport/Content/UIItem_1"));
+
+        Run("toggle " + Bag + "/menuObj/tabGrid/btnEquip on");
+        bag = Touches.Dump(Bag);
+        Assert.Contains("UIItem_0", bag);
+        Assert.DoesNotContain("UIItem_1", bag);
+    }
+
+    [Fact]
+    public void ItemTips_OfATappedBagGrid_UsesThatGridsItem()
+    {
+        EnterGame();
+        UIBagPanel.CreatePanelSelectChildPanel(0);
+        Frames(3);
+
+        Run("click " + Bag + "/Scroll View/Viewport/Content/UIItem_1");
+        string tips = Touches.Dump("UIRoot/UIItemTipsPanel(Clone)");
+        Assert.Contains("title \"金创药\"", tips);
+        Assert.Contains("数量:5", tips);
+
+        Run("click UIRoot/UIItemTipsPanel(Clone)/root/BG/menuObj/btn1");
+        BagV2.UseItemRequest use = Sent((int)Network.MSG_TYPE.USE_ITEM, BagV2.UseItemRequest.Parser);
+        Assert.Equal(502, use.ItemId);
+        Assert.Equal(1, use.Count);
+        Assert.Null(Manager.GetPanel<UIItemTipsPanel>());
+    }
+}

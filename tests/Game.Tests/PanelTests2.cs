@@ -1,0 +1,169 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Google.Protobuf;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// Panels of jobs 12 to 16 (shop, recharge, recycle, activities, arena), opened as the program opens
+/// them, their requests read off a loopback server and the server's replies handed on as the
+/// network hands them.
+/// </summary>
+[Collection("Engine")]
+public class PanelTests2 : IDisposable
+{
+    readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+    TcpClient server;
+
+    static UIManager Manager => CSingletonBase<UIManager>.Instance;
+
+    static void Frames(int count)
+    {
+        for (int i = 0; i < count; i++)
+        {
+            Headless.Frame();
+        }
+    }
+
+    static void Receive(int id, IMessage message)
+    {
+        Singleton<CNetMessageHandler>.Instance.HandlerMessage(id, message.ToByteArray());
+    }
+
+    static string Click(string path)
+    {
+        string result = Touches.Run("click " + path);
+        Frames(2);
+        return result;
+    }
+
+    /// <summary>
+    /// Starts the game until the tables are loaded, connects to the loopback server and logs a
+    /// level 10 role in with a bag of 20 free cells and the given coins.
+    /// </summary>
+    void EnterGame(params (int item, long count)[] coins)
+    {
+        Headless.Reset();
+        new GameObject("GameEntrance").AddComponent<CGameManager>();
+        for (int i = 0; i < 300 && Manager.GetPanel<UILoginPanel>() == null; i++)
+        {
+            Headless.Frame();
+        }
+        listener.Start();
+        CNetwork.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        server = listener.AcceptTcpClient();
+        server.GetStream().ReadTimeout = 5000;
+        Frames(2);
+        Receive(8002, new RoleV2.ResPlayerBasicInfo { RoleId = 10001, Name = "hero", Level = 10, Career = 1, Sex = 1, Hp = 100, MaxHp = 100 });
+        BagV2.ResBagInfo bag = new BagV2.ResBagInfo { EmptyGridCount = 20, MaxGridCount = 20 };
+        foreach (var coin in coins)
+        {
+            bag.CoinList.Add(new BagV2.CoinInfo { ItemId = coin.item, Count = coin.count });
+        }
+        Receive((int)BagV2.MessageId.ResBagInfo, bag);
+        Frames(2);
+    }
+
+    /// <summary>
+    /// The body of the next request with this id the client sent, those before it passed over.
+    /// </summary>
+    byte[] Sent(int id)
+    {
+        Stream stream = server.GetStream();
+        while (true)
+        {
+            byte[] head = new byte[8];
+            stream.ReadExactly(head, 0, 8);
+            byte[] body = new byte[((head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3]) - 4];
+            stream.ReadExactly(body, 0, body.Length);
+            if (((head[4] << 24) | (head[5] << 16) | (head[6] << 8) | head[7]) == id)
+            {
+                return body;
+            }
+        }
+    }
+
+    T Sent<T>(int id, MessageParser<T> parser) where T : class, IMessage
+    {
+        return parser.ParseFrom(Sent(id));
+    }
+
+    public void Dispose()
+    {
+        CNetwork.Instance.CloseNetwork();
+        server?.Dispose();
+        listener.Stop();
+    }
+
+    [Fact]
+    public void Shop_ListsTheStoreTheServerOpens_AndBuyingAnEntrySendsItsStoreIdAndCount()
+    {
+        EnterGame((1080001, 1000));
+        UIShopPanel.CreatePanel();
+        Frames(2);
+
+        Assert.Equal((int)StoreType.Gold, Sent((int)StoreV2.MessageId.ReqOpenStoreById, StoreV2.ReqOpenStoreById.Parser).StoreClassId);
+        StoreV2.ResOpenStoreById open = new StoreV2.ResOpenStoreById { StoreClassId = (int)StoreType.Gold };
+        open.StoreInfo.Add(new StoreV2.StoreInfo { StoreId = 3001001 });
+        open.StoreInfo.Add(new StoreV2.StoreInfo { StoreId = 3001002, DayBuyNum = 5 });
+        Receive((int)EMServerEventID.ResOpenStoreByIdMessage, open);
+        Frames(2);
+
+        string shop = Touches.Dump("UIRoot/UIShopPanel(Clone)");
+        Assert.Contains("金创药", shop);
+        // The second entry's daily limit of 5 is used up: sold out, no buy button.
+        Assert.Contains("回城石", shop);
+        Assert.Contains("限购:</color>0", shop);
+        Assert.StartsWith("error:", Touches.Run("click UIShopPanel(Clone)/root/view/Scroll View/Viewport/Content/Item1/btnBuy"));
+
+        Assert.Equal("", Click("UIShopPanel(Clone)/root/view/Scroll View/Viewport/Content/Item/btnBuy"));
+        Assert.Contains("金创药", Touches.Dump("UIRoot/UIDrugBuyPanel(Clone)"));
+        Click("UIDrugBuyPanel(Clone)/root/view/selcetCountObj/btnAdd");
+        Click("UIDrugBuyPanel(Clone)/root/view/selcetCountObj/btnAdd");
+        Assert.Equal("", Click("UIDrugBuyPanel(Clone)/root/view/menuObj/btn1"));
+
+        StoreV2.ReqBuyItem buy = Sent((int)StoreV2.MessageId.ReqBuyItem, StoreV2.ReqBuyItem.Parser);
+        Assert.Equal((3001001, 3), (buy.StoreId, buy.Count));
+        Assert.Null(Manager.GetPanel<UIDrugBuyPanel>());
+    }
+
+    [Fact]
+    public void Recharge_ABuyGoesToBillingWhichAnswersUnpaid_AndNothingIsGranted()
+    {
+        EnterGame((1070001, 0));
+        Protocl_Recharge recharge = (Protocl_Recharge)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Recharge));
+        UIRechargePanel.CreatePanel(1);
+        Frames(2);
+        Sent((int)ERechargeProtocol.SendRechargeInfo_C2S);
+        Receive(39002, new RechargeV2.ResSendRechargeInfo());
+        Frames(2);
+
+        string panel = Touches.Dump("UIRoot/UIRechargePanel(Clone)");
+        Assert.Contains("\"300元宝\"", panel);
+        Assert.Contains("首次购买额外获得120元宝", panel);
+
+        TextWriter console = Console.Out;
+        StringWriter log = new StringWriter();
+        Console.SetOut(log);
+        try
+        {
+            Assert.Equal("", Click("UIRechargePanel(Clone)/Root/view/rechargeView/Scroll View/Viewport/Content/firstRecharge1/btn_recharge"));
+            Frames(10);
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+
+        // The order reached billing, which never reports it paid: no recharge is counted and no
+        // ingot comes in.
+        Assert.Contains("AndroidFunc pay", log.ToString());
+        Assert.Contains("\"product_Id\":\"2\"", log.ToString());
+        Assert.Empty(recharge.TotalRechargeDic);
+        Assert.Equal(0, ((Protocl_Bag)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag))).Ingot);
+        Assert.Contains("首次购买额外获得120元宝", Touches.Dump("UIRoot/UIRechargePanel(Clone)"));
+    }
+}
