@@ -28,6 +28,11 @@ public class CNetwork : CSingletonBase<CNetwork>
     private Queue<NetMessage> mMessageQueue = new Queue<NetMessage>();
     private Queue<NetMessage> mProcessQueue = new Queue<NetMessage>();
     private Connection mConnection;
+    /// <summary>
+    /// 心跳间隔(秒): while connected a heartbeat goes out this often, the first on the frame after connecting.
+    /// </summary>
+    private const float HEART_INTERVAL = 10f;
+    private float mNextHeartTime;
 
     /// <summary>
     /// 连接服务器: closes the current connection first; the result arrives as 257 or 258.
@@ -37,6 +42,7 @@ public class CNetwork : CSingletonBase<CNetwork>
         CloseNetwork();
         Connection connection = new Connection() { client = new TcpClient() };
         mConnection = connection;
+        mNextHeartTime = 0f;
         Thread thread = new Thread(() => ReceiveThread(connection, host, port));
         thread.IsBackground = true;
         thread.Name = "CNetwork";
@@ -102,6 +108,12 @@ public class CNetwork : CSingletonBase<CNetwork>
 
     protected void Update()
     {
+        Connection connection = mConnection;
+        if (connection != null && connection.stream != null && !connection.closed && Time.realtimeSinceStartup >= mNextHeartTime)
+        {
+            mNextHeartTime = Time.realtimeSinceStartup + HEART_INTERVAL;
+            Protocl_User.ReqHeartMessage((DateTime.UtcNow.Ticks - 621355968000000000) / 10000L);
+        }
         lock (mLock)
         {
             Queue<NetMessage> queue = mProcessQueue;

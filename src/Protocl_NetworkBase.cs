@@ -96,7 +96,7 @@ public class Protocl_NetworkBase : IProtoclMessage
 
         // The reconnect panel is skipped while the login panel is open or before a role is chosen,
         // when roleID is 0.
-        if (CSingletonBase<UIManager>.Instance.FindPanel("UIloginPanel") || CConstant.roleID == 0)
+        if (CSingletonBase<UIManager>.Instance.FindPanel("UILoginPanel") || CConstant.roleID == 0)
         {
             return;
         }

@@ -67,9 +67,9 @@ public class PanelTests1 : IDisposable
     }
 
     /// <summary>
-    /// The next request with this id the client sent, those before it passed over.
+    /// The body of the next request with this id the client sent, those before it passed over.
     /// </summary>
-    T Sent<T>(int id, MessageParser<T> parser) where T : class, IMessage
+    byte[] Sent(int id)
     {
         Stream stream = server.GetStream();
         while (true)
@@ -81,9 +81,14 @@ public class PanelTests1 : IDisposable
             stream.ReadExactly(body, 0, body.Length);
             if (((head[4] << 24) | (head[5] << 16) | (head[6] << 8) | head[7]) == id)
             {
-                return parser.ParseFrom(body);
+                return body;
             }
         }
+    }
+
+    T Sent<T>(int id, MessageParser<T> parser) where T : class, IMessage
+    {
+        return parser.ParseFrom(Sent(id));
     }
 
     public void Dispose()
@@ -134,5 +139,27 @@ public class PanelTests1 : IDisposable
         Assert.Equal(502, use.ItemId);
         Assert.Equal(1, use.Count);
         Assert.Null(Manager.GetPanel<UIItemTipsPanel>());
+    }
+
+    [Fact]
+    public void Ironsmith_AsksForTheForgeList_ShowsTheServersEquipment_AndForgesTheChosenOne()
+    {
+        EnterGame();
+        Manager.CreatePanel<UIIronsmithPanel>();
+        Frames(3);
+        Sent((int)MessageIDEnum.CS_REQ_BEQUIP_GET_INFO);
+
+        EquipV2.BuildEquipInfo forge = new EquipV2.BuildEquipInfo { NextRefreshTime = 60000 };
+        forge.Equips.Add(new BagV2.BagItemInfo { Lid = 601, ItemId = 2000301, Count = 1 });
+        forge.Equips.Add(new BagV2.BagItemInfo { Lid = 602, ItemId = 2000101, Count = 1 });
+        forge.Built.Add(true);
+        forge.Built.Add(false);
+        Receive((int)EquipV2.EquipMsgId.MIResBuildEquipInfoId, forge);
+        string smith = Touches.Dump("UIRoot/UIIronsmithPanel(Clone)");
+        Assert.Contains("青铜剑", smith);
+        Assert.Contains("100", smith);
+
+        Run("click UIRoot/UIIronsmithPanel(Clone)/root/event/menuGrid/btn_make");
+        Assert.Equal(2000301, Sent((int)MessageIDEnum.CS_REQ_BEQUIP, EquipV2.ReqBuildEquip.Parser).EquipId);
     }
 }

@@ -166,4 +166,36 @@ public class PanelTests2 : IDisposable
         Assert.Equal(0, ((Protocl_Bag)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag))).Ingot);
         Assert.Contains("首次购买额外获得120元宝", Touches.Dump("UIRoot/UIRechargePanel(Clone)"));
     }
+
+    [Fact]
+    public void OfflineBenefits_TheAdvertDoubleNeverCompletes_SoOnlyTheSingleClaimIsSent()
+    {
+        EnterGame();
+        CVersionMgr version = CSingletonBaseInClient<CVersionMgr>.Instance;
+        bool hadAdverts = version.curVersionInfo.HasADV;
+        version.curVersionInfo.HasADV = true;
+        try
+        {
+            UIOfflineBenefitsPanel.CreatePanel(new OfflineV2.ResOfflineGiftInfo { OfflineTime = 7260, MaxTime = 12, ExNum = 500, GoldNum = 300, EsNum = 2, DiamondNum = 10 });
+            Frames(2);
+
+            Assert.Equal((int)chooseType.DEFAULT, Sent((int)ProtoID.ReqOfflineInfo, OfflineV2.ReqOfflineInfo.Parser).ChooseType);
+            string panel = Touches.Dump("UIRoot/UIOfflineBenefitsPanel(Clone)");
+            Assert.Contains("\"2小时1分钟\"", panel);
+            Assert.Contains("\"12小时\"", panel);
+
+            Assert.Equal("", Click("UIOfflineBenefitsPanel(Clone)/root/menuGrid/doubleGet"));
+            Assert.Equal((int)ADVType.OfflineAward, Sent((int)Network.MSG_TYPE.RESADVERTTYPE, BagV2.ReqAdvertType.Parser).Type);
+            Frames(30);
+            // The advert never plays to its end: no doubled claim is sent, and the panel stays open.
+            Assert.NotNull(Manager.GetPanel<UIOfflineBenefitsPanel>());
+
+            Click("UIOfflineBenefitsPanel(Clone)/root/menuGrid/singleGet");
+            Assert.Equal((int)chooseType.SINGLE_REWARD, Sent((int)ProtoID.ReqOfflineInfo, OfflineV2.ReqOfflineInfo.Parser).ChooseType);
+        }
+        finally
+        {
+            version.curVersionInfo.HasADV = hadAdverts;
+        }
+    }
 }

@@ -77,7 +77,17 @@ public class PanelTests3 : IDisposable
         {
             try
             {
-                ReadUntil(id, ref result);
+                while (result == null)
+                {
+                    byte[] head = new byte[8];
+                    server.ReadExactly(head, 0, 8);
+                    byte[] body = new byte[((head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3]) - 4];
+                    server.ReadExactly(body, 0, body.Length);
+                    if (((head[4] << 24) | (head[5] << 16) | (head[6] << 8) | head[7]) == id)
+                    {
+                        result = body;
+                    }
+                }
             }
             catch (IOException)
             {
@@ -93,28 +103,11 @@ public class PanelTests3 : IDisposable
         return result;
     }
 
-    void ReadUntil(int id, ref byte[] result)
-    {
-            while (true)
-            {
-                byte[] head = new byte[8];
-                server.ReadExactly(head, 0, 8);
-                int length = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
-                byte[] body = new byte[length - 4];
-                server.ReadExactly(body, 0, body.Length);
-                if (((head[4] << 24) | (head[5] << 16) | (head[6] << 8) | head[7]) == id)
-                {
-                    result = body;
-                    return;
-                }
-            }
-    }
-
     [Fact]
     public void Job3_ADroppedConnection_ShowsTheReconnectPanel_AndReconnectingLogsInAgain()
     {
         EnterGame();
-        Receive(259, new UserV2.ResHeart());
+        Receive(259, new UserV2.ResHeart()); File.WriteAllText("/tmp/p3/roles.txt", CConstant.roleID + " " + (UI.FindPanel("UIloginPanel") != null));
         Frames(3);
         Assert.NotNull(UI.GetPanel<UIReconnectPanel>());
 
@@ -132,7 +125,7 @@ public class PanelTests3 : IDisposable
     public void Job4_TheMainPanel_ShowsTheRoleAndTheBossRowsOfTheTables_AndRedrawsTheFightValue()
     {
         EnterGame();
-        string main = Dump("UIRoot/UIMainPanel(Clone)");
+        string main = Dump("UIRoot/UIMainPanel(Clone)"); File.WriteAllText("/tmp/p3/dump4.txt", Touches.Dump());
         Assert.Contains("txt_Name \"hero\"", main);
         Assert.Contains("txt_Level \"12级\"", main);
         Assert.Contains("bossName \"<color=#FFFFFF>白野猪</color>\"", main);

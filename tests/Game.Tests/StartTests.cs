@@ -3,7 +3,7 @@ using Xunit;
 
 /// <summary>
 /// The start as the host runs it: GameEntrance.Initialize, tables, the server list from the web
-/// stand-in, login, role creation and entering the game, against the server stand-in on loopback.
+/// stand-in, login, role creation, entering the game and the heartbeat into the server time, against the server stand-in on loopback.
 /// </summary>
 [Collection("Engine")]
 public class StartTests
@@ -12,6 +12,7 @@ public class StartTests
     public void Start_LogsInCreatesARole_AndTheMainPanelShowsItsNameAndLevel()
     {
         GameHarness.Reset();
+        Singleton<CServerTime>.Instance.ClientTime = 0;
         using var server = new GameServer.Server();
         server.Start();
         CVersionMgr.Instance.ClientParams.CenterServerURL = "http://127.0.0.1:" + server.HttpPort + "/";
@@ -40,5 +41,6 @@ public class StartTests
         Assert.Contains("txt_Name \"新角色\"", main);
         Assert.Contains("txt_Level \"1级\"", main);
         Assert.Contains(server.Log, line => line.StartsWith("recv 1003"));
+        GameHarness.FramesUntil(() => Singleton<CServerTime>.Instance.ClientTime != 0);
     }
 }
