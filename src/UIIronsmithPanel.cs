@@ -341,6 +341,7 @@ public class UIIronsmithPanel : UIBase
         // The tips panel component is added at serialization time. It stays null if the path is
         // missing.
         tipsHPanel = this.transform.Find("root/view/tiproot/UIEquipTipsHPanel")?.gameObject.AddComponent<UIEquipTipsHPanel>();
+        tipsHPanel?.InitPanel();
         t_time = Utility.Get<Text>(this.transform, "root/view/img_time/value");
         btn_Close = Utility.Get<Button>(this.transform, "root/event/btnClose");
         btn_free = Utility.Get<Button>(transform, "root/event/menuGrid/btn_free");

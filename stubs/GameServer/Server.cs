@@ -103,11 +103,9 @@ namespace GameServer
             }
         }
 
-        public void Dispose()
+        /// <summary>Closes every game connection, as a server that drops its players; it goes on listening.</summary>
+        public void Drop()
         {
-            stopped = true;
-            gameListener?.Stop();
-            httpListener?.Stop();
             lock (clients)
             {
                 foreach (TcpClient client in clients)
@@ -116,6 +114,14 @@ namespace GameServer
                 }
                 clients.Clear();
             }
+        }
+
+        public void Dispose()
+        {
+            stopped = true;
+            gameListener?.Stop();
+            httpListener?.Stop();
+            Drop();
         }
 
         void AcceptGame()

@@ -47,6 +47,31 @@ static class GameHarness
     }
 
     /// <summary>
+    /// Starts the game as the host does, against the given server stand-in, up to the login panel
+    /// showing the web stand-in's server list.
+    /// </summary>
+    public static void StartGame(GameServer.Server server)
+    {
+        Reset();
+        CVersionMgr.Instance.ClientParams.CenterServerURL = "http://127.0.0.1:" + server.HttpPort + "/";
+        typeof(CGameManager).Assembly.GetType("GameEntrance").GetMethod("Initialize").Invoke(null, null);
+        FramesUntil(() => Touches.Dump().Contains("本地1服"));
+    }
+
+    /// <summary>
+    /// Logs in and enters the game with the account's role, up to the main panel.
+    /// </summary>
+    public static void EnterGame(GameServer.Server server)
+    {
+        StartGame(server);
+        Touch("type InputAccount tester");
+        Touch("click BtnLogin");
+        FramesUntil(() => Touches.Dump().Contains("btnEnterGame"));
+        Touch("click btnEnterGame");
+        FramesUntil(() => CSingletonBase<UIManager>.Instance.GetPanel<UIMainPanel>() != null);
+    }
+
+    /// <summary>
     /// A touch as the Player sends it; the screen answers nothing when the touch landed.
     /// </summary>
     public static void Touch(string line)

@@ -162,4 +162,55 @@ public class PanelTests1 : IDisposable
         Run("click UIRoot/UIIronsmithPanel(Clone)/root/event/menuGrid/btn_make");
         Assert.Equal(2000301, Sent((int)MessageIDEnum.CS_REQ_BEQUIP, EquipV2.ReqBuildEquip.Parser).EquipId);
     }
+
+    [Fact]
+    public void RoleIntensify_ShowsTheSlotsLevelAndCost_AndTheUpgradeReplyRedrawsIt()
+    {
+        EnterGame();
+        RoleintensifyV2.RoleIntensifyMsg levels = new RoleintensifyV2.RoleIntensifyMsg();
+        levels.Info.Add(new RoleintensifyV2.RoleIntensifyInfo { Position = 0, Level = 3 });
+        Receive((int)RoleintensifyV2.MessageId.ResRoleIntensify, levels);
+        UIBagPanel.CreatePanelSelectChildPanel(2);
+        Frames(3);
+        Sent((int)Network.MSG_TYPE.REQ_ROLEINTENSIFY);
+
+        const string Slot = "UIRoot/UIBagPanel(Clone)/root/view/euqipObj/equipItems/UIItem(Clone)";
+        Assert.Contains("count \"+3\"", Touches.Dump(Slot));
+        const string Edit = "UIRoot/UIBagPanel(Clone)/root/view/panelRoot/UIRoleIntensifyPanel(Clone)/root/view/editorPanel/IntensifyPanel";
+        string intensify = Touches.Dump(Edit);
+        Assert.Contains("value \"+3\"", intensify);
+        Assert.Contains("value \"400\"", intensify);
+        Assert.Contains("value \"80%\"", intensify);
+
+        Run("click " + Edit + "/btnIntensify");
+        Assert.Equal(0, Sent((int)EMServerEventID.ReqRoleIntensifyMessage, RoleintensifyV2.RoleIntensifyRequest.Parser).Position);
+        Receive((int)RoleintensifyV2.RoleintensifyMessageID.MIResRoleIntensifyInfoId, new RoleintensifyV2.RoleIntensifyInfo { Position = 0, Level = 4 });
+        Assert.Contains("value \"+4\"", Touches.Dump(Edit));
+        Assert.Contains("count \"+4\"", Touches.Dump(Slot));
+    }
+
+    [Fact]
+    public void Skills_ListTheCareersSkillsWithTheServersLevels_AndLevelUpSendsTheSkill()
+    {
+        EnterGame();
+        SkillV2.ResSkill skills = new SkillV2.ResSkill();
+        skills.SkillList.Add(new SkillV2.SkillBean { SkillId = 9101, Level = 2, Exp = 250 });
+        Receive((int)EMServerEventID.ResSkillMessage, skills);
+        UIBagPanel.CreatePanelSelectChildPanel(3);
+        Frames(3);
+
+        const string List = "UIRoot/UIBagPanel(Clone)/root/view/panelRoot/UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content";
+        string list = Touches.Dump(List);
+        Assert.Contains("name \"基本剑术\"", list);
+        Assert.Contains("level \"Lv.2\"", list);
+        Assert.Contains("exp \"经验:250/200\"", list);
+        Assert.Contains("name \"攻杀剑术\"", list);
+
+        Run("click " + List + "/Item/btnLevelUp");
+        Run("click UIRoot/UISkillLevelUpTipsPanel(Clone)/root/BG/btnLevelUp");
+        Assert.Equal(9101, Sent((int)SkillV2.MessageId.ReqLevelUp, SkillV2.SkillIdInfo.Parser).SkillId);
+        SkillV2.ResOneSkillChange up = new SkillV2.ResOneSkillChange { SkillBean = new SkillV2.SkillBean { SkillId = 9101, Level = 3 } };
+        Receive((int)EMServerEventID.ResOneSkillChangeMessage, up);
+        Assert.Contains("level \"Lv.3\"", Touches.Dump(List + "/Item"));
+    }
 }

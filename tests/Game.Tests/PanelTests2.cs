@@ -198,4 +198,66 @@ public class PanelTests2 : IDisposable
             version.curVersionInfo.HasADV = hadAdverts;
         }
     }
+
+    [Fact]
+    public void SignIn_ShowsTheDayTheServerReports_ADayTakenCannotBeSignedAgain_AndTheNextOneSends()
+    {
+        EnterGame();
+        UISignInPanel.CreatePanel();
+        Frames(2);
+        Sent((int)WelfareV2.MessageId.ReqSignInfo);
+
+        Receive(27002, new WelfareV2.ResSignInfo { Days = 3, RewardGet = 2 });
+        Frames(2);
+        string panel = Touches.Dump("UIRoot/UISignInPanel(Clone)");
+        Assert.Contains("\"第3天\"", panel);
+        Assert.Contains("金创药x3", panel);
+        Assert.Contains("btn_sign [button disabled]", panel);
+
+        Receive(27002, new WelfareV2.ResSignInfo { Days = 3, RewardGet = 0 });
+        Frames(2);
+        panel = Touches.Dump("UIRoot/UISignInPanel(Clone)");
+        Assert.Contains("金创药x4", panel);
+        Assert.Contains("btn_sign [button]", panel);
+        Assert.Equal("", Click("UISignInPanel(Clone)/root/event/btn_sign"));
+        Sent((int)WelfareV2.MessageId.ReqGetSignReward);
+    }
+
+    [Fact]
+    public void Arena_ListsTheRivals_WithNoChallengeOrderLeftOffersTheOrderStore_AndWithOneChallenges()
+    {
+        EnterGame();
+        UIArenaPanel.CreatePanel();
+        Frames(2);
+        Sent(37001);
+        Assert.Equal(37, Sent((int)StoreV2.MessageId.ReqOpenStoreById, StoreV2.ReqOpenStoreById.Parser).StoreClassId);
+        StoreV2.ResOpenStoreById orders = new StoreV2.ResOpenStoreById { StoreClassId = 37 };
+        orders.StoreInfo.Add(new StoreV2.StoreInfo { StoreId = 3801001 });
+        Receive((int)EMServerEventID.ResOpenStoreByIdMessage, orders);
+        ArenaV2.ResArenaInfo info = new ArenaV2.ResArenaInfo { NowRank = 5, ArenaIntegral = 1200, ArenaNum = 0, ArenaChallengedNum = 3 };
+        info.ArenaDataList.Add(new ArenaV2.ArenaDataInfo { Name = "rival", Career = 2, Level = 12, Rank = 4, ArenaIntegral = 1300, FightPower = 5000 });
+        Receive(37002, info);
+        Frames(2);
+
+        string panel = Touches.Dump("UIRoot/UIArenaPanel(Clone)");
+        Assert.Contains("\"rival\"", panel);
+        Assert.Contains("\"排名：4\"", panel);
+        Assert.Contains("\"挑战3次\"", panel);
+
+        // No free challenge and no challenge order: the order store opens instead of a challenge.
+        Assert.Equal("", Click("UIArenaPanel(Clone)/root/view/challenge/list/Item/btn"));
+        Assert.Contains("挑战令", Touches.Dump("UIRoot/UIDrugBuyPanel(Clone)"));
+        Click("UIDrugBuyPanel(Clone)/root/view/btnClose");
+
+        BagV2.ResBagInfo bag = new BagV2.ResBagInfo { EmptyGridCount = 20, MaxGridCount = 20 };
+        bag.CoinList.Add(new BagV2.CoinInfo { ItemId = 1150001, Count = 1 });
+        Receive((int)BagV2.MessageId.ResBagInfo, bag);
+        Frames(2);
+        Assert.Equal("", Click("UIArenaPanel(Clone)/root/view/challenge/list/Item/btn"));
+        Assert.Equal(4, Sent(37003, ArenaV2.ReqChallengeOther.Parser).TargetRank);
+
+        Assert.Equal("", Click("UIArenaPanel(Clone)/root/view/challenge/btn_rank"));
+        Assert.Equal((int)RankType.FIGHT_POWER_ALL, Sent(26001, RankV2.ReqLookRank.Parser).RankId);
+        Assert.NotNull(Manager.GetPanel<UIRankPanel>());
+    }
 }

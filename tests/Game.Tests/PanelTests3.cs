@@ -61,6 +61,13 @@ public class PanelTests3 : IDisposable
         CNetwork.Instance.Connect("127.0.0.1", port);
         server = listener.AcceptTcpClient().GetStream();
         server.ReadTimeout = 5000;
+        // Signed in as the sign-in stand-in leaves it; the login reply opens the role panel.
+        CSDKCallBack.LoginName = "tester";
+        CSDKCallBack.Sign = string.Empty;
+        UserV2.ResLogin login = new UserV2.ResLogin { UserId = 1 };
+        login.RoleList.Add(new RoleV2.RoleToOtherInfo { RoleId = RoleId, RoleName = "hero", Level = 12, Career = 1 });
+        Receive(1007, login);
+        Frames(2);
         Receive(8002, new RoleV2.ResPlayerBasicInfo { RoleId = RoleId, Name = "hero", Level = 12, Career = 1, Hp = 500, MaxHp = 500, MapId = 1001, X = 2, Y = 2 });
         Receive(67018, new ResTryEnterMap { Mid = 1001, Line = 1 });
         Frames(5);
@@ -107,7 +114,7 @@ public class PanelTests3 : IDisposable
     public void Job3_ADroppedConnection_ShowsTheReconnectPanel_AndReconnectingLogsInAgain()
     {
         EnterGame();
-        Receive(259, new UserV2.ResHeart()); File.WriteAllText("/tmp/p3/roles.txt", CConstant.roleID + " " + (UI.FindPanel("UIloginPanel") != null));
+        Singleton<CNetMessageHandler>.Instance.HandlerMessage(259, new byte[0]);
         Frames(3);
         Assert.NotNull(UI.GetPanel<UIReconnectPanel>());
 
@@ -125,7 +132,7 @@ public class PanelTests3 : IDisposable
     public void Job4_TheMainPanel_ShowsTheRoleAndTheBossRowsOfTheTables_AndRedrawsTheFightValue()
     {
         EnterGame();
-        string main = Dump("UIRoot/UIMainPanel(Clone)"); File.WriteAllText("/tmp/p3/dump4.txt", Touches.Dump());
+        string main = Dump("UIRoot/UIMainPanel(Clone)");
         Assert.Contains("txt_Name \"hero\"", main);
         Assert.Contains("txt_Level \"12级\"", main);
         Assert.Contains("bossName \"<color=#FFFFFF>白野猪</color>\"", main);
