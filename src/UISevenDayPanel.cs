@@ -72,9 +72,9 @@ public class UISevenDayPanel : UIBase
         if (tblItems != null && tblItems.Length > 0)
         {
             items = new SevenDay_BoxItem[tblItems.Length];
+            boxGrid.MaxCount = tblItems.Length;
             for (int i = 0; i < tblItems.Length; i++)
             {
-                // Assumes boxGrid already holds at least as many controls as the table has rows.
                 items[i] = new SevenDay_BoxItem(boxGrid.controlList[i].transform, tblItems[i]);
             }
         }

@@ -213,4 +213,24 @@ public class PanelTests1 : IDisposable
         Receive((int)EMServerEventID.ResOneSkillChangeMessage, up);
         Assert.Contains("level \"Lv.3\"", Touches.Dump(List + "/Item"));
     }
+
+    [Fact]
+    public void Compose_FromAnItemsTips_ListsItsRecipes_AndComposesTheChosenOne()
+    {
+        EnterGame();
+        UIBagPanel.CreatePanelSelectChildPanel(0);
+        Frames(3);
+        Run("click " + Bag + "/Scroll View/Viewport/Content/UIItem_1");
+        Run("click UIRoot/UIItemTipsPanel(Clone)/root/BG/menuObj/btn2");
+
+        string compose = Touches.Dump("UIRoot/UIComposePanel(Clone)");
+        Assert.Contains("\"大金创药\"", compose);
+        Assert.Contains("\"(5/3)\"", compose);
+
+        Run("click btn_compose");
+        Run("click UIRoot/UIComposeTipPanel(Clone)/root/event/btn_Compose");
+        CompoundV2.ReqCompound request = Sent((int)Network.MSG_TYPE.Compose_Item, CompoundV2.ReqCompound.Parser);
+        Assert.Equal(9001, request.ConfigId);
+        Assert.Equal(1, request.Count);
+    }
 }
