@@ -19,7 +19,6 @@ public enum EMClientEventIDExt
     SceneShowPlayer = 712,
     EquipBooksRedpointsChanged = 713,
     ExchangeBuffInfoChanged = 714,
-    JingjiFightOver = 715,
     RefinEquip = 716,
     SaveRefinEquip = 717,
     MagicWeaponData = 718,
@@ -213,7 +212,7 @@ public class EVENT_TYPE : GameLogic.EVENT_TYPE
 
 public static class emClientEventType
 {
-    public const int ClientEvent_JingjiFightOverMessage = (int)EMClientEventIDExt.JingjiFightOver;
+    public const int ClientEvent_JingjiFightOverMessage = (int)EMClientEventID.ResPlayerFightResult;
     public const int ClientEvent_ResBagChangeMessage = (int)EMClientEventID.ResBagChangeMessage;
 }
 
@@ -258,7 +257,7 @@ public static class EMEventType
 public static class CEvent
 {
     public const int Active_InfoChange = (int)EMClientEventID.ResDailyTaskInfoMessage;
-    public const int RESSEVENDAYSINFOMESSAGE = (int)EMClientEventID.ResHappySevenDayActivityInfoMessage;
+    public const int RESSEVENDAYSINFOMESSAGE = (int)EMClientEventID.ResDrawSevenDays;
     public const int Task_InfoChange = (int)EMClientEventID.ResTaskInfoChanged;
     public const int Task_StateChange = (int)EMClientEventID.ResTaskInfoMessage;
 }

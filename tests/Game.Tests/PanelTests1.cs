@@ -47,7 +47,7 @@ public class PanelTests1 : IDisposable
     /// </summary>
     void EnterGame(int level = 10)
     {
-        Headless.Reset();
+        GameHarness.Reset();
         new GameObject("GameEntrance").AddComponent<CGameManager>();
         for (int i = 0; i < 300 && Manager.GetPanel<UILoginPanel>() == null; i++)
         {

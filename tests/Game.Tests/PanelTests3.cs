@@ -98,11 +98,14 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job19_TheGMPanel_OpensOnTheFifthClickOfAWhitelistedUser_AndSendsTheTypedCommand()
+    public void Job19_ANewRoleGetsTheFirstGuide_AndTheGMPanelOfAWhitelistedUserSendsTheTypedCommand()
     {
         using var server = new GameServer.Server();
         server.Start();
+        PlayerPrefs.SetString("GuideStepKey#10001", "");
         GameHarness.EnterGame(server);
+        // A new level 1 role without equipment gets the first guide, its step text from the tables.
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIGuidePanel(Clone)").Contains("点击角色，穿上装备"));
         // As the whitelist check leaves it for a listed address.
         CSingletonBase<HttpRequest>.Instance.isWhiteUser = true;
         GameHarness.Touch("click bt_Setting");

@@ -40,7 +40,7 @@ public class SceneTests
     /// </summary>
     static uint EnterMap()
     {
-        Headless.Reset();
+        GameHarness.Reset();
         new GameObject("GameEntrance").AddComponent<CGameManager>();
         for (int i = 0; i < 300 && CSingletonBase<UIManager>.Instance.GetPanel<UILoginPanel>() == null; i++)
         {

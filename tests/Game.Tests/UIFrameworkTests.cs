@@ -20,7 +20,7 @@ public class UIFrameworkTests
 
     static void StartGame()
     {
-        Headless.Reset();
+        GameHarness.Reset();
         new GameObject("GameEntrance").AddComponent<CGameManager>();
         Frames(2);
     }
