@@ -103,6 +103,7 @@ public class CSceneManager : CSingletonBase<CSceneManager>
         // Character must already exist from InitCharacter.
         Character.UpdateLineAndMapID(tryEnterMap.Mid, tryEnterMap.Line, tryEnterMap.Reconnect);
         Character.CreateBody();
+        ClientEvent.ProcessEvent((int)EMClientEventID.UpdatePlayerMapInfo);
     }
     /// <summary>
     /// 进入地图

@@ -4,7 +4,8 @@ using UnityEngine.UI;
 
 /// <summary>
 /// 登录界面: the account, the server chosen from the web service's list, and the login button.
-/// Login signs in through the SDK; once sign-in answers, the client connects to the chosen server,
+/// Opening it reports the start, asks the web service for the server list, the white list check and
+/// the login notice. Login signs in through the SDK; once sign-in answers, the client connects to the chosen server,
 /// and the connect handler sends the login request.
 /// </summary>
 public class UILoginPanel : UIBase
@@ -26,7 +27,11 @@ public class UILoginPanel : UIBase
         ClientEvent.RegisterEvent((int)MsgID.MSG_ID_SERVERLIST, OnServerListLoaded);
         ClientEvent.RegisterEvent((int)EMClientEventID.SDKLoginCallback, OnSDKLogin);
         _BtnLogin.onClick.AddListener(OnLoginClick);
-        CSingletonBase<HttpRequest>.Instance.ReqGetServerInfoList();
+        HttpRequest http = CSingletonBase<HttpRequest>.Instance;
+        http.StartupData();
+        http.ReqGetServerInfoList();
+        http.CheckWhiteInfo();
+        http.ReqGetNotice();
     }
 
     public override void Show()
@@ -68,6 +73,7 @@ public class UILoginPanel : UIBase
 
     private void OnSDKLogin(int eventID, object[] data)
     {
+        CSingletonBase<HttpRequest>.Instance.ReqGetRoleInfo();
         ServerInfo server = mServerList[_DropdownServer.value];
         CGameManager.Instance.CurSelectServerInfo = server;
         CSDKCallBack.MainServerID = server.MainServerID;

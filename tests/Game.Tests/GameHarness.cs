@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using Google.Protobuf;
@@ -12,12 +15,14 @@ using Xunit;
 static class GameHarness
 {
     /// <summary>
-    /// Destroys every object and drops the handlers earlier tests registered, as a new process starts.
+    /// Destroys every object and drops the handlers and the SDK facade (with its logout callback) that
+    /// earlier tests made, as a new process starts.
     /// </summary>
     public static void Reset()
     {
         Headless.Reset();
         typeof(Singleton<CNetMessageHandler>).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        typeof(CSDKManager).GetField("mInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
     }
 
     public static void Frames(int count)
@@ -44,6 +49,19 @@ static class GameHarness
     public static void Receive(int id, IMessage message)
     {
         Singleton<CNetMessageHandler>.Instance.HandlerMessage(id, message.ToByteArray());
+    }
+
+    /// <summary>
+    /// Starts the game as the host does, with no server, up to the login panel.
+    /// </summary>
+    public static void StartToLogin()
+    {
+        Reset();
+        new GameObject("GameEntrance").AddComponent<CGameManager>();
+        for (int i = 0; i < 300 && CSingletonBase<UIManager>.Instance.GetPanel<UILoginPanel>() == null; i++)
+        {
+            Headless.Frame();
+        }
     }
 
     /// <summary>
@@ -77,5 +95,55 @@ static class GameHarness
     public static void Touch(string line)
     {
         Assert.Equal("", Touches.Run(line));
+    }
+}
+
+/// <summary>
+/// A bare game server on loopback for the panel tests: the client connects to it, and the test reads
+/// the requests the client sends.
+/// </summary>
+sealed class LoopbackServer : IDisposable
+{
+    readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+    TcpClient server;
+
+    public void Connect()
+    {
+        listener.Start();
+        CNetwork.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        server = listener.AcceptTcpClient();
+        server.GetStream().ReadTimeout = 5000;
+        GameHarness.Frames(2);
+    }
+
+    /// <summary>
+    /// The body of the next request with this id the client sent, those before it passed over.
+    /// </summary>
+    public byte[] Sent(int id)
+    {
+        Stream stream = server.GetStream();
+        while (true)
+        {
+            byte[] head = new byte[8];
+            stream.ReadExactly(head, 0, 8);
+            byte[] body = new byte[((head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3]) - 4];
+            stream.ReadExactly(body, 0, body.Length);
+            if (((head[4] << 24) | (head[5] << 16) | (head[6] << 8) | head[7]) == id)
+            {
+                return body;
+            }
+        }
+    }
+
+    public T Sent<T>(int id, MessageParser<T> parser) where T : class, IMessage
+    {
+        return parser.ParseFrom(Sent(id));
+    }
+
+    public void Dispose()
+    {
+        CNetwork.Instance.CloseNetwork();
+        server?.Dispose();
+        listener.Stop();
     }
 }

@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using Google.Protobuf;
 using UnityEngine;
 using UnityEngine.UI;
@@ -16,29 +13,20 @@ using Xunit;
 public class PanelTests1 : IDisposable
 {
     const string Bag = "UIRoot/UIBagPanel(Clone)/root/view/bagItemObj";
-    readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-    TcpClient server;
+    readonly LoopbackServer server = new LoopbackServer();
 
     static UIManager Manager => CSingletonBase<UIManager>.Instance;
 
-    static void Frames(int count)
-    {
-        for (int i = 0; i < count; i++)
-        {
-            Headless.Frame();
-        }
-    }
-
     static void Receive(int id, IMessage message)
     {
-        Singleton<CNetMessageHandler>.Instance.HandlerMessage(id, message.ToByteArray());
-        Frames(2);
+        GameHarness.Receive(id, message);
+        GameHarness.Frames(2);
     }
 
     static void Run(string line)
     {
         Assert.Equal("", Touches.Run(line));
-        Frames(8);
+        GameHarness.Frames(8);
     }
 
     /// <summary>
@@ -47,17 +35,8 @@ public class PanelTests1 : IDisposable
     /// </summary>
     void EnterGame(int level = 10)
     {
-        GameHarness.Reset();
-        new GameObject("GameEntrance").AddComponent<CGameManager>();
-        for (int i = 0; i < 300 && Manager.GetPanel<UILoginPanel>() == null; i++)
-        {
-            Headless.Frame();
-        }
-        listener.Start();
-        CNetwork.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
-        server = listener.AcceptTcpClient();
-        server.GetStream().ReadTimeout = 5000;
-        Frames(2);
+        GameHarness.StartToLogin();
+        server.Connect();
         Receive(8002, new RoleV2.ResPlayerBasicInfo { RoleId = 10001, Name = "hero", Level = level, Career = 1, Sex = 1, Hp = 100, MaxHp = 100 });
         BagV2.ResBagInfo bag = new BagV2.ResBagInfo { EmptyGridCount = 38, MaxGridCount = 40 };
         bag.ItemList.Add(new BagV2.BagItemInfo { Lid = 501, ItemId = 2000101, Count = 1, BagIndex = 0 });
@@ -66,36 +45,9 @@ public class PanelTests1 : IDisposable
         Receive((int)BagV2.MessageId.ResBagInfo, bag);
     }
 
-    /// <summary>
-    /// The body of the next request with this id the client sent, those before it passed over.
-    /// </summary>
-    byte[] Sent(int id)
-    {
-        Stream stream = server.GetStream();
-        while (true)
-        {
-            byte[] head = new byte[8];
-            stream.ReadExactly(head, 0, 8);
-            int length = (head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3];
-            byte[] body = new byte[length - 4];
-            stream.ReadExactly(body, 0, body.Length);
-            if (((head[4] << 24) | (head[5] << 16) | (head[6] << 8) | head[7]) == id)
-            {
-                return body;
-            }
-        }
-    }
-
-    T Sent<T>(int id, MessageParser<T> parser) where T : class, IMessage
-    {
-        return parser.ParseFrom(Sent(id));
-    }
-
     public void Dispose()
     {
-        CNetwork.Instance.CloseNetwork();
-        server?.Dispose();
-        listener.Stop();
+        server.Dispose();
     }
 
     static string ItemName(string cell)
@@ -109,7 +61,7 @@ public class PanelTests1 : IDisposable
     {
         EnterGame();
         UIBagPanel.CreatePanelSelectChildPanel(0);
-        Frames(3);
+        GameHarness.Frames(3);
 
         string bag = Touches.Dump(Bag);
         Assert.Contains("gridCount \"2/40\"", bag);
@@ -127,7 +79,7 @@ public class PanelTests1 : IDisposable
     {
         EnterGame();
         UIBagPanel.CreatePanelSelectChildPanel(0);
-        Frames(3);
+        GameHarness.Frames(3);
 
         Run("click " + Bag + "/Scroll View/Viewport/Content/UIItem_1");
         string tips = Touches.Dump("UIRoot/UIItemTipsPanel(Clone)");
@@ -135,7 +87,7 @@ public class PanelTests1 : IDisposable
         Assert.Contains("数量:5", tips);
 
         Run("click UIRoot/UIItemTipsPanel(Clone)/root/BG/menuObj/btn1");
-        BagV2.UseItemRequest use = Sent((int)Network.MSG_TYPE.USE_ITEM, BagV2.UseItemRequest.Parser);
+        BagV2.UseItemRequest use = server.Sent((int)Network.MSG_TYPE.USE_ITEM, BagV2.UseItemRequest.Parser);
         Assert.Equal(502, use.ItemId);
         Assert.Equal(1, use.Count);
         Assert.Null(Manager.GetPanel<UIItemTipsPanel>());
@@ -146,8 +98,8 @@ public class PanelTests1 : IDisposable
     {
         EnterGame();
         Manager.CreatePanel<UIIronsmithPanel>();
-        Frames(3);
-        Sent((int)MessageIDEnum.CS_REQ_BEQUIP_GET_INFO);
+        GameHarness.Frames(3);
+        server.Sent((int)MessageIDEnum.CS_REQ_BEQUIP_GET_INFO);
 
         EquipV2.BuildEquipInfo forge = new EquipV2.BuildEquipInfo { NextRefreshTime = 60000 };
         forge.Equips.Add(new BagV2.BagItemInfo { Lid = 601, ItemId = 2000301, Count = 1 });
@@ -160,7 +112,7 @@ public class PanelTests1 : IDisposable
         Assert.Contains("100", smith);
 
         Run("click UIRoot/UIIronsmithPanel(Clone)/root/event/menuGrid/btn_make");
-        Assert.Equal(2000301, Sent((int)MessageIDEnum.CS_REQ_BEQUIP, EquipV2.ReqBuildEquip.Parser).EquipId);
+        Assert.Equal(2000301, server.Sent((int)MessageIDEnum.CS_REQ_BEQUIP, EquipV2.ReqBuildEquip.Parser).EquipId);
     }
 
     [Fact]
@@ -171,8 +123,8 @@ public class PanelTests1 : IDisposable
         levels.Info.Add(new RoleintensifyV2.RoleIntensifyInfo { Position = 0, Level = 3 });
         Receive((int)RoleintensifyV2.MessageId.ResRoleIntensify, levels);
         UIBagPanel.CreatePanelSelectChildPanel(2);
-        Frames(3);
-        Sent((int)Network.MSG_TYPE.REQ_ROLEINTENSIFY);
+        GameHarness.Frames(3);
+        server.Sent((int)Network.MSG_TYPE.REQ_ROLEINTENSIFY);
 
         const string Slot = "UIRoot/UIBagPanel(Clone)/root/view/euqipObj/equipItems/UIItem(Clone)";
         Assert.Contains("count \"+3\"", Touches.Dump(Slot));
@@ -183,7 +135,7 @@ public class PanelTests1 : IDisposable
         Assert.Contains("value \"80%\"", intensify);
 
         Run("click " + Edit + "/btnIntensify");
-        Assert.Equal(0, Sent((int)EMServerEventID.ReqRoleIntensifyMessage, RoleintensifyV2.RoleIntensifyRequest.Parser).Position);
+        Assert.Equal(0, server.Sent((int)EMServerEventID.ReqRoleIntensifyMessage, RoleintensifyV2.RoleIntensifyRequest.Parser).Position);
         Receive((int)RoleintensifyV2.RoleintensifyMessageID.MIResRoleIntensifyInfoId, new RoleintensifyV2.RoleIntensifyInfo { Position = 0, Level = 4 });
         Assert.Contains("value \"+4\"", Touches.Dump(Edit));
         Assert.Contains("count \"+4\"", Touches.Dump(Slot));
@@ -197,7 +149,7 @@ public class PanelTests1 : IDisposable
         skills.SkillList.Add(new SkillV2.SkillBean { SkillId = 9101, Level = 2, Exp = 250 });
         Receive((int)EMServerEventID.ResSkillMessage, skills);
         UIBagPanel.CreatePanelSelectChildPanel(3);
-        Frames(3);
+        GameHarness.Frames(3);
 
         const string List = "UIRoot/UIBagPanel(Clone)/root/view/panelRoot/UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content";
         string list = Touches.Dump(List);
@@ -208,7 +160,7 @@ public class PanelTests1 : IDisposable
 
         Run("click " + List + "/Item/btnLevelUp");
         Run("click UIRoot/UISkillLevelUpTipsPanel(Clone)/root/BG/btnLevelUp");
-        Assert.Equal(9101, Sent((int)SkillV2.MessageId.ReqLevelUp, SkillV2.SkillIdInfo.Parser).SkillId);
+        Assert.Equal(9101, server.Sent((int)SkillV2.MessageId.ReqLevelUp, SkillV2.SkillIdInfo.Parser).SkillId);
         SkillV2.ResOneSkillChange up = new SkillV2.ResOneSkillChange { SkillBean = new SkillV2.SkillBean { SkillId = 9101, Level = 3 } };
         Receive((int)EMServerEventID.ResOneSkillChangeMessage, up);
         Assert.Contains("level \"Lv.3\"", Touches.Dump(List + "/Item"));
@@ -219,7 +171,7 @@ public class PanelTests1 : IDisposable
     {
         EnterGame();
         UIBagPanel.CreatePanelSelectChildPanel(0);
-        Frames(3);
+        GameHarness.Frames(3);
         Run("click " + Bag + "/Scroll View/Viewport/Content/UIItem_1");
         Run("click UIRoot/UIItemTipsPanel(Clone)/root/BG/menuObj/btn2");
 
@@ -229,7 +181,7 @@ public class PanelTests1 : IDisposable
 
         Run("click btn_compose");
         Run("click UIRoot/UIComposeTipPanel(Clone)/root/event/btn_Compose");
-        CompoundV2.ReqCompound request = Sent((int)Network.MSG_TYPE.Compose_Item, CompoundV2.ReqCompound.Parser);
+        CompoundV2.ReqCompound request = server.Sent((int)Network.MSG_TYPE.Compose_Item, CompoundV2.ReqCompound.Parser);
         Assert.Equal(9001, request.ConfigId);
         Assert.Equal(1, request.Count);
     }

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using Google.Protobuf;
 using UnityEngine;
 using Xunit;
@@ -14,28 +12,14 @@ using Xunit;
 [Collection("Engine")]
 public class PanelTests2 : IDisposable
 {
-    readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-    TcpClient server;
+    readonly LoopbackServer server = new LoopbackServer();
 
     static UIManager Manager => CSingletonBase<UIManager>.Instance;
-
-    static void Frames(int count)
-    {
-        for (int i = 0; i < count; i++)
-        {
-            Headless.Frame();
-        }
-    }
-
-    static void Receive(int id, IMessage message)
-    {
-        Singleton<CNetMessageHandler>.Instance.HandlerMessage(id, message.ToByteArray());
-    }
 
     static string Click(string path)
     {
         string result = Touches.Run("click " + path);
-        Frames(2);
+        GameHarness.Frames(2);
         return result;
     }
 
@@ -45,56 +29,21 @@ public class PanelTests2 : IDisposable
     /// </summary>
     void EnterGame(params (int item, long count)[] coins)
     {
-        Headless.Reset();
-        new GameObject("GameEntrance").AddComponent<CGameManager>();
-        for (int i = 0; i < 300 && Manager.GetPanel<UILoginPanel>() == null; i++)
-        {
-            Headless.Frame();
-        }
-        listener.Start();
-        CNetwork.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
-        server = listener.AcceptTcpClient();
-        server.GetStream().ReadTimeout = 5000;
-        Frames(2);
-        Receive(8002, new RoleV2.ResPlayerBasicInfo { RoleId = 10001, Name = "hero", Level = 10, Career = 1, Sex = 1, Hp = 100, MaxHp = 100 });
+        GameHarness.StartToLogin();
+        server.Connect();
+        GameHarness.Receive(8002, new RoleV2.ResPlayerBasicInfo { RoleId = 10001, Name = "hero", Level = 10, Career = 1, Sex = 1, Hp = 100, MaxHp = 100 });
         BagV2.ResBagInfo bag = new BagV2.ResBagInfo { EmptyGridCount = 20, MaxGridCount = 20 };
         foreach (var coin in coins)
         {
             bag.CoinList.Add(new BagV2.CoinInfo { ItemId = coin.item, Count = coin.count });
         }
-        Receive((int)BagV2.MessageId.ResBagInfo, bag);
-        Frames(2);
-    }
-
-    /// <summary>
-    /// The body of the next request with this id the client sent, those before it passed over.
-    /// </summary>
-    byte[] Sent(int id)
-    {
-        Stream stream = server.GetStream();
-        while (true)
-        {
-            byte[] head = new byte[8];
-            stream.ReadExactly(head, 0, 8);
-            byte[] body = new byte[((head[0] << 24) | (head[1] << 16) | (head[2] << 8) | head[3]) - 4];
-            stream.ReadExactly(body, 0, body.Length);
-            if (((head[4] << 24) | (head[5] << 16) | (head[6] << 8) | head[7]) == id)
-            {
-                return body;
-            }
-        }
-    }
-
-    T Sent<T>(int id, MessageParser<T> parser) where T : class, IMessage
-    {
-        return parser.ParseFrom(Sent(id));
+        GameHarness.Receive((int)BagV2.MessageId.ResBagInfo, bag);
+        GameHarness.Frames(2);
     }
 
     public void Dispose()
     {
-        CNetwork.Instance.CloseNetwork();
-        server?.Dispose();
-        listener.Stop();
+        server.Dispose();
     }
 
     [Fact]
@@ -102,14 +51,14 @@ public class PanelTests2 : IDisposable
     {
         EnterGame((1080001, 1000));
         UIShopPanel.CreatePanel();
-        Frames(2);
+        GameHarness.Frames(2);
 
-        Assert.Equal((int)StoreType.Gold, Sent((int)StoreV2.MessageId.ReqOpenStoreById, StoreV2.ReqOpenStoreById.Parser).StoreClassId);
+        Assert.Equal((int)StoreType.Gold, server.Sent((int)StoreV2.MessageId.ReqOpenStoreById, StoreV2.ReqOpenStoreById.Parser).StoreClassId);
         StoreV2.ResOpenStoreById open = new StoreV2.ResOpenStoreById { StoreClassId = (int)StoreType.Gold };
         open.StoreInfo.Add(new StoreV2.StoreInfo { StoreId = 3001001 });
         open.StoreInfo.Add(new StoreV2.StoreInfo { StoreId = 3001002, DayBuyNum = 5 });
-        Receive((int)EMServerEventID.ResOpenStoreByIdMessage, open);
-        Frames(2);
+        GameHarness.Receive((int)EMServerEventID.ResOpenStoreByIdMessage, open);
+        GameHarness.Frames(2);
 
         string shop = Touches.Dump("UIRoot/UIShopPanel(Clone)");
         Assert.Contains("金创药", shop);
@@ -124,7 +73,7 @@ public class PanelTests2 : IDisposable
         Click("UIDrugBuyPanel(Clone)/root/view/selcetCountObj/btnAdd");
         Assert.Equal("", Click("UIDrugBuyPanel(Clone)/root/view/menuObj/btn1"));
 
-        StoreV2.ReqBuyItem buy = Sent((int)StoreV2.MessageId.ReqBuyItem, StoreV2.ReqBuyItem.Parser);
+        StoreV2.ReqBuyItem buy = server.Sent((int)StoreV2.MessageId.ReqBuyItem, StoreV2.ReqBuyItem.Parser);
         Assert.Equal((3001001, 3), (buy.StoreId, buy.Count));
         Assert.Null(Manager.GetPanel<UIDrugBuyPanel>());
     }
@@ -135,10 +84,10 @@ public class PanelTests2 : IDisposable
         EnterGame((1070001, 0));
         Protocl_Recharge recharge = (Protocl_Recharge)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Recharge));
         UIRechargePanel.CreatePanel(1);
-        Frames(2);
-        Sent((int)ERechargeProtocol.SendRechargeInfo_C2S);
-        Receive(39002, new RechargeV2.ResSendRechargeInfo());
-        Frames(2);
+        GameHarness.Frames(2);
+        server.Sent((int)ERechargeProtocol.SendRechargeInfo_C2S);
+        GameHarness.Receive(39002, new RechargeV2.ResSendRechargeInfo());
+        GameHarness.Frames(2);
 
         string panel = Touches.Dump("UIRoot/UIRechargePanel(Clone)");
         Assert.Contains("\"300元宝\"", panel);
@@ -150,7 +99,7 @@ public class PanelTests2 : IDisposable
         try
         {
             Assert.Equal("", Click("UIRechargePanel(Clone)/Root/view/rechargeView/Scroll View/Viewport/Content/firstRecharge1/btn_recharge"));
-            Frames(10);
+            GameHarness.Frames(10);
         }
         finally
         {
@@ -176,21 +125,21 @@ public class PanelTests2 : IDisposable
         try
         {
             UIOfflineBenefitsPanel.CreatePanel(new OfflineV2.ResOfflineGiftInfo { OfflineTime = 7260, MaxTime = 12, ExNum = 500, GoldNum = 300, EsNum = 2, DiamondNum = 10 });
-            Frames(2);
+            GameHarness.Frames(2);
 
-            Assert.Equal((int)chooseType.DEFAULT, Sent((int)ProtoID.ReqOfflineInfo, OfflineV2.ReqOfflineInfo.Parser).ChooseType);
+            Assert.Equal((int)chooseType.DEFAULT, server.Sent((int)ProtoID.ReqOfflineInfo, OfflineV2.ReqOfflineInfo.Parser).ChooseType);
             string panel = Touches.Dump("UIRoot/UIOfflineBenefitsPanel(Clone)");
             Assert.Contains("\"2小时1分钟\"", panel);
             Assert.Contains("\"12小时\"", panel);
 
             Assert.Equal("", Click("UIOfflineBenefitsPanel(Clone)/root/menuGrid/doubleGet"));
-            Assert.Equal((int)ADVType.OfflineAward, Sent((int)Network.MSG_TYPE.RESADVERTTYPE, BagV2.ReqAdvertType.Parser).Type);
-            Frames(30);
+            Assert.Equal((int)ADVType.OfflineAward, server.Sent((int)Network.MSG_TYPE.RESADVERTTYPE, BagV2.ReqAdvertType.Parser).Type);
+            GameHarness.Frames(30);
             // The advert never plays to its end: no doubled claim is sent, and the panel stays open.
             Assert.NotNull(Manager.GetPanel<UIOfflineBenefitsPanel>());
 
             Click("UIOfflineBenefitsPanel(Clone)/root/menuGrid/singleGet");
-            Assert.Equal((int)chooseType.SINGLE_REWARD, Sent((int)ProtoID.ReqOfflineInfo, OfflineV2.ReqOfflineInfo.Parser).ChooseType);
+            Assert.Equal((int)chooseType.SINGLE_REWARD, server.Sent((int)ProtoID.ReqOfflineInfo, OfflineV2.ReqOfflineInfo.Parser).ChooseType);
         }
         finally
         {
@@ -203,23 +152,23 @@ public class PanelTests2 : IDisposable
     {
         EnterGame();
         UISignInPanel.CreatePanel();
-        Frames(2);
-        Sent((int)WelfareV2.MessageId.ReqSignInfo);
+        GameHarness.Frames(2);
+        server.Sent((int)WelfareV2.MessageId.ReqSignInfo);
 
-        Receive(27002, new WelfareV2.ResSignInfo { Days = 3, RewardGet = 2 });
-        Frames(2);
+        GameHarness.Receive(27002, new WelfareV2.ResSignInfo { Days = 3, RewardGet = 2 });
+        GameHarness.Frames(2);
         string panel = Touches.Dump("UIRoot/UISignInPanel(Clone)");
         Assert.Contains("\"第3天\"", panel);
         Assert.Contains("金创药x3", panel);
         Assert.Contains("btn_sign [button disabled]", panel);
 
-        Receive(27002, new WelfareV2.ResSignInfo { Days = 3, RewardGet = 0 });
-        Frames(2);
+        GameHarness.Receive(27002, new WelfareV2.ResSignInfo { Days = 3, RewardGet = 0 });
+        GameHarness.Frames(2);
         panel = Touches.Dump("UIRoot/UISignInPanel(Clone)");
         Assert.Contains("金创药x4", panel);
         Assert.Contains("btn_sign [button]", panel);
         Assert.Equal("", Click("UISignInPanel(Clone)/root/event/btn_sign"));
-        Sent((int)WelfareV2.MessageId.ReqGetSignReward);
+        server.Sent((int)WelfareV2.MessageId.ReqGetSignReward);
     }
 
     [Fact]
@@ -227,16 +176,16 @@ public class PanelTests2 : IDisposable
     {
         EnterGame();
         UIArenaPanel.CreatePanel();
-        Frames(2);
-        Sent(37001);
-        Assert.Equal(37, Sent((int)StoreV2.MessageId.ReqOpenStoreById, StoreV2.ReqOpenStoreById.Parser).StoreClassId);
+        GameHarness.Frames(2);
+        server.Sent(37001);
+        Assert.Equal(37, server.Sent((int)StoreV2.MessageId.ReqOpenStoreById, StoreV2.ReqOpenStoreById.Parser).StoreClassId);
         StoreV2.ResOpenStoreById orders = new StoreV2.ResOpenStoreById { StoreClassId = 37 };
         orders.StoreInfo.Add(new StoreV2.StoreInfo { StoreId = 3801001 });
-        Receive((int)EMServerEventID.ResOpenStoreByIdMessage, orders);
+        GameHarness.Receive((int)EMServerEventID.ResOpenStoreByIdMessage, orders);
         ArenaV2.ResArenaInfo info = new ArenaV2.ResArenaInfo { NowRank = 5, ArenaIntegral = 1200, ArenaNum = 0, ArenaChallengedNum = 3 };
         info.ArenaDataList.Add(new ArenaV2.ArenaDataInfo { Name = "rival", Career = 2, Level = 12, Rank = 4, ArenaIntegral = 1300, FightPower = 5000 });
-        Receive(37002, info);
-        Frames(2);
+        GameHarness.Receive(37002, info);
+        GameHarness.Frames(2);
 
         string panel = Touches.Dump("UIRoot/UIArenaPanel(Clone)");
         Assert.Contains("\"rival\"", panel);
@@ -250,13 +199,13 @@ public class PanelTests2 : IDisposable
 
         BagV2.ResBagInfo bag = new BagV2.ResBagInfo { EmptyGridCount = 20, MaxGridCount = 20 };
         bag.CoinList.Add(new BagV2.CoinInfo { ItemId = 1150001, Count = 1 });
-        Receive((int)BagV2.MessageId.ResBagInfo, bag);
-        Frames(2);
+        GameHarness.Receive((int)BagV2.MessageId.ResBagInfo, bag);
+        GameHarness.Frames(2);
         Assert.Equal("", Click("UIArenaPanel(Clone)/root/view/challenge/list/Item/btn"));
-        Assert.Equal(4, Sent(37003, ArenaV2.ReqChallengeOther.Parser).TargetRank);
+        Assert.Equal(4, server.Sent(37003, ArenaV2.ReqChallengeOther.Parser).TargetRank);
 
         Assert.Equal("", Click("UIArenaPanel(Clone)/root/view/challenge/btn_rank"));
-        Assert.Equal((int)RankType.FIGHT_POWER_ALL, Sent(26001, RankV2.ReqLookRank.Parser).RankId);
+        Assert.Equal((int)RankType.FIGHT_POWER_ALL, server.Sent(26001, RankV2.ReqLookRank.Parser).RankId);
         Assert.NotNull(Manager.GetPanel<UIRankPanel>());
     }
 }

@@ -23,8 +23,6 @@ public class PanelTests3
     [Fact]
     public void Job3_LogOutInTheSettings_AsksTheServer_AndItsAnswerGoesBackToTheLoginPanel()
     {
-        // The SDK facade is process-wide: a fresh one, as a new process starts, installs the logout callback again.
-        typeof(CSDKManager).GetField("mInstance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
         using var server = new GameServer.Server();
         server.Start();
         GameHarness.EnterGame(server);
