@@ -79,7 +79,7 @@ public static class ClientNetEvent
     public const int MAP_ENTER_DUPLICATE = (int)EMClientEventIDExt.EnterDuplicate;
     public const int REN_TIME_OFFLINE_BENEFITS_GIFT_INFO = (int)EMClientEventID.ResOfflineGiftInfoMessage;
     // A message id to the server, not an event: the boss list is asked and answered under one id.
-    public const int REQ_GET_ALL_BOSS_COUNTDOWN = (int)BossV2.BossMsgId.MIReqBossInfoId;
+    public const int REQ_GET_ALL_BOSS_COUNTDOWN = (int)EMServerEventID.ReqAllMapBossInfoMessage;
     public const int RES_ADD_NEW_MESSSAGE = (int)EMClientEventID.UpdateWarReport;
     public const int RES_ANNOUNCE_MESSAGE = (int)EMClientEventID.ResAnnounceMessage;
     public const int RES_BAG_CHANGE_MESSAGE = (int)EMClientEventID.ResBagChangeMessage;
