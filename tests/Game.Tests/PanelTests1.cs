@@ -185,4 +185,25 @@ public class PanelTests1 : IDisposable
         Assert.Equal(9001, request.ConfigId);
         Assert.Equal(1, request.Count);
     }
+
+    [Fact]
+    public void Issue9_AnEmptyBagEmptiesEveryGrid_AndAnItemNoTableRowHasLeavesItsGridEmpty()
+    {
+        EnterGame();
+        UIBagPanel.CreatePanelSelectChildPanel(0);
+        GameHarness.Frames(3);
+        Receive((int)BagV2.MessageId.ResBagInfo, new BagV2.ResBagInfo { EmptyGridCount = 40, MaxGridCount = 40 });
+        string bag = Touches.Dump(Bag);
+        Assert.Contains("gridCount \"0/40\"", bag);
+        Assert.DoesNotContain("UIItem_", bag);
+
+        BagV2.ResBagInfo unknown = new BagV2.ResBagInfo { EmptyGridCount = 38, MaxGridCount = 40 };
+        unknown.ItemList.Add(new BagV2.BagItemInfo { Lid = 701, ItemId = 9999999, Count = 1, BagIndex = 0 });
+        unknown.ItemList.Add(new BagV2.BagItemInfo { Lid = 702, ItemId = 3000101, Count = 5, BagIndex = 1 });
+        Receive((int)BagV2.MessageId.ResBagInfo, unknown);
+        bag = Touches.Dump(Bag);
+        Assert.Contains("gridCount \"2/40\"", bag);
+        Assert.DoesNotContain("UIItem_0", bag);
+        Assert.Equal("金创药", ItemName("UIBagPanel(Clone)/root/view/bagItemObj/Scroll View/Viewport/Content/UIItem_1"));
+    }
 }

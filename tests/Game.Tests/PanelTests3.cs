@@ -4,7 +4,8 @@ using Xunit;
 
 /// <summary>
 /// The main panel and the panels it leads to (jobs 3, 4, 17 to 19), from the start against the
-/// server stand-in and its replies.txt (role 侠客 in town 1001 of the tables).
+/// server stand-in and its replies.txt (role 侠客 in town 1001 of the tables); an empty mail list
+/// and a disconnect with a panel open (issue 11).
 /// </summary>
 [Collection("Engine")]
 public class PanelTests3
@@ -121,5 +122,52 @@ public class PanelTests3
         GameHarness.Touch("click UIGMCommandPanel(Clone)/root/event/btn_excute");
         Assert.Contains("\"Command\":\"@level 30\"", Received(server, 6001));
         GameHarness.FramesUntil(() => Touches.Dump().Contains("@level 30\""));
+    }
+
+    /// <summary>Enters the game and opens the mail list from the settings, the server's one mail shown.</summary>
+    static void OpenMail(GameServer.Server server)
+    {
+        server.Start();
+        GameHarness.EnterGame(server);
+        GameHarness.Touch("click bt_Setting");
+        GameHarness.Frames(2);
+        GameHarness.Touch("click btnMail");
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIMailPanel(Clone)").Contains("title \"欢迎\""));
+    }
+
+    [Fact]
+    public void Issue11_AnEmptyMailList_ShowsNoRows_AndDeleteTellsThereIsNothingToDelete()
+    {
+        using var server = new GameServer.Server();
+        OpenMail(server);
+
+        GameHarness.Receive((int)EMServerEventID.ResMailListMessage, new MailV2.MailList());
+        GameHarness.Frames(2);
+        Assert.DoesNotContain("title", Dump("UIRoot/UIMailPanel(Clone)/root/BG/Scroll View/Viewport/Content"));
+        GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
+        GameHarness.Frames(2);
+        Assert.Contains("没有可删除的邮件", Touches.Dump());
+    }
+
+    [Fact]
+    public void Issue11_ADropWithTheMailOpen_KeepsItUnderTheReconnectPanel_AndTheServersDisconnectClosesEveryPanelBelowTheTop()
+    {
+        using var server = new GameServer.Server();
+        OpenMail(server);
+
+        server.Drop();
+        GameHarness.FramesUntil(() => UI.GetPanel<UIReconnectPanel>() != null);
+        // The drop clears the scene's avatars and leaves the open panels under the reconnect panel.
+        Assert.Null(CSingletonBase<CSceneManager>.Instance.Character);
+        Assert.NotNull(UI.GetPanel<UIMailPanel>());
+        GameHarness.Touch("click btnReconnect");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIReconnectPanel>() == null);
+
+        // The server's disconnect closes every panel below the top layer at once, before its tip is answered.
+        server.Send(1017, new UserV2.DisconnectResponse { Reason = 0 });
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("当前服务器正在维护中"));
+        Assert.Null(UI.GetPanel<UIMailPanel>());
+        Assert.Null(UI.GetPanel<UISettingPanel>());
+        Assert.Null(UI.GetPanel<UIMainPanel>());
     }
 }

@@ -3,7 +3,8 @@ using Xunit;
 
 /// <summary>
 /// The panel framework: a panel opens from its prefab bound by its own SerializedPrefab, its button
-/// reaches its handler, and the manager's closes remove exactly the panels they name.
+/// reaches its handler, the manager's closes remove exactly the panels they name, and a red point
+/// follows the state the server's messages set.
 /// </summary>
 [Collection("Engine")]
 public class UIFrameworkTests
@@ -56,5 +57,24 @@ public class UIFrameworkTests
 
         Assert.Null(Manager.GetPanel<UIPublicTipsPanel>());
         Assert.NotNull(Manager.GetPanel<UIWaitingPanel>());
+    }
+
+    [Fact]
+    public void TheMailRedPointOfTheMainPanel_ShowsForTheServersUnreadMail_AndGoesWhenTheListHasItRead()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+        const string Setting = "UIRoot/UIMainPanel(Clone)/Root/Map/bt_Setting";
+        // The server answers the mail list request of the start with one unread mail.
+        GameHarness.FramesUntil(() => Touches.Dump(Setting).Contains("redpoint"));
+        Assert.True(CSingletonBase<RedpointManager>.Instance.RedpointStates[(int)EMRedPointEventID.RedpointHaveNewEmail]);
+
+        MailV2.MailList mails = new MailV2.MailList();
+        mails.Mails.Add(new MailV2.MailInfo { MailId = 1, Title = "欢迎", State = 1 });
+        GameHarness.Receive((int)EMServerEventID.ResMailListMessage, mails);
+        GameHarness.Frames(1);
+        Assert.False(CSingletonBase<RedpointManager>.Instance.RedpointStates[(int)EMRedPointEventID.RedpointHaveNewEmail]);
+        Assert.DoesNotContain("redpoint", Touches.Dump(Setting));
     }
 }
