@@ -92,6 +92,14 @@ public class UIPublicTipsPanel : UIBase
 		call1 = call;
 	}
 
+	/// <summary>
+	/// 勾选框类型: the type values RefreshUI tells apart; 1 is "本次不再提醒".
+	/// </summary>
+	public static class Type
+	{
+		public const ushort Confirm_Cancel_Tick1 = 1;
+	}
+
 	public void RefreshUI(string tips, Action<bool, bool> call, ushort type)
 	{
 		mode = 2;

@@ -321,7 +321,7 @@ public class UIRemodelingPanel : UIBase
                         isSkipRefineTempRefine = isOn;
                         RemodelingEquip();
                     }
-                },1);
+                },UIPublicTipsPanel.Type.Confirm_Cancel_Tick1);
             }
             else
             {
