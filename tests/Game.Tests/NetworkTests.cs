@@ -9,8 +9,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The network client: CNetMessageHandler's dispatch, CNetwork's frames and connect failure over loopback, and
-/// the server list and a reply from the stand-ins (issue 5).
+/// The network client: CNetMessageHandler's dispatch, CNetwork's frames and connect failure over loopback (issue 5).
 /// </summary>
 [Collection("Engine")]
 public class NetworkTests
@@ -85,27 +84,6 @@ public class NetworkTests
     }
 
     [Fact]
-    public void TheBagRequest_ReachesTheServer_AndItsReplyFillsTheBag()
-    {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
-        Protocl_Bag bag = CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag)) as Protocl_Bag;
-        GameHarness.FramesUntil(() => bag.BagItems.ContainsKey(0));
-        bag.ClearData();
-        int asked = System.Linq.Enumerable.Count(server.Log, line => line.StartsWith("recv 10001"));
-
-        Protocl_Bag.ReqBagInfoMessage();
-        GameHarness.FramesUntil(() => bag.BagItems.ContainsKey(0));
-
-        Assert.Equal(asked + 1, System.Linq.Enumerable.Count(server.Log, line => line.StartsWith("recv 10001")));
-        Assert.Equal(2000101, bag.BagItems[0].cBagItemInfo.ItemId);
-        Assert.Equal(5, bag.BagItems[1].cBagItemInfo.Count);
-        Assert.Equal(2000301, bag.BagItems[3].cBagItemInfo.ItemId);
-        Assert.Equal(100000, bag.CoinInfoDic[1080001]);
-    }
-
-    [Fact]
     public void ConnectingToAClosedPort_Raises258AndNot257()
     {
         GameHarness.Reset();
@@ -129,19 +107,6 @@ public class NetworkTests
         {
             CNetwork.Instance.CloseNetwork();
         }
-    }
-
-    [Fact]
-    public void TheServerList_IsReadFromTheWebStandIn_WithTheGameServersAddress()
-    {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.StartGame(server);
-
-        ServerInfo row = Assert.Single(CSingletonBase<HttpRequest>.Instance.mGameServiceList);
-        Assert.Equal("本地1服", row.ServerName);
-        Assert.Equal("127.0.0.1", row.Domain);
-        Assert.Equal(server.Port, row.Port);
     }
 
     // The next frame with this id, head included; frames others send on connect (a login) are passed over.

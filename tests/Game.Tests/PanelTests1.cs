@@ -13,6 +13,7 @@ using Xunit;
 public class PanelTests1 : IDisposable
 {
     const string Bag = "UIRoot/UIBagPanel(Clone)/root/view/bagItemObj";
+    const string Grids = "UIBagPanel(Clone)/root/view/bagItemObj/Scroll View/Viewport/Content";
     readonly LoopbackServer server = new LoopbackServer();
 
     static UIManager Manager => CSingletonBase<UIManager>.Instance;
@@ -57,21 +58,38 @@ public class PanelTests1 : IDisposable
     }
 
     [Fact]
-    public void Bag_ListsTheServersItemsByTheirTableNames_AndTheEquipmentFilterHidesTheRest()
+    public void Bag_TheServersBagFillsTheGridsByTableName_TheEquipmentFilterHidesTheRest_AndAnEmptyOrUnknownItemLeavesItsGridEmpty()
     {
-        EnterGame();
-        UIBagPanel.CreatePanelSelectChildPanel(0);
-        GameHarness.Frames(3);
-
-        string bag = Touches.Dump(Bag);
-        Assert.Contains("gridCount \"2/40\"", bag);
-        Assert.Equal("木剑", ItemName("UIBagPanel(Clone)/root/view/bagItemObj/Scroll View/Viewport/Content/UIItem_0"));
-        Assert.Equal("金创药", ItemName("UIBagPanel(Clone)/root/view/bagItemObj/Scroll View/Viewport/Content/UIItem_1"));
+        using var game = new GameServer.Server();
+        game.Start();
+        GameHarness.EnterGame(game);
+        // The bag request goes out on the role's basic info; the server's bag and bag change fill 7 of 40 grids.
+        GameHarness.Touch("toggle tg_Role on");
+        GameHarness.FramesUntil(() => Touches.Dump(Bag).Contains("gridCount \"7/40\""));
+        Assert.Contains(game.Log, line => line.StartsWith("recv 10001 "));
+        Assert.Equal(100000, ((Protocl_Bag)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag))).CoinInfoDic[1080001]);
+        Assert.Equal("木剑", ItemName(Grids + "/UIItem_0"));
+        Assert.Equal("金创药", ItemName(Grids + "/UIItem_1"));
 
         Run("toggle " + Bag + "/menuObj/tabGrid/btnEquip on");
-        bag = Touches.Dump(Bag);
+        string bag = Touches.Dump(Bag);
         Assert.Contains("UIItem_0", bag);
         Assert.DoesNotContain("UIItem_1", bag);
+        Run("toggle " + Bag + "/menuObj/tabGrid/btnAll on");
+
+        // Issue 9: an empty bag empties every grid, and an item no table row has leaves its grid empty.
+        Receive((int)BagV2.MessageId.ResBagInfo, new BagV2.ResBagInfo { EmptyGridCount = 40, MaxGridCount = 40 });
+        bag = Touches.Dump(Bag);
+        Assert.Contains("gridCount \"0/40\"", bag);
+        Assert.DoesNotContain("UIItem_", bag);
+        BagV2.ResBagInfo unknown = new BagV2.ResBagInfo { EmptyGridCount = 38, MaxGridCount = 40 };
+        unknown.ItemList.Add(new BagV2.BagItemInfo { Lid = 701, ItemId = 9999999, Count = 1, BagIndex = 0 });
+        unknown.ItemList.Add(new BagV2.BagItemInfo { Lid = 702, ItemId = 3000101, Count = 5, BagIndex = 1 });
+        Receive((int)BagV2.MessageId.ResBagInfo, unknown);
+        bag = Touches.Dump(Bag);
+        Assert.Contains("gridCount \"2/40\"", bag);
+        Assert.DoesNotContain("UIItem_0", bag);
+        Assert.Equal("金创药", ItemName(Grids + "/UIItem_1"));
     }
 
     [Fact]
@@ -109,7 +127,8 @@ public class PanelTests1 : IDisposable
         Receive((int)EquipV2.EquipMsgId.MIResBuildEquipInfoId, forge);
         string smith = Touches.Dump("UIRoot/UIIronsmithPanel(Clone)");
         Assert.Contains("青铜剑", smith);
-        Assert.Contains("100", smith);
+        // The forge cost of the quality 3 piece: the second entry of its cfg_buildequip row, more than the essence held.
+        Assert.Contains("value \"<color=#D93824>100</color>\"", Touches.Dump("UIRoot/UIIronsmithPanel(Clone)/root/view/img_consume"));
 
         Run("click UIRoot/UIIronsmithPanel(Clone)/root/event/menuGrid/btn_make");
         Assert.Equal(2000301, server.Sent((int)MessageIDEnum.CS_REQ_BEQUIP, EquipV2.ReqBuildEquip.Parser).EquipId);
@@ -184,26 +203,5 @@ public class PanelTests1 : IDisposable
         CompoundV2.ReqCompound request = server.Sent((int)Network.MSG_TYPE.Compose_Item, CompoundV2.ReqCompound.Parser);
         Assert.Equal(9001, request.ConfigId);
         Assert.Equal(1, request.Count);
-    }
-
-    [Fact]
-    public void Issue9_AnEmptyBagEmptiesEveryGrid_AndAnItemNoTableRowHasLeavesItsGridEmpty()
-    {
-        EnterGame();
-        UIBagPanel.CreatePanelSelectChildPanel(0);
-        GameHarness.Frames(3);
-        Receive((int)BagV2.MessageId.ResBagInfo, new BagV2.ResBagInfo { EmptyGridCount = 40, MaxGridCount = 40 });
-        string bag = Touches.Dump(Bag);
-        Assert.Contains("gridCount \"0/40\"", bag);
-        Assert.DoesNotContain("UIItem_", bag);
-
-        BagV2.ResBagInfo unknown = new BagV2.ResBagInfo { EmptyGridCount = 38, MaxGridCount = 40 };
-        unknown.ItemList.Add(new BagV2.BagItemInfo { Lid = 701, ItemId = 9999999, Count = 1, BagIndex = 0 });
-        unknown.ItemList.Add(new BagV2.BagItemInfo { Lid = 702, ItemId = 3000101, Count = 5, BagIndex = 1 });
-        Receive((int)BagV2.MessageId.ResBagInfo, unknown);
-        bag = Touches.Dump(Bag);
-        Assert.Contains("gridCount \"2/40\"", bag);
-        Assert.DoesNotContain("UIItem_0", bag);
-        Assert.Equal("金创药", ItemName("UIBagPanel(Clone)/root/view/bagItemObj/Scroll View/Viewport/Content/UIItem_1"));
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -5,7 +7,7 @@ using Xunit;
 /// <summary>
 /// The main panel and the panels it leads to (jobs 3, 4, 17 to 19), from the start against the
 /// server stand-in and its replies.txt (role 侠客 in town 1001 of the tables); an empty mail list
-/// and a disconnect with a panel open (issue 11).
+/// (issue 11).
 /// </summary>
 [Collection("Engine")]
 public class PanelTests3
@@ -99,14 +101,24 @@ public class PanelTests3
     [Fact]
     public void Job19_ANewRoleGetsTheFirstGuide_AndTheGMPanelOfAWhitelistedUserSendsTheTypedCommand()
     {
-        using var server = new GameServer.Server();
+        // A web stand-in whose server list names this machine's address (what its checkblack answers) as whitelisted.
+        string web = Directory.CreateTempSubdirectory().FullName;
+        foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "web")))
+        {
+            File.Copy(file, Path.Combine(web, Path.GetFileName(file)));
+        }
+        string list = Path.Combine(web, "serverlist.json");
+        File.WriteAllText(list, File.ReadAllText(list).Replace(",[]]", ",[\"127.0.0.1\"]]"));
+        using var server = new GameServer.Server(null, web);
         server.Start();
         PlayerPrefs.SetString("GuideStepKey#10001", "");
         GameHarness.EnterGame(server);
         // A new level 1 role without equipment gets the first guide, its step text from the tables.
         GameHarness.FramesUntil(() => Dump("UIRoot/UIGuidePanel(Clone)").Contains("点击角色，穿上装备"));
-        // As the whitelist check leaves it for a listed address.
-        CSingletonBase<HttpRequest>.Instance.isWhiteUser = true;
+        // The login panel starts the whitelist check beside the server list request; once the list is in, the check
+        // it runs finds the address the web stand-in answers among the listed ones.
+        CSingletonBase<HttpRequest>.Instance.CheckWhiteInfo();
+        GameHarness.FramesUntil(() => CSingletonBase<HttpRequest>.Instance.isWhiteUser);
         GameHarness.Touch("click bt_Setting");
         GameHarness.Frames(2);
         for (int i = 0; i < 5; i++)
@@ -122,6 +134,7 @@ public class PanelTests3
         GameHarness.Touch("click UIGMCommandPanel(Clone)/root/event/btn_excute");
         Assert.Contains("\"Command\":\"@level 30\"", Received(server, 6001));
         GameHarness.FramesUntil(() => Touches.Dump().Contains("@level 30\""));
+        Directory.Delete(web, true);
     }
 
     /// <summary>Enters the game and opens the mail list from the settings, the server's one mail shown.</summary>
@@ -147,27 +160,5 @@ public class PanelTests3
         GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
         GameHarness.Frames(2);
         Assert.Contains("没有可删除的邮件", Touches.Dump());
-    }
-
-    [Fact]
-    public void Issue11_ADropWithTheMailOpen_KeepsItUnderTheReconnectPanel_AndTheServersDisconnectClosesEveryPanelBelowTheTop()
-    {
-        using var server = new GameServer.Server();
-        OpenMail(server);
-
-        server.Drop();
-        GameHarness.FramesUntil(() => UI.GetPanel<UIReconnectPanel>() != null);
-        // The drop clears the scene's avatars and leaves the open panels under the reconnect panel.
-        Assert.Null(CSingletonBase<CSceneManager>.Instance.Character);
-        Assert.NotNull(UI.GetPanel<UIMailPanel>());
-        GameHarness.Touch("click btnReconnect");
-        GameHarness.FramesUntil(() => UI.GetPanel<UIReconnectPanel>() == null);
-
-        // The server's disconnect closes every panel below the top layer at once, before its tip is answered.
-        server.Send(1017, new UserV2.DisconnectResponse { Reason = 0 });
-        GameHarness.FramesUntil(() => Touches.Dump().Contains("当前服务器正在维护中"));
-        Assert.Null(UI.GetPanel<UIMailPanel>());
-        Assert.Null(UI.GetPanel<UISettingPanel>());
-        Assert.Null(UI.GetPanel<UIMainPanel>());
     }
 }

@@ -21,6 +21,9 @@ public class StartTests
         Assert.Equal("比奇城", Singleton<MapTableManager>.Instance.GetTable(1001u).Name);
         Assert.Null(CSingletonBase<UIManager>.Instance.GetPanel<UILoadingPanel>());
         Assert.Contains("DropdownServer [dropdown 0 \"本地1服\"]", Touches.Dump());
+        // The row the web stand-in serves points at the game server's address.
+        ServerInfo row = Assert.Single(CSingletonBase<HttpRequest>.Instance.mGameServiceList);
+        Assert.Equal(("127.0.0.1", server.Port), (row.Domain, row.Port));
     }
 
     [Fact]
@@ -57,23 +60,31 @@ public class StartTests
     }
 
     [Fact]
-    public void ADroppedConnection_ShowsTheReconnectPanel_ReconnectLogsInAgain_AndAKickLogsOut()
+    public void ADroppedConnection_KeepsTheOpenPanelUnderTheReconnectPanel_ReconnectLogsInAgain_AndAKickClosesEveryPanelAndLogsOut()
     {
         using var server = new GameServer.Server();
         server.Start();
         GameHarness.EnterGame(server);
+        UIManager ui = CSingletonBase<UIManager>.Instance;
+        GameHarness.Touch("click bt_Setting");
+        GameHarness.Frames(2);
 
         server.Drop();
-        GameHarness.FramesUntil(() => CSingletonBase<UIManager>.Instance.GetPanel<UIReconnectPanel>() != null);
+        GameHarness.FramesUntil(() => ui.GetPanel<UIReconnectPanel>() != null);
+        // The drop clears the scene's avatars and leaves the open panels under the reconnect panel.
+        Assert.Null(CSingletonBase<CSceneManager>.Instance.Character);
+        Assert.NotNull(ui.GetPanel<UISettingPanel>());
         int logins = System.Linq.Enumerable.Count(server.Log, line => line.StartsWith("recv 1001"));
         GameHarness.Touch("click btnReconnect");
-        GameHarness.FramesUntil(() => CSingletonBase<UIManager>.Instance.GetPanel<UIReconnectPanel>() == null);
+        GameHarness.FramesUntil(() => ui.GetPanel<UIReconnectPanel>() == null);
         GameHarness.FramesUntil(() => System.Linq.Enumerable.Count(server.Log, line => line.StartsWith("recv 1001")) > logins);
 
+        // The server's disconnect closes every panel below the top layer before its tip is answered.
         server.Send(1017, new DisconnectResponse { Reason = 2 });
         GameHarness.FramesUntil(() => Touches.Dump().Contains("当前账号在其他设备登录"));
+        Assert.Null(ui.GetPanel<UISettingPanel>());
+        Assert.Null(ui.GetPanel<UIMainPanel>());
         GameHarness.Touch("click UIRoot/UIPublicTipsPanel(Clone)/root/BG/menuObj/btn1");
-        GameHarness.FramesUntil(() => CSingletonBase<UIManager>.Instance.GetPanel<UILoginPanel>() != null);
-        Assert.Null(CSingletonBase<UIManager>.Instance.GetPanel<UIMainPanel>());
+        GameHarness.FramesUntil(() => ui.GetPanel<UILoginPanel>() != null);
     }
 }

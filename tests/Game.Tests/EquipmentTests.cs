@@ -1,0 +1,163 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// Equipment (job 7), quench and remodel (job 8), equip books and rune books (job 11), from the start
+/// against the server stand-in and its replies.txt: the role's bag holds a wooden sword (grid 0) and a
+/// flame rune ring (grid 4), opened from the role's bag panel.
+/// </summary>
+[Collection("Engine")]
+public class EquipmentTests
+{
+    const string Tips = "UIRoot/UIEquipTipsPanel(Clone)";
+    const string Slots = "UIRoot/UIBagPanel(Clone)/root/view/euqipObj/equipItems";
+
+    static string Dump(string path) => Touches.Dump(path);
+
+    /// <summary>
+    /// The server's log line of the last frame it got with this id: its fields, or the body's size where the
+    /// stand-in knows no message type for the id.
+    /// </summary>
+    static string Received(GameServer.Server server, int id)
+    {
+        GameHarness.FramesUntil(() => server.Log.Any(line => line.StartsWith("recv " + id + " ")));
+        return server.Log.Last(line => line.StartsWith("recv " + id + " "));
+    }
+
+    /// <summary>Enters the game, opens the role's bag and taps a grid or slot, up to its equipment tips.</summary>
+    static void OpenTips(GameServer.Server server, string item)
+    {
+        server.Start();
+        GameHarness.EnterGame(server);
+        GameHarness.Touch("toggle tg_Role on");
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj").Contains("gridCount \"7/40\""));
+        GameHarness.Touch("click " + item);
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIEquipTipsPanel"));
+    }
+
+    [Fact]
+    public void Job7_WearingABagSwordFillsTheWeaponSlot_AndTakingItOffSendsThatSlotAndEmptiesIt()
+    {
+        using var server = new GameServer.Server();
+        OpenTips(server, "UIItem_0");
+        Assert.Contains("Text \"装  备\"", Dump(Tips + "/root/BG/menuObj/btnLeft"));
+
+        GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnLeft");
+        Assert.Contains("{\"Index\":1,\"EquipId\":501}", Received(server, 13006));
+        GameHarness.FramesUntil(() => Dump(Slots).Contains("UIItem_0"));
+        Assert.Contains("gridCount \"6/40\"", Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj"));
+
+        // The worn sword's tips offer taking it off, which sends its slot.
+        GameHarness.Touch("click equipItems/UIItem_0");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIEquipTipsPanel"));
+        Assert.Contains("Text \"卸  下\"", Dump(Tips + "/root/BG/menuObj/btnLeft"));
+        GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnLeft");
+        Assert.EndsWith("(2 bytes)", Received(server, 13008));   // Index = 1
+        GameHarness.FramesUntil(() => !Dump(Slots).Contains("UIItem_0"));
+    }
+
+    [Fact]
+    public void Job8_Quench_ALockedAttributeDoublesTheStoneCostAndGoesWithTheRequest_AndTheSavedRollReplacesTheOld()
+    {
+        using var server = new GameServer.Server();
+        OpenTips(server, "UIItem_4");
+        GameHarness.Touch("click btnBuild");
+        const string View = "UIRoot/UIQuenchingPanel(Clone)/root/view";
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIQuenchingPanel"));
+        // cfg_quench row of a rune level 1 ring: 1000 gold and 1 stone of the 3 held, luck 2 of 10.
+        string view = Dump(View);
+        Assert.Contains("costGold \"<color=#12D914>1000</color>\"", view);
+        Assert.Contains("costItem \"<color=#12D914>3</color>/1\"", view);
+        Assert.Contains("value \"<color=#D93824>2</color>/10\"", view);
+
+        GameHarness.Touch("toggle " + View + "/attrObj/attribute1/Scroll View/Viewport/Content/Item/state on");
+        Assert.Contains("costItem \"<color=#12D914>3</color>/2\"", Dump(View));
+        GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/btnRefine");
+        Assert.EndsWith("(9 bytes)", Received(server, 13039));   // Id = 505 and LockAttribute { Type = 5, Num = 5 }
+        GameHarness.FramesUntil(() => Dump(View + "/attrObj/attribute2").Contains("攻击:7"));
+
+        GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/btnSave");
+        GameHarness.FramesUntil(() => Dump(View + "/attrObj/attribute1").Contains("攻击:7"));
+        Assert.DoesNotContain("攻击", Dump(View + "/attrObj/attribute2"));
+    }
+
+    [Fact]
+    public void Job8_Remodel_CostsByTheRingsQuality_AndTheSavedRuneReplacesTheOld()
+    {
+        using var server = new GameServer.Server();
+        OpenTips(server, "UIItem_4");
+        GameHarness.Touch("click btnBuild");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIQuenchingPanel"));
+        // The quench panel leads to the remodel panel of a ring above quality 3.
+        GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/toggle3");
+        const string View = "UIRoot/UIRemodelingPanel(Clone)/root/view";
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIRemodelingPanel"));
+        // cfg_remold row of quality 4: 4000 gold and 4 of the 5 fruits held, luck 1 of 40.
+        string view = Dump(View);
+        Assert.Contains("costGold \"<color=#12D914>4000</color>\"", view);
+        Assert.Contains("costItem \"<color=#12D914>5</color>/4\"", view);
+        Assert.Contains("value \"<color=#D93824>1</color>/40\"", view);
+
+        GameHarness.Touch("click UIRemodelingPanel(Clone)/root/event/btnRefine");
+        Assert.EndsWith("(3 bytes)", Received(server, 13044));   // Id = 505
+        GameHarness.FramesUntil(() => Dump(View + "/attrObj/attribute2").Contains("坚守符文"));
+        GameHarness.Touch("click UIRemodelingPanel(Clone)/root/event/btnSave");
+        GameHarness.FramesUntil(() => Dump(View + "/equipObj").Contains("坚守符文"));
+        Assert.Contains("生命:70", Dump(View + "/attrObj/attribute1"));
+        Assert.Contains("value \"<color=#D93824>2</color>/40\"", Dump(View));
+    }
+
+    [Fact]
+    public void Job11_EquipBooks_ShowTheServersBooks_AndAChangedBookRedrawsItsTierAttributeAndTheTotals()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+        GameHarness.Touch("toggle tg_Role on");
+        GameHarness.Frames(2);
+        GameHarness.Touch("click btnEquipBooks");
+        Received(server, 38001);
+        const string Books = "UIRoot/UIEquipBooksPanel(Clone)/root/view";
+        GameHarness.FramesUntil(() => Dump(Books).Contains("图鉴积分:10"));
+        string books = Dump(Books);
+        Assert.Contains("titleName \"木剑\"", books);
+        Assert.Contains("level \"Lv.1\"", books);
+        // No tier yet: the first tier's value as a preview, nothing in the totals.
+        Assert.Contains("basicAttr \"<color=#FFFFFF>固定伤害：5</color>\"", books);
+
+        EquipbooksV2.EquipBooksChangedMsg changed = new EquipbooksV2.EquipBooksChangedMsg { BooksScore = 30, BooksFight = 90 };
+        changed.BooksInfo = new EquipbooksV2.EquipBooksInfo { EquipId = 9001, Intensity = 1, EqualityLevel = 2 };
+        changed.BooksInfo.Equips.Add(new EquipbooksV2.EquipBooksEquipInfo { ConfigId = 2000101, HasEquip = true });
+        changed.BooksInfo.Equips.Add(new EquipbooksV2.EquipBooksEquipInfo { ConfigId = 2000301, HasEquip = true });
+        server.Send((int)EMServerEventID.ResEquipBooksChangedMessage, changed);
+        GameHarness.FramesUntil(() => Dump(Books).Contains("图鉴积分:30"));
+        books = Dump(Books);
+        // Tier 2 reads the second cfg_equip_books value, intensify 1 the first bonus (5 in ten-thousandths),
+        // and the next intensify costs the second cost entry.
+        Assert.Contains("固定伤害：10(+0.05%)", books);
+        Assert.Contains("costInfo \"消耗:   <color=#ff0000>50</color>\"", books);
+        Assert.Contains("value \"10\"", Dump(Books + "/allAttr/Scroll View/Viewport/Content/Item5"));
+    }
+
+    [Fact]
+    public void Job11_RuneBooks_FromARingsTips_ListEachTabsGradeOfRunes()
+    {
+        using var server = new GameServer.Server();
+        OpenTips(server, "UIItem_4");
+        GameHarness.Touch("click btnBooks");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIRuneBooksPanel"));
+        const string Content = "UIRoot/UIRuneBooksPanel(Clone)/root/view/content";
+
+        GameHarness.Touch("toggle UIRuneBooksPanel(Clone)/root/event/tabMenuG/Toggle (2) on");
+        string runes = Dump(Content);
+        Assert.Contains("烈焰符文", runes);
+        Assert.DoesNotContain("攻击符文", runes);
+        Assert.Contains("t_attribute \"<color=#00ff00>攻击:8</color>\\n<color=#00ff00>生命:60</color>\\n\"", runes);
+
+        GameHarness.Touch("toggle UIRuneBooksPanel(Clone)/root/event/tabMenuG/Toggle on");
+        runes = Dump(Content);
+        Assert.Contains("攻击符文", runes);
+        Assert.DoesNotContain("烈焰符文", runes);
+    }
+}
