@@ -125,6 +125,11 @@ public class CNetwork : CSingletonBase<CNetwork>
             NetMessage message = mProcessQueue.Dequeue();
             try
             {
+                // 日志界面 open: each message is logged as it came (the body not decoded).
+                if (UILogPanelController.NeedRecord)
+                {
+                    UILogPanelController.Instance.AddMessage(message.messageID, message.messageBody == null ? "" : Convert.ToBase64String(message.messageBody), false);
+                }
                 if (message.messageID == (int)EMServerEventID.ResHeartMessage)
                 {
                     GameEntrance.ProcessServerTime(UserV2.ResHeart.Parser.ParseFrom(message.messageBody));

@@ -9,22 +9,18 @@ public enum EMClientEventIDExt
     ClearNewMessage = 702,
     MainPanelAddTip = 703,
     CloseMiniMapPanel = 704,
-    CloseNPCPanel = 705,
     MainPlayerInit = 706,
     EnterDuplicate = 707,
     UpdateWarningSpr = 708,
     UpdateQuickBar = 709,
     ShowTerritoryWarFightButton = 710,
     RoleChangeMap = 711,
-    SceneShowPlayer = 712,
     EquipBooksRedpointsChanged = 713,
     ExchangeBuffInfoChanged = 714,
     RefinEquip = 716,
     SaveRefinEquip = 717,
     MagicWeaponData = 718,
-    CharacterChangeMap = 719,
     PitInfoRefresh2 = 720,
-    CloseCurrentPanel = 721,
 }
 
 // The names the files give the client events, each the id of the event it means.
@@ -66,7 +62,7 @@ public static class ClientEventCode
     public const int SC_VIP_INFO_UPDATE = (int)EMClientEventID.ResMonthCardChangeMessage;
     public const int SC_WEAPON_UPLEVEL_RES = (int)EMClientEventID.ResUpMagicWpLevelMessage;
     public const int SERVER_RES_OFFINE_INFO = (int)EMClientEventID.ResOfflineInfoMessage;
-    public const int UICLOSEPANEL_NPCPANLE = (int)EMClientEventIDExt.CloseNPCPanel;
+    public const int UICLOSEPANEL_NPCPANLE = (int)EMClientEventID.ClosePanel;
     public const int UIREFRESHPANEL_NPCPANLE = (int)EMClientEventID.RefreshNPCPanel;
     public const int VIPRECHARGE_INFO_PUSH = (int)EMClientEventID.ResSendRechargeInfoMessage;
 }
@@ -156,8 +152,8 @@ public static class EventID
 
 public static class ClientEventEnum
 {
-    public const int ChangeMap = (int)EMClientEventIDExt.CharacterChangeMap;
-    public const int SceneShowPlayer = (int)EMClientEventIDExt.SceneShowPlayer;
+    public const int ChangeMap = (int)EMClientEventID.DeliverSuccessMessage;
+    public const int SceneShowPlayer = (int)EMClientEventID.UpdatePlayerMapInfo;
     public const int UpdateWanli = (int)EMClientEventID.ResRoleRefreshWanLiMessage;
     public const int updateExp = (int)EMClientEventID.UpdateMainPlayerExp;
     public const int updateLevel = (int)EMClientEventID.UpdateMainPlayerLevel;
@@ -258,8 +254,8 @@ public static class CEvent
 {
     public const int Active_InfoChange = (int)EMClientEventID.ResDailyTaskInfoMessage;
     public const int RESSEVENDAYSINFOMESSAGE = (int)EMClientEventID.ResDrawSevenDays;
-    public const int Task_InfoChange = (int)EMClientEventID.ResTaskInfoChanged;
-    public const int Task_StateChange = (int)EMClientEventID.ResTaskInfoMessage;
+    public const int Task_InfoChange = (int)EMClientEventID.ResTaskInfoMessage;
+    public const int Task_StateChange = (int)EMClientEventID.ResTaskInfoChanged;
 }
 
 public static class EGameMessage
@@ -269,7 +265,7 @@ public static class EGameMessage
 
 public static class EGameMessageType
 {
-    public const int EGT_CloseCurrentPanel = (int)EMClientEventIDExt.CloseCurrentPanel;
+    public const int EGT_CloseCurrentPanel = (int)EMClientEventID.ClosePanel;
 }
 
 public static class ClientIDEnum

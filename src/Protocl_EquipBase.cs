@@ -22,6 +22,8 @@ public abstract class Protocl_EquipBase : IProtoclMessage
         messageHandler.AddMessageParser(13001, EquipV2.ResAllEquip.Parser, ResAllEquipMessage);
         messageHandler.AddMessageParser(13003, EquipV2.ResEquipChange.Parser, ResEquipChangeMessage);
         messageHandler.AddMessageParser(13004, EquipV2.ResItemInfo.Parser, ResItemInfoMessage);
+        messageHandler.AddMessageParser(13030, BagV2.BagItemInfo.Parser, ResRefinEquipMessage);
+        messageHandler.AddMessageParser(13036, BagV2.BagItemInfo.Parser, ResSaveRefinEquipMessage);
     }
     public virtual void UnregisterMessage()
     {
@@ -31,6 +33,8 @@ public abstract class Protocl_EquipBase : IProtoclMessage
         messageHandler.RemoveMessageParser(13001, ResAllEquipMessage);
         messageHandler.RemoveMessageParser(13003, ResEquipChangeMessage);
         messageHandler.RemoveMessageParser(13004, ResItemInfoMessage);
+        messageHandler.RemoveMessageParser(13030, ResRefinEquipMessage);
+        messageHandler.RemoveMessageParser(13036, ResSaveRefinEquipMessage);
     }
     /// <summary>
     /// 请求所有装备数据返回
@@ -44,4 +48,18 @@ public abstract class Protocl_EquipBase : IProtoclMessage
     /// 请求装备详细信息返回
     /// </summary>
     protected abstract void ResItemInfoMessage(IMessage message, object data);
+    /// <summary>
+    /// 精炼装备返回: passed on as the event the refining panel recounts its costs on
+    /// </summary>
+    private void ResRefinEquipMessage(IMessage message, object data)
+    {
+        new CEventHandlerMgr(CEventHandlerMgr.DispatchType.ClientEvent).ProcessEvent(ECGameEvent.S2C_RESP_REFIN_EQUIP, message);
+    }
+    /// <summary>
+    /// 保存精炼装备返回: passed on the same way
+    /// </summary>
+    private void ResSaveRefinEquipMessage(IMessage message, object data)
+    {
+        new CEventHandlerMgr(CEventHandlerMgr.DispatchType.ClientEvent).ProcessEvent(ECGameEvent.S2C_RESP_SAVE_REFIN_EQUIP, message);
+    }
 }

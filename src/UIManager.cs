@@ -229,6 +229,12 @@ public class UIManager : CSingletonBase<UIManager>
         {
             return;
         }
+        // 关闭面板: hidden first, so that the panels waiting on the event (data[0]: its type) see it closed.
+        if (panel != null && panel.gameObject.activeSelf)
+        {
+            panel.gameObject.SetActive(false);
+            ClientEvent.ProcessEvent((int)EMClientEventID.ClosePanel, type);
+        }
         if (panel == null || isDestroy)
         {
             mPanels.Remove(type);

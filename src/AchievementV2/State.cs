@@ -1,9 +1,9 @@
 namespace AchievementV2 {
 
   public enum State {
-    UnCompleted = 0,
-    Completed = 1,
-    Received = 2,
+    UnCompleted = 1,
+    Completed = 2,
+    Received = 3,
   }
 
 }

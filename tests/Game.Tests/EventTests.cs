@@ -1,0 +1,140 @@
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// Events raised under one name and awaited under another (issue 15): tasks and achievements (job 15),
+/// refining (job 8), a teleport's change of map and a closed panel (job 17), the log panel (job 19);
+/// from the start against the server stand-in and its replies.txt.
+/// </summary>
+[Collection("Engine")]
+public class EventTests
+{
+    static UIManager UI => CSingletonBase<UIManager>.Instance;
+
+    static string Dump(string path) => Touches.Dump(path);
+
+    static int Count(GameServer.Server server, int id) => server.Log.Count(line => line.StartsWith("recv " + id + " "));
+
+    static string Received(GameServer.Server server, int id)
+    {
+        GameHarness.FramesUntil(() => Count(server, id) > 0);
+        return server.Log.Last(line => line.StartsWith("recv " + id + " "));
+    }
+
+    static GameServer.Server EnterGame()
+    {
+        var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+        return server;
+    }
+
+    // Job 15: tasks
+
+    [Fact]
+    public void Job15_TheMainTaskOpensItsPanel_AndItsClaimBringsTheNextMainTask()
+    {
+        using var server = EnterGame();
+        const string task = "UIRoot/UIMainPanel(Clone)/Root/Message/bt_Task";
+        GameHarness.FramesUntil(() => Dump(task).Contains("label \"初入江湖 <color=#d93824>5/5</color>\""));
+
+        GameHarness.Touch("click bt_Task");
+        GameHarness.FramesUntil(() => UI.GetPanel<UITaskItemPanel>() != null);
+        Assert.Contains("ProgressLabel \"<color=#12d914>5/5</color>\"", Dump("UIRoot/UITaskItemPanel(Clone)"));
+
+        GameHarness.Touch("click UITaskItemPanel(Clone)/root/view/btn_Confirm");
+        Received(server, (int)TaskV2.MessageId.ReqSubmitTask);
+        GameHarness.FramesUntil(() => Dump(task).Contains("label \"小有所成 <color=#d93824>1/3</color>\""));
+    }
+
+    // Job 15: achievements
+
+    [Fact]
+    public void Job15_OnlyTheClaimableAchievementSendsItsClaim_AndGoOnAnUnfinishedOneLeavesThePanel()
+    {
+        using var server = EnterGame();
+        const string rows = "UIRoot/UIAchievementPanel(Clone)/root/view/ScrollView/Viewport/Content/";
+        GameHarness.Touch("toggle tg_Playing on");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIPlayPanel>() != null);
+        GameHarness.Touch("click Play_Achievement/btn");
+        GameHarness.FramesUntil(() => Dump(rows + "Item1").Contains("前往"));
+        Assert.DoesNotContain("mask", Dump(rows + "Item"));
+
+        GameHarness.Touch("click " + rows + "Item/btn_Get");
+        Assert.Contains("\"AchievementId\":1", Received(server, (int)Cmd.ReqAchievementReward));
+        GameHarness.Touch("click " + rows + "Item1/btn_Get");
+        GameHarness.Frames(10);
+        Assert.Null(UI.GetPanel<UIAchievementPanel>());
+        Assert.Equal(1, Count(server, (int)Cmd.ReqAchievementReward));
+    }
+
+    // Job 8: refining
+
+    [Fact]
+    public void Job8_ARefinesAnswer_RecountsTheStonesLeft()
+    {
+        using var server = EnterGame();
+        GameHarness.Touch("toggle tg_Role on");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIBagPanel>() != null);
+        GameHarness.Touch("click UIBagPanel(Clone)/root/view/bagItemObj/Scroll View/Viewport/Content/UIItem_3");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIEquipTipsPanel>() != null);
+        GameHarness.Touch("click btnBuild");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIRefiningPanel>() != null);
+
+        GameHarness.Touch("click UIRefiningPanel(Clone)/root/event/btn_refine");
+        Received(server, (int)ECMsgDefine.C2S_REQ_REFIN_EQUIP);
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIRefiningPanel(Clone)/root/view/t_stone").Contains("value \"<color=#12D914>3</color>/1\""));
+    }
+
+    // Job 17: a teleport's change of map, a closed panel
+
+    [Fact]
+    public void Job17_ATeleportFromTheMapTips_ClosesThem_AndPutsTheMapGridAndTheNPCsOnTheNewMap()
+    {
+        using var server = EnterGame();
+        GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
+        server.Send((int)RoleV2.RoleMessageId.MIResTotalFightValueChangeId, new RoleV2.ResTotalFightValueChange { TotalFightValue = 4321 });
+        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 4321);
+        // As UIMapPanel opens them from its map buttons (the prefab's own, which a blank placeholder lacks).
+        UIMapInfoTipsPanel.CreatePanel(2001);
+        GameHarness.FramesUntil(() => UI.GetPanel<UIMapInfoTipsPanel>() != null);
+
+        GameHarness.Touch("click btnTongqianTP");
+        Received(server, (int)_EPacketProtoCmd.C_SS_REQ_PASS_BY_CONFIG);
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIMainPanel(Clone)/Root/Map/MapGrid/bt_map11").Contains("Text \"猪洞\""));
+        Assert.Null(UI.GetPanel<UIMapInfoTipsPanel>());
+        Assert.Null(UI.GetPanel<UINPCPanel>());
+    }
+
+    [Fact]
+    public void Job17_ClosingTheCitySwitch_ShowsTheNPCsAgain()
+    {
+        using var server = EnterGame();
+        const string npcs = "UIRoot/UIMainPanel(Clone)/Root/panelRoot/UINPCPanel(Clone)/Root/view";
+        GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
+        GameHarness.Touch("click NPC4");
+        GameHarness.FramesUntil(() => UI.GetPanel<UICitySwitchPanel>() != null);
+        Assert.DoesNotContain("NPC1", Dump(npcs));
+
+        GameHarness.Touch("click UICitySwitchPanel(Clone)/root/view/btnClose");
+        GameHarness.Frames(2);
+        Assert.Contains("cityInfo \"凡人境的主城\"", Dump(npcs));
+        Assert.Contains("NPC1", Dump(npcs));
+    }
+
+    // Job 19: the log panel
+
+    [Fact]
+    public void Job19_TheOpenLogPanel_GetsALinePerReceivedMessage()
+    {
+        using var server = EnterGame();
+        UI.CreatePanel<UILogPanel>();
+        GameHarness.FramesUntil(() => UI.GetPanel<UILogPanel>() != null);
+
+        server.Send((int)EMServerEventID.ResAnnounceMessage, new ChatV2.ResAnnounce { Announce = "公告" });
+        Text log = UI.Root.Find("UILogPanel(Clone)/Scroll View/Viewport/Content/LbLog").GetComponent<Text>();
+        GameHarness.FramesUntil(() => log.text.Contains("ResAnnounceMessage>>>>>>" + (int)EMServerEventID.ResAnnounceMessage));
+    }
+}
