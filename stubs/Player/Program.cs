@@ -38,6 +38,8 @@ public static class Program
         }
         Console.WriteLine("server on 127.0.0.1:" + port + ", web on 127.0.0.1:" + httpPort);
         CVersionMgr.Instance.ClientParams.CenterServerURL = "http://127.0.0.1:" + httpPort + "/";
+        // The running version's switches, as the base package sets them: this version shows ads.
+        CVersionMgr.Instance.curVersionInfo.HasADV = true;
 
         var lines = new BlockingCollection<string>();
         TextReader reader = commands != null ? new StreamReader(commands) : Console.In;

@@ -16,11 +16,13 @@ static class GameHarness
 {
     /// <summary>
     /// Destroys every object and drops the handlers and the SDK facade (with its logout callback) that
-    /// earlier tests made, as a new process starts.
+    /// earlier tests made, as a new process starts, and sets the running version's switches as the
+    /// host does (ads on).
     /// </summary>
     public static void Reset()
     {
         Headless.Reset();
+        CVersionMgr.Instance.curVersionInfo.HasADV = true;
         typeof(Singleton<CNetMessageHandler>).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         typeof(CSDKManager).GetField("mInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
     }

@@ -1,0 +1,138 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The jobs' own rules on the shipped tables, replies.txt and the host's version switches (issue 18),
+/// from the start against the server stand-in (role 侠客, level 1, mortal level 1, no reincarnation).
+/// </summary>
+[Collection("Engine")]
+public class DataTests
+{
+    const string RoleTabs = "UIBagPanel(Clone)/root/view/tarObj/Scroll View/Viewport/Content/";
+    const string RolePage = "UIRoot/UIBagPanel(Clone)/root/view/panelRoot/";
+
+    static UIManager UI => CSingletonBase<UIManager>.Instance;
+
+    static GameServer.Server Enter()
+    {
+        var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+        return server;
+    }
+
+    static void Run(string line)
+    {
+        GameHarness.Touch(line);
+        GameHarness.Frames(4);
+    }
+
+    static bool Got(GameServer.Server server, int id) => server.Log.Any(line => line.StartsWith("recv " + id + " "));
+
+    [Fact]
+    public void Job9_TheReincarnationTabOfANewRole_AndTheKnifesSkill_Show_AndTheKnifesHelpExplainsIt()
+    {
+        using var server = Enter();
+        Run("toggle tg_Role on");
+        Run("toggle " + RoleTabs + "Toggle (5) on");
+        Run("toggle lunhuiTab on");
+        GameHarness.FramesUntil(() => Touches.Dump(RolePage + "UIExtentPanel(Clone)").Contains("levelText \"未转\""));
+
+        Run("toggle " + RoleTabs + "Toggle (4) on");
+        Run("click Root/event/btn_right");
+        Run("toggle Root/event/toggle/skill on");
+        // The chance and the true damage of 刀刀切割 are its buff's hundredths of a percent.
+        Assert.Contains("<color=#12d914>5%</color>几率", Touches.Dump(RolePage + "UIDivineTroopsPanel(Clone)"));
+        Run("click Root/event/UIOpenExplain");
+        Assert.Contains("t_title \"命运之刃\"", Touches.Dump("UIRoot/UIExplainPanel(Clone)"));
+    }
+
+    [Fact]
+    public void Job14_TheMerchantsTotalsAreTheEquipmentsValuesAtItsRate_AndTheAdvertToClearItsBagNeverPays()
+    {
+        using var server = Enter();
+        Run("toggle tg_Role on");
+        Run("toggle " + RoleTabs + "Toggle (1) on");
+        Run("toggle owerCarrer on");
+        Run("toggle batterEquip on");
+        // Two epic rings of 500 silver and 10 essence each, at the merchant's rate of 80%.
+        string epic = RolePage + "UIMapRecyclePanel(Clone)/root/Black/Recycle/list/recycleItem3";
+        GameHarness.FramesUntil(() => Touches.Dump(epic).Contains("gold \"800\""));
+        Assert.Contains("equip \"16\"", Touches.Dump(epic));
+
+        // The version shows ads: clearing the merchant's bag takes an advert, not ingots.
+        Assert.Contains("Adv", Touches.Dump(RolePage + "UIMapRecyclePanel(Clone)/root/Black/Bag/clearInfo/btnClear"));
+        Run("click clearInfo/btnClear");
+        GameHarness.FramesUntil(() => Got(server, (int)Network.MSG_TYPE.RESADVERTTYPE));
+        GameHarness.Frames(30);
+        Assert.False(Got(server, (int)Network.MSG_TYPE.RESGETADVERTREWARD) || Got(server, (int)EMServerEventID.ReqRefreshRecycleNpcCountMessage));
+    }
+
+    [Fact]
+    public void Job12_TheIngotShopShowsItsPrices_AndRefusesABuyAboveTheIngotsHeld()
+    {
+        using var server = Enter();
+        Run("toggle tg_Shop on");
+        Run("toggle UIShopPanel(Clone)/root/view/tarObj/Scroll View/Viewport/Content/Toggle (1) on");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIShopPanel(Clone)").Contains("price \"880\""));
+
+        Run("click UIShopPanel(Clone)/root/view/Scroll View/Viewport/Content/Item2/btnBuy");
+        Run("click UIDrugBuyPanel(Clone)/root/view/menuObj/btn1");
+        Assert.Contains("itemName \"元宝\"", Touches.Dump("UIRoot/UIItemfromPanel(Clone)"));
+        Assert.False(Got(server, (int)StoreV2.MessageId.ReqBuyItem));
+    }
+
+    [Fact]
+    public void Job10_ASkillShortOfExperienceOpensTheResearchDialogWithItsPill()
+    {
+        using var server = Enter();
+        Run("toggle tg_Role on");
+        Run("toggle " + RoleTabs + "Toggle (3) on");
+        Run("click UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content/Item1/btnLevelUp");
+        Assert.Contains("numInput [input \"1\"]", Touches.Dump("UIRoot/UISkillResearchTipsPanel(Clone)"));
+    }
+
+    [Fact]
+    public void Job15_ADailyTasksGoButtonJumpsToTheFightTab()
+    {
+        using var server = Enter();
+        Run("toggle tg_Playing on");
+        Run("click Play_DailyTask/btn");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIDailyTaskPanel(Clone)").Contains("前 往"));
+        Run("click UIDailyTaskPanel(Clone)/root/view/ScrollView/Viewport/Content/Item1/btn_Get");
+        Assert.Null(UI.GetPanel<UIDailyTaskPanel>());
+        Assert.Contains("tg_Fight [toggle on]", Touches.Dump("UIRoot/UIMainPanel(Clone)/Root/Function"));
+    }
+
+    [Fact]
+    public void Job16_GivingUpAnArenaDuel_ShowsTheResultPanelOfTheLoss()
+    {
+        using var server = Enter();
+        Run("toggle tg_Playing on");
+        Run("click Play_Arena/btn");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIArenaPanel(Clone)").Contains("btn_free"));
+        Run("click UIArenaPanel(Clone)/root/view/challenge/list/Item/btn_free");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIPlayerFightPanel>() != null);
+
+        Run("click UIPlayerFightPanel(Clone)/root/event/btn_no");
+        Run("click UIRoot/UIPublicTipsPanel(Clone)/root/BG/menuObj/btn1");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIFightResultPanel>() != null);
+        Assert.Contains("img_fail", Touches.Dump("UIRoot/UIFightResultPanel(Clone)"));
+    }
+
+    [Fact]
+    public void Job19_ANewSkillFromABookGuidesToItsSetting_AndTheNextOneGetsTheFollowingGuide()
+    {
+        PlayerPrefs.SetString("GuideStepKey#10001", "1");
+        using var server = Enter();
+        for (int i = 0; i < 2; i++)
+        {
+            Run("toggle tg_Role on");
+            server.Send((int)EMServerEventID.ResSkillBookUseMessage, new SkillV2.SkillBean { SkillId = 9102, Level = 1 });
+            GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIGuidePanel(Clone)").Contains("学会新技能，点击前往设置"));
+            Run("click UIGuidePanel(Clone)/ClickCollider");
+            GameHarness.FramesUntil(() => UI.GetPanel<UIGuidePanel>() == null);
+        }
+    }
+}
