@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// 循环列表: a scroll view of count cells, copies of the first child of its content; each cell is
+/// 循环列表: a scroll view of count cells, copies of the "Item" child of its content; each cell is
 /// filled by the callback with its index and the data of the LoopTempInfo of that index (null when
 /// none). GoList holds the cells shown.
 /// </summary>

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// 格子容器: shows MaxCount copies of its first child (the template) in controlList; copies beyond
+/// 格子容器: shows MaxCount copies of its "Item" child (the template) in controlList; copies beyond
 /// the count are hidden and kept for later.
 /// </summary>
 public class UIGridContainer : MonoBehaviour
@@ -26,8 +26,9 @@ public class UIGridContainer : MonoBehaviour
     {
         if (mItems.Count == 0 && mMaxCount > 0)
         {
-            // The template is the first child; a blank prefab makes its own "Item" node.
-            Transform template = transform.childCount > 0 ? transform.GetChild(0) : transform.Find("Item");
+            // The template is the "Item" child: the nodes a panel keeps beside the cells go by other
+            // names. A blank prefab makes it.
+            Transform template = transform.Find("Item");
             if (template == null)
             {
                 template = new GameObject("Item").transform;

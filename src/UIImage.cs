@@ -4,7 +4,7 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.UI;
 
 /// <summary>
-/// An Image set by sprite name: the sprite is loaded through Addressables under that name.
+/// An Image set by sprite name: the sprite is loaded through Addressables under that name, at once.
 /// </summary>
 public class UIImage : Image
 {
@@ -25,14 +25,13 @@ public class UIImage : Image
                 sprite = null;
                 return;
             }
-            Addressables.LoadAssetAsync<Sprite>(value).Completed += (AsyncOperationHandle<Sprite> handle) =>
+            // Waited for: callers read sprite as soon as it is set.
+            AsyncOperationHandle<Sprite> handle = Addressables.LoadAssetAsync<Sprite>(value);
+            handle.WaitForCompletion();
+            if (handle.Status == AsyncOperationStatus.Succeeded)
             {
-                // A later name wins over a load still under way.
-                if (this != null && mSpriteName == value && handle.Status == AsyncOperationStatus.Succeeded)
-                {
-                    sprite = handle.Result;
-                }
-            };
+                sprite = handle.Result;
+            }
         }
     }
 }

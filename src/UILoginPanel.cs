@@ -41,6 +41,8 @@ public class UILoginPanel : UIBase
 
     private void OnServerListLoaded(int eventID, object[] data)
     {
+        // The list is raised again (and made anew) on later answers: the server picked stays picked while listed.
+        string picked = _DropdownServer.value >= 0 && _DropdownServer.value < mServerList.Count ? mServerList[_DropdownServer.value].ServerName : null;
         mServerList = CSingletonBase<HttpRequest>.Instance.GetShowServerList();
         List<ServerInfo> recommend = CSingletonBase<HttpRequest>.Instance.GetRecommendServerList();
         List<Dropdown.OptionData> names = new List<Dropdown.OptionData>();
@@ -50,7 +52,12 @@ public class UILoginPanel : UIBase
         }
         _DropdownServer.ClearOptions();
         _DropdownServer.AddOptions(names);
-        if (recommend.Count > 0)
+        int pickedIndex = mServerList.FindIndex((info) => info.ServerName == picked);
+        if (pickedIndex >= 0)
+        {
+            _DropdownServer.value = pickedIndex;
+        }
+        else if (recommend.Count > 0)
         {
             _DropdownServer.value = mServerList.IndexOf(recommend[0]);
         }

@@ -7,14 +7,14 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 /// <summary>
 /// 界面管理: opens each panel from its Addressables prefab (key = the panel's class name, through
 /// Utility.GetCurrentResName), keeps one instance of each panel type under Root ordered by layer,
-/// and hides or destroys them on close. CreatePanelUnlimited keeps any number of one type.
+/// and destroys them on close. CreatePanelUnlimited keeps any number of one type.
 /// </summary>
 public class UIManager : CSingletonBase<UIManager>
 {
     private static UIManager mSelf;
 
     private Transform mRoot;
-    // Opened panels by type; a hidden one stays here until it is shown again or destroyed.
+    // Opened panels by type, until closed or destroyed.
     private Dictionary<Type, UIBase> mPanels = new Dictionary<Type, UIBase>();
     // Callbacks of panels still loading; a type here is not loaded twice.
     private Dictionary<Type, List<Action<UIBase>>> mLoading = new Dictionary<Type, List<Action<UIBase>>>();
@@ -211,7 +211,7 @@ public class UIManager : CSingletonBase<UIManager>
     }
 
     /// <summary>
-    /// Hides the panel, or destroys it when isDestroy; one still loading is dropped when it arrives.
+    /// Destroys the panel, whether or not isDestroy; one still loading is dropped when it arrives.
     /// </summary>
     public void ClosePanel<T>(bool isDestroy = false) where T : UIBase
     {
@@ -229,16 +229,11 @@ public class UIManager : CSingletonBase<UIManager>
         {
             return;
         }
-        if (panel == null || isDestroy)
+        mPanels.Remove(type);
+        if (panel != null)
         {
-            mPanels.Remove(type);
-            if (panel != null)
-            {
-                Destroy(panel.gameObject);
-            }
-            return;
+            Destroy(panel.gameObject);
         }
-        panel.gameObject.SetActive(false);
     }
 
     /// <summary>

@@ -573,6 +573,7 @@ public partial class UIRechargePanel : UIBase
         ButtonWithParams btnWP = Utility.Get<ButtonWithParams>(trans, "btn_recharge");
         if (btnWP != null)
         {
+            btnWP.onClick.RemoveListener(OnBtnBuy);
             btnWP.onClick.AddListener(OnBtnBuy);
             btnWP.param = table.Id;
         }

@@ -79,26 +79,28 @@ public class PanelTests2 : IDisposable
     }
 
     [Fact]
-    public void Recharge_ABuyGoesToBillingWhichAnswersUnpaid_AndNothingIsGranted()
+    public void Recharge_ShowsTheFirstRechargeBlockApartFromThePacks_AndOneClickHandsBillingOneOrder_WhichStaysUnpaid()
     {
         EnterGame((1070001, 0));
-        Protocl_Recharge recharge = (Protocl_Recharge)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Recharge));
         UIRechargePanel.CreatePanel(1);
         GameHarness.Frames(2);
         server.Sent((int)ERechargeProtocol.SendRechargeInfo_C2S);
+        // The answer, and the same again (the server sends it on every change): each redraws the packs.
+        GameHarness.Receive(39002, new RechargeV2.ResSendRechargeInfo());
         GameHarness.Receive(39002, new RechargeV2.ResSendRechargeInfo());
         GameHarness.Frames(2);
 
-        string panel = Touches.Dump("UIRoot/UIRechargePanel(Clone)");
-        Assert.Contains("\"300元宝\"", panel);
-        Assert.Contains("首次购买额外获得120元宝", panel);
+        const string Content = "UIRechargePanel(Clone)/Root/view/rechargeView/Scroll View/Viewport/Content";
+        Assert.Contains("首充礼包", Touches.Dump(Content + "/firstRecharge"));
+        Assert.Contains("\"60元宝\"", Touches.Dump(Content + "/Item"));
+        Assert.Contains("首次购买额外获得600元宝", Touches.Dump(Content + "/Item1"));
 
         TextWriter console = Console.Out;
         StringWriter log = new StringWriter();
         Console.SetOut(log);
         try
         {
-            Assert.Equal("", Click("UIRechargePanel(Clone)/Root/view/rechargeView/Scroll View/Viewport/Content/firstRecharge1/btn_recharge"));
+            Assert.Equal("", Click(Content + "/Item1/btn_recharge"));
             GameHarness.Frames(10);
         }
         finally
@@ -106,13 +108,18 @@ public class PanelTests2 : IDisposable
             Console.SetOut(console);
         }
 
-        // The order reached billing, which never reports it paid: no recharge is counted and no
-        // ingot comes in.
-        Assert.Contains("AndroidFunc pay", log.ToString());
-        Assert.Contains("\"product_Id\":\"2\"", log.ToString());
-        Assert.Empty(recharge.TotalRechargeDic);
-        Assert.Equal(0, ((Protocl_Bag)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag))).Ingot);
-        Assert.Contains("首次购买额外获得120元宝", Touches.Dump("UIRoot/UIRechargePanel(Clone)"));
+        // One order, of the 300 ingot pack; unpaid, the pack still offers its first-purchase bonus
+        // and the first-recharge block stays.
+        Assert.Single(log.ToString().Split('\n'), line => line.Contains("\"product_Id\":\"2\""));
+        Assert.Contains("首次购买额外获得600元宝", Touches.Dump(Content + "/Item1"));
+        Assert.Contains("首充礼包", Touches.Dump(Content + "/firstRecharge"));
+
+        // The privilege page's recycle row opens the privilege panel with its row and the achievement row.
+        GameHarness.Touch("toggle toggle_privilege on");
+        Click("child_0/btn_getreward");
+        string privilege = Touches.Dump("UIRoot/UIPrivilegepanel(Clone)");
+        Assert.Contains("回收特权", privilege);
+        Assert.Contains("成就特权", privilege);
     }
 
     [Fact]
@@ -207,5 +214,17 @@ public class PanelTests2 : IDisposable
         Assert.Equal("", Click("UIArenaPanel(Clone)/root/view/challenge/btn_rank"));
         Assert.Equal((int)RankType.FIGHT_POWER_ALL, server.Sent(26001, RankV2.ReqLookRank.Parser).RankId);
         Assert.NotNull(Manager.GetPanel<UIRankPanel>());
+        // The first three ranks fill their own rows, the fourth on the list below them.
+        RankV2.ResLookRank rank = new RankV2.ResLookRank { Ranking = 5 };
+        foreach (string name in new[] { "甲", "乙", "丙", "丁" })
+        {
+            rank.RoleRankDataInfos.Add(new RankV2.RoleRankDataInfo { RoleRankInfo = new RankV2.RoleRankInfo { Name = name } });
+        }
+        GameHarness.Receive(26002, rank);
+        const string List = "UIRankInfoPanel(Clone)/root/BG/Scroll View/Viewport/Content/";
+        Assert.Contains("\"甲\"", Touches.Dump(List + "temp0"));
+        Assert.Contains("\"丙\"", Touches.Dump(List + "temp2"));
+        Assert.Contains("lv \"4\"", Touches.Dump(List + "Item"));
+        Assert.Contains("\"丁\"", Touches.Dump(List + "Item"));
     }
 }

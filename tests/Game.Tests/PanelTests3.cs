@@ -4,8 +4,8 @@ using Xunit;
 
 /// <summary>
 /// The main panel and the panels it leads to (jobs 3, 4, 17 to 19), from the start against the
-/// server stand-in and its replies.txt (role 侠客 in town 1001 of the tables); an empty mail list
-/// and a disconnect with a panel open (issue 11).
+/// server stand-in and its replies.txt (role 侠客 in town 1001 of the tables); a disconnect with a
+/// panel open (issue 11).
 /// </summary>
 [Collection("Engine")]
 public class PanelTests3
@@ -79,21 +79,34 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job18_TheMailList_ShowsItsTitles_AndOpeningAMailSendsTheReadRequestAndShowsItsContent()
+    public void Job18_TheServersUnreadMail_ShowsItsRedPointAndTitle_ReadingClearsTheRedPoint_AndDeletingEmptiesTheList()
     {
         using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
-        GameHarness.Touch("click bt_Setting");
-        GameHarness.Frames(2);
-        GameHarness.Touch("click btnMail");
-        GameHarness.Frames(2);
-        GameHarness.FramesUntil(() => Dump("UIRoot/UIMailPanel(Clone)").Contains("title \"欢迎\""));
+        OpenMail(server);
+        const string Setting = "UIRoot/UIMainPanel(Clone)/Root/Map/bt_Setting";
+        const string Content = "UIMailPanel(Clone)/root/BG/Scroll View/Viewport/Content";
+        Assert.Contains("redpoint", Dump(Setting));
 
-        GameHarness.Touch("click UIMailPanel(Clone)/root/BG/Scroll View/Viewport/Content/Item");
+        GameHarness.Touch("click " + Content + "/Item");
         Received(server, (int)_EPacketProtoCmd.C_SS_REQ_READ_MAIL);
         Assert.Contains("欢迎来到本服", Dump("UIRoot/UIMailInfoPanel(Clone)"));
         Assert.DoesNotContain("redpoint", Dump("UIRoot/UIMailPanel(Clone)"));
+        Assert.False(CSingletonBase<RedpointManager>.Instance.RedpointStates[(int)EMRedPointEventID.RedpointHaveNewEmail]);
+        Assert.DoesNotContain("redpoint", Dump(Setting));
+
+        // Closed, the mail's panel is gone: the deletion's answer finds no panel holding the deleted mail.
+        GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/btnClose");
+        GameHarness.Frames(1);
+        GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
+        Received(server, (int)_EPacketProtoCmd.C_SS_REQ_DELETE_MAIL);
+        MailV2.MailIdMsg deleted = new MailV2.MailIdMsg();
+        deleted.MailIds.Add(1);
+        GameHarness.Receive((int)EMServerEventID.ResDeleteMailMessage, deleted);
+        GameHarness.Frames(2);
+        Assert.DoesNotContain("title", Dump(Content));
+        GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
+        GameHarness.Frames(2);
+        Assert.Contains("没有可删除的邮件", Touches.Dump());
     }
 
     [Fact]
@@ -133,20 +146,6 @@ public class PanelTests3
         GameHarness.Frames(2);
         GameHarness.Touch("click btnMail");
         GameHarness.FramesUntil(() => Dump("UIRoot/UIMailPanel(Clone)").Contains("title \"欢迎\""));
-    }
-
-    [Fact]
-    public void Issue11_AnEmptyMailList_ShowsNoRows_AndDeleteTellsThereIsNothingToDelete()
-    {
-        using var server = new GameServer.Server();
-        OpenMail(server);
-
-        GameHarness.Receive((int)EMServerEventID.ResMailListMessage, new MailV2.MailList());
-        GameHarness.Frames(2);
-        Assert.DoesNotContain("title", Dump("UIRoot/UIMailPanel(Clone)/root/BG/Scroll View/Viewport/Content"));
-        GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
-        GameHarness.Frames(2);
-        Assert.Contains("没有可删除的邮件", Touches.Dump());
     }
 
     [Fact]

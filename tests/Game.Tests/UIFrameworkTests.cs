@@ -3,8 +3,8 @@ using Xunit;
 
 /// <summary>
 /// The panel framework: a panel opens from its prefab bound by its own SerializedPrefab, its button
-/// reaches its handler, the manager's closes remove exactly the panels they name, and a red point
-/// follows the state the server's messages set.
+/// reaches its handler, the manager's closes remove exactly the panels they name; a sprite is set at
+/// once, a drag passes the view's position, and the login panel keeps the server picked.
 /// </summary>
 [Collection("Engine")]
 public class UIFrameworkTests
@@ -60,21 +60,71 @@ public class UIFrameworkTests
     }
 
     [Fact]
-    public void TheMailRedPointOfTheMainPanel_ShowsForTheServersUnreadMail_AndGoesWhenTheListHasItRead()
+    public void AClosedPanelIsGone_SoThePlayHallOpensAnewEachTime()
     {
         using var server = new GameServer.Server();
         server.Start();
         GameHarness.EnterGame(server);
-        const string Setting = "UIRoot/UIMainPanel(Clone)/Root/Map/bt_Setting";
-        // The server answers the mail list request of the start with one unread mail.
-        GameHarness.FramesUntil(() => Touches.Dump(Setting).Contains("redpoint"));
-        Assert.True(CSingletonBase<RedpointManager>.Instance.RedpointStates[(int)EMRedPointEventID.RedpointHaveNewEmail]);
+        for (int i = 0; i < 3; i++)
+        {
+            GameHarness.Touch("toggle tg_Playing on");
+            GameHarness.Frames(2);
+            UIPlayPanel hall = Manager.GetPanel<UIPlayPanel>();
+            Assert.Contains("Play_Arena", Touches.Dump("UIRoot/UIPlayPanel(Clone)"));
+            GameHarness.Touch("toggle tg_Playing off");
+            GameHarness.Frames(1);
+            Assert.True(hall == null);
+        }
+    }
 
-        MailV2.MailList mails = new MailV2.MailList();
-        mails.Mails.Add(new MailV2.MailInfo { MailId = 1, Title = "欢迎", State = 1 });
-        GameHarness.Receive((int)EMServerEventID.ResMailListMessage, mails);
-        GameHarness.Frames(1);
-        Assert.False(CSingletonBase<RedpointManager>.Instance.RedpointStates[(int)EMRedPointEventID.RedpointHaveNewEmail]);
-        Assert.DoesNotContain("redpoint", Touches.Dump(Setting));
+    [Fact]
+    public void ASingleBuff_ShowsItsIconAtOnce()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("MainPlayer(Clone)"));
+
+        GameHarness.Receive(70002, new FightV2.BufferInfo { RoleId = 10001, BufferConfigId = 101 });
+        Assert.Contains("Item", Touches.Dump("MainPlayer(Clone)/bufflist"));
+    }
+
+    [Fact]
+    public void TheBattleLog_ScrollsOnItsOwnOnlyWhenADragEndsAtItsBottom()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+        const string Log = "UIRoot/UIMainPanel(Clone)/Root/Message/bg/ScrollView_WarReport";
+        ScrollRectEnhanced scroll = Manager.GetPanel<UIMainPanel>().transform.Find("Root/Message/bg/ScrollView_WarReport").GetComponent<ScrollRectEnhanced>();
+        // A 300 high log in its 100 high view: a drag that ends at its bottom hides the new-message button,
+        // one that ends in its middle leaves the log where it is and shows the button at the next line.
+        scroll.content.sizeDelta = new Vector2(100, 300);
+        scroll.content.anchoredPosition = new Vector2(0, 100);
+        scroll.OnEndDrag(null);
+        Assert.DoesNotContain("newMessage", Touches.Dump(Log));
+
+        scroll.content.anchoredPosition = Vector2.zero;
+        scroll.OnBeginDrag(null);
+        scroll.OnEndDrag(null);
+        ChatV2.BattleReportInfo report = new ChatV2.BattleReportInfo { AnnounceId = 60001 };
+        report.Params.Add("侠客");
+        report.Params.Add("白野猪");
+        GameHarness.Receive((int)ChatV2.ChatMessageID.MIResBattleReportId, report);
+        GameHarness.FramesUntil(() => Touches.Dump(Log).Contains("newMessage"));
+    }
+
+    [Fact]
+    public void TheLoginPanel_KeepsThePickedServer_WhenTheServerListIsAnsweredAgain()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.StartGame(server);
+        // The web service's answer with a second server, read anew (as each login request reads it).
+        string list = "[[1],[[\"本地1服\",\"127.0.0.1\",4,0,1],[\"本地2服\",\"127.0.0.1\",4,1,2]],[],[]]";
+        CSingletonBase<HttpRequest>.Instance.InitServerListInfo(list);
+        GameHarness.Touch("pick DropdownServer 1");
+        CSingletonBase<HttpRequest>.Instance.InitServerListInfo(list);
+        Assert.Contains("DropdownServer [dropdown 1 \"本地2服\"]", Touches.Dump());
     }
 }

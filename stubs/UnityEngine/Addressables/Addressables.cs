@@ -70,18 +70,19 @@ namespace UnityEngine.AddressableAssets
             return true;
         }
 
-        // Run `load` on the next frame; the handle completes then.
+        // Run `load` on the next frame (or when waited for); the handle completes then.
         static AsyncOperationHandle<TObject> Start<TObject>(Func<(TObject, Exception)> load)
         {
             var op = new AsyncOp<TObject>();
-            Headless.NextFrame(() =>
+            op.m_Load = () =>
             {
-                if (op.m_Released) return;
+                if (op.m_Released || op.IsDone) return;
                 (TObject result, Exception error) r;
                 try { r = load(); }
                 catch (Exception ex) { r = (default, ex); }
                 op.Complete(r.Item1, r.Item2);
-            });
+            };
+            Headless.NextFrame(op.m_Load);
             return new AsyncOperationHandle<TObject>(op);
         }
 

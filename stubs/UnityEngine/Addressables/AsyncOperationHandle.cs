@@ -30,6 +30,8 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         internal Exception m_Exception;
         internal bool m_Released;
         internal GameObject m_Instance;
+        // The load itself, run on the next frame or at once by WaitForCompletion.
+        internal Action m_Load;
         internal event Action<AsyncOperationHandle<TObject>> m_Completed;
 
         internal bool IsDone => m_Status != AsyncOperationStatus.None;
@@ -69,6 +71,13 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         {
             add => Op.AddCompleted(value);
             remove { if (IsValid()) m_Op.m_Completed -= value; }
+        }
+
+        // Runs a load not yet done at once, its Completed callbacks included, as Unity blocks until it is done.
+        public TObject WaitForCompletion()
+        {
+            Op.m_Load();
+            return Result;
         }
 
         public bool Equals(AsyncOperationHandle<TObject> other) => ReferenceEquals(m_Op, other.m_Op);
