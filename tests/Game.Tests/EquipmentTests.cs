@@ -31,7 +31,7 @@ public class EquipmentTests
         server.Start();
         GameHarness.EnterGame(server);
         GameHarness.Touch("toggle tg_Role on");
-        GameHarness.FramesUntil(() => Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj").Contains("gridCount \"7/40\""));
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj").Contains("gridCount \"8/40\""));
         GameHarness.Touch("click " + item);
         GameHarness.FramesUntil(() => Touches.Dump().Contains("UIEquipTipsPanel"));
     }
@@ -46,7 +46,7 @@ public class EquipmentTests
         GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnLeft");
         Assert.Contains("{\"Index\":1,\"EquipId\":501}", Received(server, 13006));
         GameHarness.FramesUntil(() => Dump(Slots).Contains("UIItem_0"));
-        Assert.Contains("gridCount \"6/40\"", Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj"));
+        Assert.Contains("gridCount \"7/40\"", Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj"));
 
         // The worn sword's tips offer taking it off, which sends its slot.
         GameHarness.Touch("click equipItems/UIItem_0");
