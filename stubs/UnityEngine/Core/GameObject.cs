@@ -12,7 +12,7 @@ namespace UnityEngine
         internal Transform m_Transform;
         internal bool m_ActiveSelf = true;
         // A blank prefab stand-in (and the nodes made under it): Find makes missing nodes,
-        // GetComponent<T> adds a missing T.
+        // GetComponent<T> adds a missing T (but no second kind of widget).
         internal bool m_Placeholder;
         // A prefab asset (not in the scene): its components get no life cycle calls.
         internal bool m_Asset;
@@ -97,10 +97,12 @@ namespace UnityEngine
         static bool Fits(Component c, Type type) => !c.m_Destroyed && type.IsInstanceOfType(c);
         static bool CanAdd(Type type) => typeof(Component).IsAssignableFrom(type) && type != typeof(Component) && type != typeof(Behaviour) && type != typeof(MonoBehaviour) && !type.IsAbstract && !type.IsInterface && !type.ContainsGenericParameters;
 
+        // A node that holds one kind of widget gets no second kind made for it.
         public Component GetComponent(Type type)
         {
             foreach (var c in m_Components) if (Fits(c, type)) return c;
-            if (m_Placeholder && CanAdd(type)) return AddComponent(type);
+            if (m_Placeholder && CanAdd(type) && !(typeof(UI.Selectable).IsAssignableFrom(type) && m_Components.Exists(c => Fits(c, typeof(UI.Selectable)))))
+                return AddComponent(type);
             return null;
         }
         public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
@@ -233,11 +235,12 @@ namespace UnityEngine
             if (root.activeInHierarchy) root.ActivationChanged(true);
         }
 
-        // A blank prefab asset named after its key.
+        // A blank prefab asset named after its key, built from its layout under data/prefabs where it has one.
         internal static GameObject CreatePlaceholder(string name)
         {
             var go = new GameObject(name, true) { m_Placeholder = true, m_Asset = true };
             Headless.Unregister(go);
+            PrefabLayout.Apply(go, name);
             return go;
         }
     }

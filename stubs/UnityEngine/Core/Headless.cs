@@ -96,10 +96,10 @@ namespace UnityEngine
             catch (Exception ex) { Debug.LogException(ex, context); }
         }
 
-        // Destroy every object, clear the queues, Time back to 0 (tests).
+        // Destroy every object (those made while destroying too), clear the queues, Time back to 0 (tests).
         public static void Reset()
         {
-            foreach (var go in Roots) go.DestroyNow();
+            while (Roots.Any()) foreach (var go in Roots) go.DestroyNow();
             s_GameObjects.Clear(); s_Behaviours.Clear(); s_Coroutines.Clear();
             s_Destroys.Clear(); s_Due.Clear(); s_Polls.Clear();
             s_FixedTime = 0f;

@@ -1,0 +1,111 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// Jobs that need the prefab's own view (data/prefabs): the mine and the map tips (job 17), the city
+/// recycle (job 14) and the sacrifice (job 8), from the start against the server stand-in and its
+/// replies.txt, through the town's NPC panel and the main panel.
+/// </summary>
+[Collection("Engine")]
+public class ViewTests
+{
+    static string Dump(string path) => Touches.Dump(path);
+
+    static string Received(GameServer.Server server, int id)
+    {
+        GameHarness.FramesUntil(() => server.Log.Any(line => line.StartsWith("recv " + id + " ")));
+        return server.Log.Last(line => line.StartsWith("recv " + id + " "));
+    }
+
+    /// <summary>The touch as soon as its node is shown (panels load on later frames), then two frames.</summary>
+    static void Touch(string line)
+    {
+        string answer = Touches.Run(line);
+        for (int i = 0; i < 300 && answer != ""; i++)
+        {
+            System.Threading.Thread.Sleep(10);
+            Headless.Frame();
+            answer = Touches.Run(line);
+        }
+        Assert.Equal("", answer);
+        GameHarness.Frames(2);
+    }
+
+    [Fact]
+    public void Job17_TheMineEntersOnItsClipEvent_AndALayerClickAsksForItsPits_WhoseAnswerIsDrawn()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+
+        Touch("click UINPCPanel(Clone)/Root/view/NPCGrid/NPC5");
+        GameHarness.FramesUntil(() => CSingletonBase<UIManager>.Instance.GetPanel<UIMinePanel>() != null);
+        // The panel's "EnterMineMap" clip has to report back before a layer click is taken.
+        GameHarness.Frames(20);
+        Touch("click layer_second/btn_down");
+        Received(server, 131001);
+        Assert.Contains("Text \"1层/3层\"", Dump("UIMinePanel(Clone)/mask/mineRoot/title"));
+        const string Pits = "UIMinePanel(Clone)/mask/mineRoot/tielianMask/window/kuangkengLS/Viewport/Content";
+        GameHarness.FramesUntil(() => Dump(Pits + "/kuangkengItem1").Contains("ID \"0002\""));
+        Assert.Contains("powerText", Dump(Pits + "/kuangkengItem0"));
+    }
+
+    [Fact]
+    public void Job17_ARegionOfTheMapOpensItsTips_WhoseDeliverSendsTheDeliverRowOfThatMap()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+
+        Touch("click bt_AllMap");
+        Touch("click UIMapPanel(Clone)/root/view/Scroll View/Viewport/Content/2001");
+        Assert.Contains("mapName \"<color=#E5C272>地图名称:</color>猪洞\"", Dump("UIRoot/UIMapInfoTipsPanel(Clone)"));
+        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 1200);
+        Touch("click UIMapInfoTipsPanel(Clone)/root/BG/deliverBtns/btnTongqianTP");
+        Assert.Contains("\"DeliverId\":1", Received(server, 72001));
+        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.MapID == 2001);
+    }
+
+    [Fact]
+    public void Job14_TheCityRecycleListsAQualityARow_AndRecyclesARow()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+
+        Touch("click UINPCPanel(Clone)/Root/view/NPCGrid/NPC3");
+        const string Rows = "UICityRecyclePanel(Clone)/Root/view/Boss/Scroll View/Viewport/Content";
+        string rows = Dump(Rows);
+        Assert.Contains("name \"普通装备:  1\"", rows);
+        Assert.Contains("name \"史诗装备:  2\"", rows);
+        Touch("click " + Rows + "/quality1/bg");
+        Received(server, 10007);
+        GameHarness.FramesUntil(() => Dump(Rows).Contains("name \"普通装备:  0\""));
+    }
+
+    [Fact]
+    public void Job8_TheSacrificeShowsSaveGiveUpAndRetryOnlyAfterARoll()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+
+        Touch("toggle tg_Role on");
+        Touch("click UIItem_4");
+        Touch("click UIEquipTipsPanel(Clone)/root/BG/UIAttributeItem/Viewport/Content/basic/btnBuild");
+        Touch("click UIQuenchingPanel(Clone)/root/event/toggle2");
+        const string Event = "UIRoot/UISacrificePanel(Clone)/root/event";
+        Assert.DoesNotContain("btn_save", Dump(Event));
+        Assert.DoesNotContain("btn_giveup", Dump(Event));
+        Assert.DoesNotContain("btn_no", Dump(Event));
+
+        Touch("click highlevelSelect");
+        Touch("click equipList/Scroll View/Viewport/Content/Item");
+        Touch("click UISacrificePanel(Clone)/root/normalBtn");
+        Received(server, 13032);
+        GameHarness.FramesUntil(() => Dump(Event).Contains("btn_save [button]"));
+        Assert.Contains("btn_giveup [button]", Dump(Event));
+        Assert.Contains("btn_no [button]", Dump(Event));
+    }
+}
