@@ -71,7 +71,7 @@ public class UIFrameworkTests
             GameHarness.Frames(2);
             UIPlayPanel hall = Manager.GetPanel<UIPlayPanel>();
             Assert.Contains("Play_Arena", Touches.Dump("UIRoot/UIPlayPanel(Clone)"));
-            GameHarness.Touch("toggle tg_Playing off");
+            GameHarness.Touch("toggle tg_Fight on");
             GameHarness.Frames(1);
             Assert.True(hall == null);
         }
