@@ -5,7 +5,7 @@ using Xunit;
 
 /// <summary>
 /// Events raised under one name and awaited under another (issue 15): tasks and achievements (job 15),
-/// refining (job 8), a teleport's change of map and a closed panel (job 17), the log panel (job 19);
+/// refining (job 8), a closed panel (job 17), the log panel (job 19);
 /// from the start against the server stand-in and its replies.txt.
 /// </summary>
 [Collection("Engine")]
@@ -88,25 +88,7 @@ public class EventTests
         GameHarness.FramesUntil(() => Dump("UIRoot/UIRefiningPanel(Clone)/root/view/t_stone").Contains("value \"<color=#12D914>3</color>/1\""));
     }
 
-    // Job 17: a teleport's change of map, a closed panel
-
-    [Fact]
-    public void Job17_ATeleportFromTheMapTips_ClosesThem_AndPutsTheMapGridAndTheNPCsOnTheNewMap()
-    {
-        using var server = EnterGame();
-        GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
-        server.Send((int)RoleV2.RoleMessageId.MIResTotalFightValueChangeId, new RoleV2.ResTotalFightValueChange { TotalFightValue = 4321 });
-        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 4321);
-        // As UIMapPanel opens them from its map buttons (the prefab's own, which a blank placeholder lacks).
-        UIMapInfoTipsPanel.CreatePanel(2001);
-        GameHarness.FramesUntil(() => UI.GetPanel<UIMapInfoTipsPanel>() != null);
-
-        GameHarness.Touch("click btnTongqianTP");
-        Received(server, (int)_EPacketProtoCmd.C_SS_REQ_PASS_BY_CONFIG);
-        GameHarness.FramesUntil(() => Dump("UIRoot/UIMainPanel(Clone)/Root/Map/MapGrid/bt_map11").Contains("Text \"猪洞\""));
-        Assert.Null(UI.GetPanel<UIMapInfoTipsPanel>());
-        Assert.Null(UI.GetPanel<UINPCPanel>());
-    }
+    // Job 17: a closed panel
 
     [Fact]
     public void Job17_ClosingTheCitySwitch_ShowsTheNPCsAgain()

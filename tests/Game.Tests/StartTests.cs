@@ -78,6 +78,7 @@ public class StartTests
         GameHarness.Touch("click btnReconnect");
         GameHarness.FramesUntil(() => ui.GetPanel<UIReconnectPanel>() == null);
         GameHarness.FramesUntil(() => System.Linq.Enumerable.Count(server.Log, line => line.StartsWith("recv 1001")) > logins);
+        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character != null);
 
         // The server's disconnect closes every panel below the top layer before its tip is answered.
         server.Send(1017, new DisconnectResponse { Reason = 2 });

@@ -64,7 +64,11 @@ public class ViewTests
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 1200);
         Touch("click UIMapInfoTipsPanel(Clone)/root/BG/deliverBtns/btnTongqianTP");
         Assert.Contains("\"DeliverId\":1", Received(server, 72001));
-        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.MapID == 2001);
+        // The answer (67010) closes the tips and puts the map grid and the NPCs on the new map.
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIMainPanel(Clone)/Root/Map/MapGrid/bt_map11").Contains("Text \"猪洞\""));
+        Assert.Equal(2001, CSingletonBase<CSceneManager>.Instance.Character.MapID);
+        Assert.Null(CSingletonBase<UIManager>.Instance.GetPanel<UIMapInfoTipsPanel>());
+        Assert.Null(CSingletonBase<UIManager>.Instance.GetPanel<UINPCPanel>());
     }
 
     [Fact]
