@@ -15,16 +15,6 @@ public class EquipmentTests
 
     static string Dump(string path) => Touches.Dump(path);
 
-    /// <summary>
-    /// The server's log line of the last frame it got with this id: its fields, or the body's size where the
-    /// stand-in knows no message type for the id.
-    /// </summary>
-    static string Received(GameServer.Server server, int id)
-    {
-        GameHarness.FramesUntil(() => server.Log.Any(line => line.StartsWith("recv " + id + " ")));
-        return server.Log.Last(line => line.StartsWith("recv " + id + " "));
-    }
-
     /// <summary>Enters the game, opens the role's bag and taps a grid or slot, up to its equipment tips.</summary>
     static void OpenTips(GameServer.Server server, string item)
     {
@@ -44,7 +34,7 @@ public class EquipmentTests
         Assert.Contains("Text \"装  备\"", Dump(Tips + "/root/BG/menuObj/btnLeft"));
 
         GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnLeft");
-        Assert.Contains("{\"Index\":1,\"EquipId\":501}", Received(server, 13006));
+        Assert.Contains("{\"Index\":1,\"EquipId\":501}", GameHarness.Received(server, 13006));
         GameHarness.FramesUntil(() => Dump(Slots).Contains("UIItem_0"));
         Assert.Contains("gridCount \"7/40\"", Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj"));
 
@@ -53,7 +43,7 @@ public class EquipmentTests
         GameHarness.FramesUntil(() => Touches.Dump().Contains("UIEquipTipsPanel"));
         Assert.Contains("Text \"卸  下\"", Dump(Tips + "/root/BG/menuObj/btnLeft"));
         GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnLeft");
-        Assert.EndsWith("(2 bytes)", Received(server, 13008));   // Index = 1
+        Assert.EndsWith("(2 bytes)", GameHarness.Received(server, 13008));   // Index = 1
         GameHarness.FramesUntil(() => !Dump(Slots).Contains("UIItem_0"));
     }
 
@@ -74,7 +64,7 @@ public class EquipmentTests
         GameHarness.Touch("toggle " + View + "/attrObj/attribute1/Scroll View/Viewport/Content/Item/state on");
         Assert.Contains("costItem \"<color=#12D914>3</color>/2\"", Dump(View));
         GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/btnRefine");
-        Assert.EndsWith("(9 bytes)", Received(server, 13039));   // Id = 505 and LockAttribute { Type = 5, Num = 5 }
+        Assert.EndsWith("(9 bytes)", GameHarness.Received(server, 13039));   // Id = 505 and LockAttribute { Type = 5, Num = 5 }
         GameHarness.FramesUntil(() => Dump(View + "/attrObj/attribute2").Contains("攻击:7"));
 
         GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/btnSave");
@@ -100,7 +90,7 @@ public class EquipmentTests
         Assert.Contains("value \"<color=#D93824>1</color>/40\"", view);
 
         GameHarness.Touch("click UIRemodelingPanel(Clone)/root/event/btnRefine");
-        Assert.EndsWith("(3 bytes)", Received(server, 13044));   // Id = 505
+        Assert.EndsWith("(3 bytes)", GameHarness.Received(server, 13044));   // Id = 505
         GameHarness.FramesUntil(() => Dump(View + "/attrObj/attribute2").Contains("坚守符文"));
         GameHarness.Touch("click UIRemodelingPanel(Clone)/root/event/btnSave");
         GameHarness.FramesUntil(() => Dump(View + "/equipObj").Contains("坚守符文"));
@@ -117,7 +107,7 @@ public class EquipmentTests
         GameHarness.Touch("toggle tg_Role on");
         GameHarness.Frames(2);
         GameHarness.Touch("click btnEquipBooks");
-        Received(server, 38001);
+        GameHarness.Received(server, 38001);
         const string Books = "UIRoot/UIEquipBooksPanel(Clone)/root/view";
         GameHarness.FramesUntil(() => Dump(Books).Contains("图鉴积分:10"));
         string books = Dump(Books);

@@ -17,12 +17,6 @@ public class EventTests
 
     static int Count(GameServer.Server server, int id) => server.Log.Count(line => line.StartsWith("recv " + id + " "));
 
-    static string Received(GameServer.Server server, int id)
-    {
-        GameHarness.FramesUntil(() => Count(server, id) > 0);
-        return server.Log.Last(line => line.StartsWith("recv " + id + " "));
-    }
-
     static GameServer.Server EnterGame()
     {
         var server = new GameServer.Server();
@@ -45,7 +39,7 @@ public class EventTests
         Assert.Contains("ProgressLabel \"<color=#12d914>5/5</color>\"", Dump("UIRoot/UITaskItemPanel(Clone)"));
 
         GameHarness.Touch("click UITaskItemPanel(Clone)/root/view/btn_Confirm");
-        Received(server, (int)TaskV2.MessageId.ReqSubmitTask);
+        GameHarness.Received(server, (int)TaskV2.MessageId.ReqSubmitTask);
         GameHarness.FramesUntil(() => Dump(task).Contains("label \"小有所成 <color=#d93824>1/3</color>\""));
     }
 
@@ -63,7 +57,7 @@ public class EventTests
         Assert.DoesNotContain("mask", Dump(rows + "Item"));
 
         GameHarness.Touch("click " + rows + "Item/btn_Get");
-        Assert.Contains("\"AchievementId\":1", Received(server, (int)Cmd.ReqAchievementReward));
+        Assert.Contains("\"AchievementId\":1", GameHarness.Received(server, (int)Cmd.ReqAchievementReward));
         GameHarness.Touch("click " + rows + "Item1/btn_Get");
         GameHarness.Frames(10);
         Assert.Null(UI.GetPanel<UIAchievementPanel>());
@@ -84,7 +78,7 @@ public class EventTests
         GameHarness.FramesUntil(() => UI.GetPanel<UIRefiningPanel>() != null);
 
         GameHarness.Touch("click UIRefiningPanel(Clone)/root/event/btn_refine");
-        Received(server, (int)ECMsgDefine.C2S_REQ_REFIN_EQUIP);
+        GameHarness.Received(server, (int)ECMsgDefine.C2S_REQ_REFIN_EQUIP);
         GameHarness.FramesUntil(() => Dump("UIRoot/UIRefiningPanel(Clone)/root/view/t_stone").Contains("value \"<color=#12D914>3</color>/1\""));
     }
 

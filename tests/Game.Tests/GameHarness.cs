@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -89,6 +90,16 @@ static class GameHarness
         FramesUntil(() => Touches.Dump().Contains("btnEnterGame"));
         Touch("click btnEnterGame");
         FramesUntil(() => CSingletonBase<UIManager>.Instance.GetPanel<UIMainPanel>() != null);
+    }
+
+    /// <summary>
+    /// The server's log line of the last frame it got with this id, once one came: its fields, or the
+    /// body's size where the stand-in knows no message type for the id.
+    /// </summary>
+    public static string Received(GameServer.Server server, int id)
+    {
+        FramesUntil(() => server.Log.Any(line => line.StartsWith("recv " + id + " ")));
+        return server.Log.Last(line => line.StartsWith("recv " + id + " "));
     }
 
     /// <summary>

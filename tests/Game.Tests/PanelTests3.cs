@@ -15,13 +15,6 @@ public class PanelTests3
 
     static string Dump(string path) => Touches.Dump(path);
 
-    /// <summary>The server's log line of the last frame it got with this id.</summary>
-    static string Received(GameServer.Server server, int id)
-    {
-        GameHarness.FramesUntil(() => server.Log.Any(line => line.StartsWith("recv " + id + " ")));
-        return server.Log.Last(line => line.StartsWith("recv " + id + " "));
-    }
-
     [Fact]
     public void Job3_LogOutInTheSettings_AsksTheServer_AndItsAnswerGoesBackToTheLoginPanel()
     {
@@ -32,7 +25,7 @@ public class PanelTests3
         GameHarness.Touch("click bt_Setting");
         GameHarness.Frames(2);
         GameHarness.Touch("click btnLogOut");
-        Received(server, (int)PlayV2.MessageId.ReqCommon);
+        GameHarness.Received(server, (int)PlayV2.MessageId.ReqCommon);
         GameHarness.FramesUntil(() => UI.GetPanel<UILoginPanel>() != null);
         Assert.Null(UI.GetPanel<UIMainPanel>());
         Assert.Equal(0, CConstant.roleID);
@@ -74,7 +67,7 @@ public class PanelTests3
         GameHarness.Frames(1);
         Assert.NotNull(UI.GetPanel<UISliderPanel>());
 
-        Assert.Contains("\"DuplicateId\":2001", Received(server, 71002));
+        Assert.Contains("\"DuplicateId\":2001", GameHarness.Received(server, 71002));
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.MapID == 2001);
         Assert.Null(UI.GetPanel<UISliderPanel>());
     }
@@ -89,7 +82,7 @@ public class PanelTests3
         Assert.Contains("redpoint", Dump(Setting));
 
         GameHarness.Touch("click " + Content + "/Item");
-        Received(server, (int)_EPacketProtoCmd.C_SS_REQ_READ_MAIL);
+        GameHarness.Received(server, (int)_EPacketProtoCmd.C_SS_REQ_READ_MAIL);
         Assert.Contains("欢迎来到本服", Dump("UIRoot/UIMailInfoPanel(Clone)"));
         Assert.DoesNotContain("redpoint", Dump("UIRoot/UIMailPanel(Clone)"));
         Assert.False(CSingletonBase<RedpointManager>.Instance.RedpointStates[(int)EMRedPointEventID.RedpointHaveNewEmail]);
@@ -99,7 +92,7 @@ public class PanelTests3
         GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/btnClose");
         GameHarness.Frames(1);
         GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
-        Received(server, (int)_EPacketProtoCmd.C_SS_REQ_DELETE_MAIL);
+        GameHarness.Received(server, (int)_EPacketProtoCmd.C_SS_REQ_DELETE_MAIL);
         MailV2.MailIdMsg deleted = new MailV2.MailIdMsg();
         deleted.MailIds.Add(1);
         GameHarness.Receive((int)EMServerEventID.ResDeleteMailMessage, deleted);
@@ -144,7 +137,7 @@ public class PanelTests3
 
         GameHarness.Touch("type UIGMCommandPanel(Clone)/root/view/if_gm @level 30");
         GameHarness.Touch("click UIGMCommandPanel(Clone)/root/event/btn_excute");
-        Assert.Contains("\"Command\":\"@level 30\"", Received(server, 6001));
+        Assert.Contains("\"Command\":\"@level 30\"", GameHarness.Received(server, 6001));
         GameHarness.FramesUntil(() => Touches.Dump().Contains("@level 30\""));
         Directory.Delete(web, true);
     }

@@ -12,12 +12,6 @@ public class ViewTests
 {
     static string Dump(string path) => Touches.Dump(path);
 
-    static string Received(GameServer.Server server, int id)
-    {
-        GameHarness.FramesUntil(() => server.Log.Any(line => line.StartsWith("recv " + id + " ")));
-        return server.Log.Last(line => line.StartsWith("recv " + id + " "));
-    }
-
     /// <summary>The touch as soon as its node is shown (panels load on later frames), then two frames.</summary>
     static void Touch(string line)
     {
@@ -44,7 +38,7 @@ public class ViewTests
         // The panel's "EnterMineMap" clip has to report back before a layer click is taken.
         GameHarness.Frames(20);
         Touch("click layer_second/btn_down");
-        Received(server, 131001);
+        GameHarness.Received(server, 131001);
         Assert.Contains("Text \"1层/3层\"", Dump("UIMinePanel(Clone)/mask/mineRoot/title"));
         const string Pits = "UIMinePanel(Clone)/mask/mineRoot/tielianMask/window/kuangkengLS/Viewport/Content";
         GameHarness.FramesUntil(() => Dump(Pits + "/kuangkengItem1").Contains("ID \"0002\""));
@@ -63,7 +57,7 @@ public class ViewTests
         Assert.Contains("mapName \"<color=#E5C272>地图名称:</color>猪洞\"", Dump("UIRoot/UIMapInfoTipsPanel(Clone)"));
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 1200);
         Touch("click UIMapInfoTipsPanel(Clone)/root/BG/deliverBtns/btnTongqianTP");
-        Assert.Contains("\"DeliverId\":1", Received(server, 72001));
+        Assert.Contains("\"DeliverId\":1", GameHarness.Received(server, 72001));
         // The answer (67010) closes the tips and puts the map grid and the NPCs on the new map.
         GameHarness.FramesUntil(() => Dump("UIRoot/UIMainPanel(Clone)/Root/Map/MapGrid/bt_map11").Contains("Text \"猪洞\""));
         Assert.Equal(2001, CSingletonBase<CSceneManager>.Instance.Character.MapID);
@@ -84,7 +78,7 @@ public class ViewTests
         Assert.Contains("name \"普通装备:  1\"", rows);
         Assert.Contains("name \"史诗装备:  2\"", rows);
         Touch("click " + Rows + "/quality1/bg");
-        Received(server, 10007);
+        GameHarness.Received(server, 10007);
         GameHarness.FramesUntil(() => Dump(Rows).Contains("name \"普通装备:  0\""));
     }
 
@@ -107,7 +101,7 @@ public class ViewTests
         Touch("click highlevelSelect");
         Touch("click equipList/Scroll View/Viewport/Content/Item");
         Touch("click UISacrificePanel(Clone)/root/normalBtn");
-        Received(server, 13032);
+        GameHarness.Received(server, 13032);
         GameHarness.FramesUntil(() => Dump(Event).Contains("btn_save [button]"));
         Assert.Contains("btn_giveup [button]", Dump(Event));
         Assert.Contains("btn_no [button]", Dump(Event));
