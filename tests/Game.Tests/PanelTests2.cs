@@ -227,4 +227,21 @@ public class PanelTests2 : IDisposable
         Assert.Contains("lv \"4\"", Touches.Dump(List + "Item"));
         Assert.Contains("\"丁\"", Touches.Dump(List + "Item"));
     }
+
+    [Fact]
+    public void RankTabs_PickOneClassAtATime_SoTheWarriorsAfterTheMagesAreAskedForAgain()
+    {
+        EnterGame();
+        UIRankPanel.CreatePanelSelectChildPanel(0);
+        GameHarness.Frames(2);
+        // The hub's own request first, then the first tab's.
+        server.Sent(26001);
+        Assert.Equal((int)RankType.FIGHT_POWER_ZHANSHI, server.Sent(26001, RankV2.ReqLookRank.Parser).RankId);
+
+        const string Tabs = "UIRankInfoPanel(Clone)/root/BG/tabGrid/";
+        GameHarness.Touch("toggle " + Tabs + "Item1 on");
+        Assert.Equal((int)RankType.FIGHT_POWER_FASHI, server.Sent(26001, RankV2.ReqLookRank.Parser).RankId);
+        GameHarness.Touch("toggle " + Tabs + "Item on");
+        Assert.Equal((int)RankType.FIGHT_POWER_ZHANSHI, server.Sent(26001, RankV2.ReqLookRank.Parser).RankId);
+    }
 }

@@ -11,8 +11,10 @@ namespace UnityEngine
     {
         // One node a line, "PATH | WORD WORD", nested by indentation under the line above it; the first line
         // is the prefab's root. PATH is a name or names joined by "/". A WORD is a component's class name or
-        // "hidden" (the node starts inactive). "clip STATE: TIME FUNCTION ARG, ..." gives the Animator of
-        // the node above it the events of that state's clip. Lines starting with "#" are comments.
+        // "hidden" (the node starts inactive); a toggle added so belongs to the ToggleGroup of the nearest line
+        // above it that has one. "clip STATE: TIME FUNCTION ARG, ..." gives the Animator of the node above it
+        // the events of that state's clip; "shows PATH" has the toggle above it show the node at PATH (from
+        // the root) while on and hide it while off. Lines starting with "#" are comments.
         internal static void Apply(GameObject root, string key)
         {
             var file = Path.Combine(Headless.DataFolder, "prefabs", key + ".txt");
@@ -30,12 +32,18 @@ namespace UnityEngine
                     animator.m_Clips += line.Substring(5).Trim() + "\n";
                     continue;
                 }
+                if (line.StartsWith("shows "))
+                {
+                    open[^1].node.GetComponent<UI.Toggle>().m_Shows.Add(root.transform.Find(line.Substring(6).Trim()).gameObject);
+                    continue;
+                }
                 var parts = line.Split('|');
                 var node = open.Count == 0 ? root.transform : open[^1].node.Find(parts[0].Trim());
                 foreach (var word in parts.Length > 1 ? parts[1].Split(' ', StringSplitOptions.RemoveEmptyEntries) : new string[0])
                 {
                     if (word == "hidden") node.gameObject.m_ActiveSelf = false;
-                    else node.gameObject.AddComponent(ComponentNamed(word));
+                    else if (node.gameObject.AddComponent(ComponentNamed(word)) is UI.Toggle toggle)
+                        toggle.m_Group = open.Select(o => o.node.gameObject.GetComponents<UI.ToggleGroup>().FirstOrDefault()).LastOrDefault(g => g != null);
                 }
                 open.Add((indent, node));
             }

@@ -57,7 +57,9 @@ namespace UnityEngine.UI
     {
         public class ToggleEvent : UnityEvent<bool> { }
 
-        ToggleGroup m_Group;
+        internal ToggleGroup m_Group;
+        // The nodes a view has this toggle show while on and hide while off, as a listener set in the editor.
+        internal List<GameObject> m_Shows = new List<GameObject>();
         bool m_IsOn;
 
         public ToggleEvent onValueChanged = new ToggleEvent();
@@ -71,7 +73,7 @@ namespace UnityEngine.UI
         protected override void OnEnable()
         {
             base.OnEnable();
-            // A blank placeholder toggle belongs to a ToggleGroup on its parent, as one made in the editor would.
+            // A blank placeholder toggle the view puts in no group belongs to a ToggleGroup on its parent, as one made in the editor would.
             if (m_Group == null && gameObject.m_Placeholder && transform.parent != null)
             {
                 var groups = transform.parent.GetComponents<ToggleGroup>();
@@ -106,6 +108,7 @@ namespace UnityEngine.UI
                     m_Group.NotifyToggleOn(this);
                 }
             }
+            foreach (var node in m_Shows) node.SetActive(m_IsOn);
             onValueChanged.Invoke(m_IsOn);
         }
 
