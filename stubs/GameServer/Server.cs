@@ -181,7 +181,7 @@ namespace GameServer
                     msg = null;
                 }
             }
-            line = line ?? "recv " + id + " (" + body.Length + " bytes)";
+            line = line ?? "recv " + id + " (" + body.Length + " bytes) " + Convert.ToBase64String(body);
             lock (log) { log.Add(line); }
             Echo?.Invoke(line);
             return msg;

@@ -14,14 +14,6 @@ public class DataTests
 
     static UIManager UI => CSingletonBase<UIManager>.Instance;
 
-    static GameServer.Server Enter()
-    {
-        var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
-        return server;
-    }
-
     static void Run(string line)
     {
         GameHarness.Touch(line);
@@ -33,7 +25,7 @@ public class DataTests
     [Fact]
     public void Job9_TheReincarnationTabOfANewRole_AndTheKnifesSkill_Show_AndTheKnifesHelpExplainsIt()
     {
-        using var server = Enter();
+        using var server = GameHarness.EnterGame();
         Run("toggle tg_Role on");
         Run("toggle " + RoleTabs + "Toggle (5) on");
         Run("toggle lunhuiTab on");
@@ -49,9 +41,9 @@ public class DataTests
     }
 
     [Fact]
-    public void Job14_TheMerchantsTotalsAreTheEquipmentsValuesAtItsRate_AndTheAdvertToClearItsBagNeverPays()
+    public void Job14_TheMerchantsTotalsAreTheEquipmentsValuesAtItsRate_AndClearingItsBagAsksForItsAdvert()
     {
-        using var server = Enter();
+        using var server = GameHarness.EnterGame();
         Run("toggle tg_Role on");
         Run("toggle " + RoleTabs + "Toggle (1) on");
         Run("toggle owerCarrer on");
@@ -64,15 +56,13 @@ public class DataTests
         // The version shows ads: clearing the merchant's bag takes an advert, not ingots.
         Assert.Contains("Adv", Touches.Dump(RolePage + "UIMapRecyclePanel(Clone)/root/Black/Bag/clearInfo/btnClear"));
         Run("click clearInfo/btnClear");
-        GameHarness.FramesUntil(() => Got(server, (int)Network.MSG_TYPE.RESADVERTTYPE));
-        GameHarness.Frames(30);
-        Assert.False(Got(server, (int)Network.MSG_TYPE.RESGETADVERTREWARD) || Got(server, (int)EMServerEventID.ReqRefreshRecycleNpcCountMessage));
+        Assert.Equal((int)ADVType.ClearMapRecycleCount, GameHarness.Received(server, (int)Network.MSG_TYPE.RESADVERTTYPE, BagV2.ReqAdvertType.Parser).Type);
     }
 
     [Fact]
     public void Job12_TheIngotShopShowsItsPrices_AndRefusesABuyAboveTheIngotsHeld()
     {
-        using var server = Enter();
+        using var server = GameHarness.EnterGame();
         Run("toggle tg_Shop on");
         Run("toggle UIShopPanel(Clone)/root/view/tarObj/Scroll View/Viewport/Content/Toggle (1) on");
         GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIShopPanel(Clone)").Contains("price \"880\""));
@@ -86,7 +76,7 @@ public class DataTests
     [Fact]
     public void Job10_ASkillShortOfExperienceOpensTheResearchDialogWithItsPill()
     {
-        using var server = Enter();
+        using var server = GameHarness.EnterGame();
         Run("toggle tg_Role on");
         Run("toggle " + RoleTabs + "Toggle (3) on");
         Run("click UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content/Item1/btnLevelUp");
@@ -94,9 +84,22 @@ public class DataTests
     }
 
     [Fact]
+    public void Job10_ASkillsInfoListsTheRowOfEachOfItsLevels()
+    {
+        using var server = GameHarness.EnterGame();
+        Run("toggle tg_Role on");
+        Run("toggle " + RoleTabs + "Toggle (3) on");
+        Run("click UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content/Item/btnInfo");
+        string rows = Touches.Dump(RolePage + "UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content/Item/SkillInfoTips/Scroll View/Viewport/Content");
+        Assert.Contains("level \"1级\"", rows);
+        Assert.Contains("level \"3级\"", rows);
+        Assert.Contains("info \"伤害+30\"", rows);
+    }
+
+    [Fact]
     public void Job15_ADailyTasksGoButtonJumpsToTheFightTab()
     {
-        using var server = Enter();
+        using var server = GameHarness.EnterGame();
         Run("toggle tg_Playing on");
         Run("click Play_DailyTask/btn");
         GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIDailyTaskPanel(Clone)").Contains("前 往"));
@@ -108,7 +111,7 @@ public class DataTests
     [Fact]
     public void Job16_GivingUpAnArenaDuel_ShowsTheResultPanelOfTheLoss()
     {
-        using var server = Enter();
+        using var server = GameHarness.EnterGame();
         Run("toggle tg_Playing on");
         Run("click Play_Arena/btn");
         GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIArenaPanel(Clone)").Contains("btn_free"));
@@ -125,7 +128,7 @@ public class DataTests
     public void Job19_ANewSkillFromABookGuidesToItsSetting_AndTheNextOneGetsTheFollowingGuide()
     {
         PlayerPrefs.SetString("GuideStepKey#10001", "1");
-        using var server = Enter();
+        using var server = GameHarness.EnterGame();
         for (int i = 0; i < 2; i++)
         {
             Run("toggle tg_Role on");

@@ -43,8 +43,27 @@ public class EquipmentTests
         GameHarness.FramesUntil(() => Touches.Dump().Contains("UIEquipTipsPanel"));
         Assert.Contains("Text \"卸  下\"", Dump(Tips + "/root/BG/menuObj/btnLeft"));
         GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnLeft");
-        Assert.EndsWith("(2 bytes)", GameHarness.Received(server, 13008));   // Index = 1
+        Assert.Equal(1, GameHarness.Received(server, 13008, EquipV2.ReqPutOffEquip.Parser).Index);
         GameHarness.FramesUntil(() => !Dump(Slots).Contains("UIItem_0"));
+    }
+
+    [Fact]
+    public void Job7_ANewGearsTip_IsAcceptedWhenTheIronsmithPanelCloses()
+    {
+        using var server = GameHarness.EnterGame();
+        UIManager ui = CSingletonBase<UIManager>.Instance;
+        GameHarness.FramesUntil(() => ui.GetPanel<UINPCPanel>() != null);
+        // A composed bronze sword fills the empty weapon slot: its tip counts five seconds down.
+        BagV2.ResBagChange composed = new BagV2.ResBagChange { Action = 31005 };
+        composed.ItemList.Add(new BagV2.BagItemInfo { Lid = 701, ItemId = 2000301, Count = 1, BagIndex = 9 });
+        server.Send((int)BagV2.MessageId.ResBagChange, composed);
+        GameHarness.FramesUntil(() => ui.GetPanel<UIEquipTipsMPanel>() != null);
+
+        GameHarness.Touch("click NPC1");
+        GameHarness.FramesUntil(() => ui.GetPanel<UIIronsmithPanel>() != null);
+        GameHarness.Touch("click UIIronsmithPanel(Clone)/root/event/btnClose");
+        Assert.Null(ui.GetPanel<UIEquipTipsMPanel>());
+        Assert.Contains("\"EquipId\":701", GameHarness.Received(server, 13006));
     }
 
     [Fact]
@@ -64,7 +83,9 @@ public class EquipmentTests
         GameHarness.Touch("toggle " + View + "/attrObj/attribute1/Scroll View/Viewport/Content/Item/state on");
         Assert.Contains("costItem \"<color=#12D914>3</color>/2\"", Dump(View));
         GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/btnRefine");
-        Assert.EndsWith("(9 bytes)", GameHarness.Received(server, 13039));   // Id = 505 and LockAttribute { Type = 5, Num = 5 }
+        EquipV2.ReqQuenchingEquipInfo quench = GameHarness.Received(server, 13039, EquipV2.ReqQuenchingEquipInfo.Parser);
+        BagV2.ItemAttribute locked = Assert.Single(quench.LockAttribute);
+        Assert.Equal((505L, 5, 5, 0), (quench.Id, locked.Type, locked.Num, quench.ReduceYuanBao));
         GameHarness.FramesUntil(() => Dump(View + "/attrObj/attribute2").Contains("攻击:7"));
 
         GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/btnSave");
@@ -90,7 +111,7 @@ public class EquipmentTests
         Assert.Contains("value \"<color=#D93824>1</color>/40\"", view);
 
         GameHarness.Touch("click UIRemodelingPanel(Clone)/root/event/btnRefine");
-        Assert.EndsWith("(3 bytes)", GameHarness.Received(server, 13044));   // Id = 505
+        Assert.Equal(505, GameHarness.Received(server, 13044, EquipV2.ReqRemodelingEquipInfo.Parser).Id);
         GameHarness.FramesUntil(() => Dump(View + "/attrObj/attribute2").Contains("坚守符文"));
         GameHarness.Touch("click UIRemodelingPanel(Clone)/root/event/btnSave");
         GameHarness.FramesUntil(() => Dump(View + "/equipObj").Contains("坚守符文"));

@@ -17,20 +17,12 @@ public class EventTests
 
     static int Count(GameServer.Server server, int id) => server.Log.Count(line => line.StartsWith("recv " + id + " "));
 
-    static GameServer.Server EnterGame()
-    {
-        var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
-        return server;
-    }
-
     // Job 15: tasks
 
     [Fact]
     public void Job15_TheMainTaskOpensItsPanel_AndItsClaimBringsTheNextMainTask()
     {
-        using var server = EnterGame();
+        using var server = GameHarness.EnterGame();
         const string task = "UIRoot/UIMainPanel(Clone)/Root/Message/bt_Task";
         GameHarness.FramesUntil(() => Dump(task).Contains("label \"初入江湖 <color=#d93824>5/5</color>\""));
 
@@ -48,7 +40,7 @@ public class EventTests
     [Fact]
     public void Job15_OnlyTheClaimableAchievementSendsItsClaim_AndGoOnAnUnfinishedOneLeavesThePanel()
     {
-        using var server = EnterGame();
+        using var server = GameHarness.EnterGame();
         const string rows = "UIRoot/UIAchievementPanel(Clone)/root/view/ScrollView/Viewport/Content/";
         GameHarness.Touch("toggle tg_Playing on");
         GameHarness.FramesUntil(() => UI.GetPanel<UIPlayPanel>() != null);
@@ -69,7 +61,7 @@ public class EventTests
     [Fact]
     public void Job8_ARefinesAnswer_RecountsTheStonesLeft()
     {
-        using var server = EnterGame();
+        using var server = GameHarness.EnterGame();
         GameHarness.Touch("toggle tg_Role on");
         GameHarness.FramesUntil(() => UI.GetPanel<UIBagPanel>() != null);
         GameHarness.Touch("click UIBagPanel(Clone)/root/view/bagItemObj/Scroll View/Viewport/Content/UIItem_3");
@@ -87,7 +79,7 @@ public class EventTests
     [Fact]
     public void Job17_ClosingTheCitySwitch_ShowsTheNPCsAgain()
     {
-        using var server = EnterGame();
+        using var server = GameHarness.EnterGame();
         const string npcs = "UIRoot/UIMainPanel(Clone)/Root/panelRoot/UINPCPanel(Clone)/Root/view";
         GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
         GameHarness.Touch("click NPC4");
@@ -105,7 +97,7 @@ public class EventTests
     [Fact]
     public void Job19_TheOpenLogPanel_GetsALinePerReceivedMessage()
     {
-        using var server = EnterGame();
+        using var server = GameHarness.EnterGame();
         UI.CreatePanel<UILogPanel>();
         GameHarness.FramesUntil(() => UI.GetPanel<UILogPanel>() != null);
 

@@ -92,14 +92,29 @@ static class GameHarness
         FramesUntil(() => CSingletonBase<UIManager>.Instance.GetPanel<UIMainPanel>() != null);
     }
 
+    /// <summary>A server stand-in with the default replies, started, and the game entered with its role.</summary>
+    public static GameServer.Server EnterGame()
+    {
+        var server = new GameServer.Server();
+        server.Start();
+        EnterGame(server);
+        return server;
+    }
+
     /// <summary>
     /// The server's log line of the last frame it got with this id, once one came: its fields, or the
-    /// body's size where the stand-in knows no message type for the id.
+    /// body's size and base64 where the stand-in knows no message type for the id.
     /// </summary>
     public static string Received(GameServer.Server server, int id)
     {
         FramesUntil(() => server.Log.Any(line => line.StartsWith("recv " + id + " ")));
         return server.Log.Last(line => line.StartsWith("recv " + id + " "));
+    }
+
+    /// <summary>That last frame's body, where the stand-in knows no message type for the id, read by the parser.</summary>
+    public static T Received<T>(GameServer.Server server, int id, MessageParser<T> parser) where T : class, IMessage
+    {
+        return parser.ParseFrom(Convert.FromBase64String(Received(server, id).Split(' ').Last()));
     }
 
     /// <summary>

@@ -9,33 +9,11 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The network client: CNetMessageHandler's dispatch, CNetwork's frames and connect failure over loopback (issue 5).
+/// The network client: CNetwork's frames, CNetMessageHandler's dispatch of them and connect failure over loopback (issue 5).
 /// </summary>
 [Collection("Engine")]
 public class NetworkTests
 {
-    [Fact]
-    public void HandlerMessage_ParsesTheBodyWithTheRegisteredParser_AndCallsTheHandler()
-    {
-        CNetMessageHandler handler = Singleton<CNetMessageHandler>.Instance;
-        IMessage got = null;
-        Action<IMessage, object> onMessage = (msg, data) => got = msg;
-        int id = (int)EMServerEventID.ReqDiscardItemMessage;
-        handler.AddMessageParser(id, DiscardItemRequest.Parser, onMessage);
-        try
-        {
-            handler.HandlerMessage(id, new DiscardItemRequest { ObjId = 12345678901L, Count = 3 }.ToByteArray());
-        }
-        finally
-        {
-            handler.RemoveMessageParser(id, onMessage);
-        }
-
-        DiscardItemRequest request = Assert.IsType<DiscardItemRequest>(got);
-        Assert.Equal(12345678901L, request.ObjId);
-        Assert.Equal(3, request.Count);
-    }
-
     [Fact]
     public void SendToServer_WritesOneFrame_AndAReceivedFrameReachesItsHandlerOnTheNextFrame()
     {

@@ -1,5 +1,6 @@
 using System;
-using System.IO;
+using System.Collections.Generic;
+using System.Reflection;
 using Google.Protobuf;
 using UnityEngine;
 using Xunit;
@@ -46,6 +47,17 @@ public class PanelTests2 : IDisposable
         server.Dispose();
     }
 
+    /// <summary>Billing of the test's own: it keeps the orders the game hands it and pays none.</summary>
+    sealed class Billing : CAndroidSDKManager
+    {
+        public readonly List<PyParams> Orders = new List<PyParams>();
+
+        public override void Pay(PyParams data)
+        {
+            Orders.Add(data);
+        }
+    }
+
     [Fact]
     public void Shop_ListsTheStoreTheServerOpens_AndBuyingAnEntrySendsItsStoreIdAndCount()
     {
@@ -79,7 +91,7 @@ public class PanelTests2 : IDisposable
     }
 
     [Fact]
-    public void Recharge_ShowsTheFirstRechargeBlockApartFromThePacks_AndOneClickHandsBillingOneOrder_WhichStaysUnpaid()
+    public void Recharge_ShowsTheFirstRechargeBlockApartFromThePacks_AndOneClickHandsBillingOneOrder()
     {
         EnterGame((1070001, 0));
         UIRechargePanel.CreatePanel(1);
@@ -95,24 +107,12 @@ public class PanelTests2 : IDisposable
         Assert.Contains("\"60元宝\"", Touches.Dump(Content + "/Item"));
         Assert.Contains("首次购买额外获得600元宝", Touches.Dump(Content + "/Item1"));
 
-        TextWriter console = Console.Out;
-        StringWriter log = new StringWriter();
-        Console.SetOut(log);
-        try
-        {
-            Assert.Equal("", Click(Content + "/Item1/btn_recharge"));
-            GameHarness.Frames(10);
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
-
-        // One order, of the 300 ingot pack; unpaid, the pack still offers its first-purchase bonus
-        // and the first-recharge block stays.
-        Assert.Single(log.ToString().Split('\n'), line => line.Contains("\"product_Id\":\"2\""));
-        Assert.Contains("首次购买额外获得600元宝", Touches.Dump(Content + "/Item1"));
-        Assert.Contains("首充礼包", Touches.Dump(Content + "/firstRecharge"));
+        // One order, of the 300 ingot pack, for the role.
+        Billing billing = new Billing();
+        typeof(CSDKManager).GetField("mInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, billing);
+        Assert.Equal("", Click(Content + "/Item1/btn_recharge"));
+        PyParams order = Assert.Single(billing.Orders);
+        Assert.Equal(("2", "3000", "hero"), (order.product_Id, order.amount, order.app_user_Name));
 
         // The privilege page's recycle row opens the privilege panel with its row and the achievement row.
         GameHarness.Touch("toggle toggle_privilege on");

@@ -70,6 +70,22 @@ public class PanelTests3
         Assert.Contains("\"DuplicateId\":2001", GameHarness.Received(server, 71002));
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.MapID == 2001);
         Assert.Null(UI.GetPanel<UISliderPanel>());
+        // The grid is redrawn around the map entered.
+        Assert.Contains("Text \"猪洞\"", Dump("UIRoot/UIMainPanel(Clone)/Root/Map/MapGrid/bt_map11"));
+    }
+
+    [Fact]
+    public void Job17_TheSpeedKillsAnswer_ShowsItsReportFromTheAnnounceRow_InATipItsButtonCloses()
+    {
+        using var server = GameHarness.EnterGame();
+        ChatV2.BattleReportInfo report = new ChatV2.BattleReportInfo { AnnounceId = 60001 };
+        report.Params.Add("侠客");
+        report.Params.Add("白野猪");
+        server.Send((int)EMServerEventID.ResSpeedKillBossMessage, new BossV2.ResSpeedKillBoss { Report = report });
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIPublicTipsPanel(Clone)").Contains("\"侠客击败了白野猪\""));
+        Assert.Contains("\"秒杀奖励\"", Dump("UIRoot/UIPublicTipsPanel(Clone)"));
+        GameHarness.Touch("click UIRoot/UIPublicTipsPanel(Clone)/root/BG/menuObj/btn1");
+        Assert.Null(UI.GetPanel<UIPublicTipsPanel>());
     }
 
     [Fact]

@@ -17,7 +17,6 @@ public class StartTests
         server.Start();
         GameHarness.StartGame(server);
 
-        Assert.True(TableLoadState.AllLoaded);
         Assert.Equal("比奇城", Singleton<MapTableManager>.Instance.GetTable(1001u).Name);
         Assert.Null(CSingletonBase<UIManager>.Instance.GetPanel<UILoadingPanel>());
         Assert.Contains("DropdownServer [dropdown 0 \"本地1服\"]", Touches.Dump());

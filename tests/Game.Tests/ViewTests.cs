@@ -12,19 +12,7 @@ public class ViewTests
 {
     static string Dump(string path) => Touches.Dump(path);
 
-    /// <summary>The touch as soon as its node is shown (panels load on later frames), then two frames.</summary>
-    static void Touch(string line)
-    {
-        string answer = Touches.Run(line);
-        for (int i = 0; i < 300 && answer != ""; i++)
-        {
-            System.Threading.Thread.Sleep(10);
-            Headless.Frame();
-            answer = Touches.Run(line);
-        }
-        Assert.Equal("", answer);
-        GameHarness.Frames(2);
-    }
+    static UIManager UI => CSingletonBase<UIManager>.Instance;
 
     [Fact]
     public void Job17_TheMineEntersOnItsClipEvent_AndALayerClickAsksForItsPits_WhoseAnswerIsDrawn()
@@ -33,11 +21,12 @@ public class ViewTests
         server.Start();
         GameHarness.EnterGame(server);
 
-        Touch("click UINPCPanel(Clone)/Root/view/NPCGrid/NPC5");
-        GameHarness.FramesUntil(() => CSingletonBase<UIManager>.Instance.GetPanel<UIMinePanel>() != null);
+        GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
+        GameHarness.Touch("click UINPCPanel(Clone)/Root/view/NPCGrid/NPC5");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIMinePanel>() != null);
         // The panel's "EnterMineMap" clip has to report back before a layer click is taken.
         GameHarness.Frames(20);
-        Touch("click layer_second/btn_down");
+        GameHarness.Touch("click layer_second/btn_down");
         GameHarness.Received(server, 131001);
         Assert.Contains("Text \"1层/3层\"", Dump("UIMinePanel(Clone)/mask/mineRoot/title"));
         const string Pits = "UIMinePanel(Clone)/mask/mineRoot/tielianMask/window/kuangkengLS/Viewport/Content";
@@ -52,17 +41,18 @@ public class ViewTests
         server.Start();
         GameHarness.EnterGame(server);
 
-        Touch("click bt_AllMap");
-        Touch("click UIMapPanel(Clone)/root/view/Scroll View/Viewport/Content/2001");
-        Assert.Contains("mapName \"<color=#E5C272>地图名称:</color>猪洞\"", Dump("UIRoot/UIMapInfoTipsPanel(Clone)"));
+        GameHarness.Touch("click bt_AllMap");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIMapPanel>() != null);
+        GameHarness.Touch("click UIMapPanel(Clone)/root/view/Scroll View/Viewport/Content/2001");
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIMapInfoTipsPanel(Clone)").Contains("mapName \"<color=#E5C272>地图名称:</color>猪洞\""));
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 1200);
-        Touch("click UIMapInfoTipsPanel(Clone)/root/BG/deliverBtns/btnTongqianTP");
+        GameHarness.Touch("click UIMapInfoTipsPanel(Clone)/root/BG/deliverBtns/btnTongqianTP");
         Assert.Contains("\"DeliverId\":1", GameHarness.Received(server, 72001));
         // The answer (67010) closes the tips and puts the map grid and the NPCs on the new map.
         GameHarness.FramesUntil(() => Dump("UIRoot/UIMainPanel(Clone)/Root/Map/MapGrid/bt_map11").Contains("Text \"猪洞\""));
         Assert.Equal(2001, CSingletonBase<CSceneManager>.Instance.Character.MapID);
-        Assert.Null(CSingletonBase<UIManager>.Instance.GetPanel<UIMapInfoTipsPanel>());
-        Assert.Null(CSingletonBase<UIManager>.Instance.GetPanel<UINPCPanel>());
+        Assert.Null(UI.GetPanel<UIMapInfoTipsPanel>());
+        Assert.Null(UI.GetPanel<UINPCPanel>());
     }
 
     [Fact]
@@ -72,12 +62,12 @@ public class ViewTests
         server.Start();
         GameHarness.EnterGame(server);
 
-        Touch("click UINPCPanel(Clone)/Root/view/NPCGrid/NPC3");
+        GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
+        GameHarness.Touch("click UINPCPanel(Clone)/Root/view/NPCGrid/NPC3");
         const string Rows = "UICityRecyclePanel(Clone)/Root/view/Boss/Scroll View/Viewport/Content";
-        string rows = Dump(Rows);
-        Assert.Contains("name \"普通装备:  1\"", rows);
-        Assert.Contains("name \"史诗装备:  2\"", rows);
-        Touch("click " + Rows + "/quality1/bg");
+        GameHarness.FramesUntil(() => Dump(Rows).Contains("name \"普通装备:  1\""));
+        Assert.Contains("name \"史诗装备:  2\"", Dump(Rows));
+        GameHarness.Touch("click " + Rows + "/quality1/bg");
         GameHarness.Received(server, 10007);
         GameHarness.FramesUntil(() => Dump(Rows).Contains("name \"普通装备:  0\""));
     }
@@ -89,18 +79,22 @@ public class ViewTests
         server.Start();
         GameHarness.EnterGame(server);
 
-        Touch("toggle tg_Role on");
-        Touch("click UIItem_4");
-        Touch("click UIEquipTipsPanel(Clone)/root/BG/UIAttributeItem/Viewport/Content/basic/btnBuild");
-        Touch("click UIQuenchingPanel(Clone)/root/event/toggle2");
+        GameHarness.Touch("toggle tg_Role on");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIItem_4"));
+        GameHarness.Touch("click UIItem_4");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIEquipTipsPanel>() != null);
+        GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/UIAttributeItem/Viewport/Content/basic/btnBuild");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIQuenchingPanel>() != null);
+        GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/toggle2");
+        GameHarness.FramesUntil(() => UI.GetPanel<UISacrificePanel>() != null);
         const string Event = "UIRoot/UISacrificePanel(Clone)/root/event";
         Assert.DoesNotContain("btn_save", Dump(Event));
         Assert.DoesNotContain("btn_giveup", Dump(Event));
         Assert.DoesNotContain("btn_no", Dump(Event));
 
-        Touch("click highlevelSelect");
-        Touch("click equipList/Scroll View/Viewport/Content/Item");
-        Touch("click UISacrificePanel(Clone)/root/normalBtn");
+        GameHarness.Touch("click highlevelSelect");
+        GameHarness.Touch("click equipList/Scroll View/Viewport/Content/Item");
+        GameHarness.Touch("click UISacrificePanel(Clone)/root/normalBtn");
         GameHarness.Received(server, 13032);
         GameHarness.FramesUntil(() => Dump(Event).Contains("btn_save [button]"));
         Assert.Contains("btn_giveup [button]", Dump(Event));
