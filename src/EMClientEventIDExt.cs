@@ -4,10 +4,7 @@
 /// </summary>
 public enum EMClientEventIDExt
 {
-    FightConfigBossSamsara = 700,
-    MineNPCPanelClosed = 701,
     ClearNewMessage = 702,
-    MainPanelAddTip = 703,
     CloseMiniMapPanel = 704,
     MainPlayerInit = 706,
     EnterDuplicate = 707,
@@ -36,20 +33,20 @@ public static class EGameEvent
     public const int EventType_EquipRefreshAll = (int)EMClientEventID.ResEquipChangeMessage;
     public const int EventType_FightAutoReportChanged = (int)EMClientEventID.ResAutoFightReportMessage;
     public const int EventType_MagicWeaponUpLevelSuccess = (int)EMClientEventID.ResUpMagicWpLevelMessage;
-    public const int EventUIFunction_Fight_ConfigBossSamsara = (int)EMClientEventIDExt.FightConfigBossSamsara;
+    public const int EventUIFunction_Fight_ConfigBossSamsara = (int)EMClientEventID.ReqSaveRoleSettingMessages;
     public const int Event_UI_RefreshStoreInfoChanged = (int)EMClientEventID.ResStoreInfoChanged;
     public const int Event_UI_Res_BagChange = (int)EMClientEventID.ResBagChangeMessage;
     public const int GameEvent_Recharge = (int)EMClientEventID.ResSendRechargeInfoMessage;
     public const int GameEvent_VipInfo = (int)EMClientEventID.ResMonthCardChangeMessage;
     public const int MineV2_ResMultiMineInfo = (int)EMClientEventID.ResMultiMineInfoMessage;
-    public const int UI_CLOSE_MineNPCPanel_END = (int)EMClientEventIDExt.MineNPCPanelClosed;
+    public const int UI_CLOSE_MineNPCPanel_END = (int)EMClientEventID.RefreshNPCPanel;
 }
 
 public static class ClientEventCode
 {
     public const int CLEAR_NEW_MESSAGE = (int)EMClientEventIDExt.ClearNewMessage;
     public const int CV_MAGIC_WEAPON_STATUS_UPDATE = (int)EMClientEventID.ResUpMagicWpLevelMessage;
-    public const int MAINPANEL_ADDTIP = (int)EMClientEventIDExt.MainPanelAddTip;
+    public const int MAINPANEL_ADDTIP = (int)EMClientEventID.UpdateWarReport;
     public const int ON_ENTER_MAPSUCCESS = (int)EMClientEventID.ResPlayerEnterMapMessage;
     public const int P_ADDON_CLOSE_MINIMAP_PANEL = (int)EMClientEventIDExt.CloseMiniMapPanel;
     public const int RELIVE = (int)EMClientEventID.ReliveMainPlayer;

@@ -227,6 +227,17 @@ public class Protocl_Equip : Protocl_EquipBase
         Debug.Log(message);
     }
 
+    // Passed on as the events the refining panel recounts its costs on.
+    protected override void ResRefinEquipMessage(IMessage message, object data)
+    {
+        ClientEvent.ProcessEvent(ECGameEvent.S2C_RESP_REFIN_EQUIP, message);
+    }
+
+    protected override void ResSaveRefinEquipMessage(IMessage message, object data)
+    {
+        ClientEvent.ProcessEvent(ECGameEvent.S2C_RESP_SAVE_REFIN_EQUIP, message);
+    }
+
     /// <summary>
     /// 发送查看装备信息
     /// </summary>

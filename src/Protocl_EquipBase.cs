@@ -49,17 +49,11 @@ public abstract class Protocl_EquipBase : IProtoclMessage
     /// </summary>
     protected abstract void ResItemInfoMessage(IMessage message, object data);
     /// <summary>
-    /// 精炼装备返回: passed on as the event the refining panel recounts its costs on
+    /// 精炼装备返回
     /// </summary>
-    private void ResRefinEquipMessage(IMessage message, object data)
-    {
-        new CEventHandlerMgr(CEventHandlerMgr.DispatchType.ClientEvent).ProcessEvent(ECGameEvent.S2C_RESP_REFIN_EQUIP, message);
-    }
+    protected abstract void ResRefinEquipMessage(IMessage message, object data);
     /// <summary>
-    /// 保存精炼装备返回: passed on the same way
+    /// 保存精炼装备返回
     /// </summary>
-    private void ResSaveRefinEquipMessage(IMessage message, object data)
-    {
-        new CEventHandlerMgr(CEventHandlerMgr.DispatchType.ClientEvent).ProcessEvent(ECGameEvent.S2C_RESP_SAVE_REFIN_EQUIP, message);
-    }
+    protected abstract void ResSaveRefinEquipMessage(IMessage message, object data);
 }

@@ -4,8 +4,8 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 /// <summary>
-/// A ScrollRect that tells listeners when a drag begins and ends, with the view's normalized
-/// position then (y 0 at the bottom of the content, 1 at its top).
+/// A ScrollRect that tells listeners when a drag begins and ends, with the view's velocity then
+/// (y its vertical speed, as the listeners' comments read it).
 /// </summary>
 public class ScrollRectEnhanced : ScrollRect
 {
@@ -17,12 +17,12 @@ public class ScrollRectEnhanced : ScrollRect
     public override void OnBeginDrag(PointerEventData eventData)
     {
         base.OnBeginDrag(eventData);
-        onBeginDragEvent.Invoke(normalizedPosition);
+        onBeginDragEvent.Invoke(velocity);
     }
 
     public override void OnEndDrag(PointerEventData eventData)
     {
         base.OnEndDrag(eventData);
-        onEndDragEvent.Invoke(normalizedPosition);
+        onEndDragEvent.Invoke(velocity);
     }
 }

@@ -747,7 +747,7 @@ public class UIEscrowAssistantPanel : UIBase
 
     private void OnEndDragEvent(Vector2 arg0)
     {
-        // An end-drag position of 0.01 or less (the bottom) turns auto-scroll back on. Any other value leaves it
+        // An end-drag delta of 0.01 or less turns auto-scroll back on. Any other value leaves it
         // off, and the new-message button shows again on the next report.
         autoMoveMessage = arg0.y <= 0.01f;
         if (autoMoveMessage)

@@ -1418,8 +1418,8 @@ public class UIMainPanel : UIBase
 
     private void OnEndDragEvent(Vector2 arg0)
     {
-        // Auto-scroll resumes only if the drag ended at the bottom of the log, normalized y 0.01 or less.
-        // A drag up the log leaves it off until the new-message button is pressed.
+        // Auto-scroll resumes only if the drag ended with almost no vertical speed, 0.01 or less.
+        // A flick upward leaves it off until the new-message button is pressed.
         autoMoveMessage = arg0.y <= 0.01f;
         if (autoMoveMessage)
         {

@@ -49,9 +49,13 @@ public class UIManager : CSingletonBase<UIManager>
         if (mPanels.TryGetValue(type, out panel) && panel != null)
         {
             mCloseOnLoad.Remove(type);
-            panel.gameObject.SetActive(true);
+            // An open panel only comes to the front; a hidden one is shown again.
             SetPanelParent(panel, parent);
-            panel.Show();
+            if (!panel.gameObject.activeSelf)
+            {
+                panel.gameObject.SetActive(true);
+                panel.Show();
+            }
             if (callback != null)
             {
                 callback(panel);
@@ -81,7 +85,12 @@ public class UIManager : CSingletonBase<UIManager>
                 return;
             }
             mPanels[type] = loaded;
-            OpenPanel(loaded, waiting);
+            OpenPanel(loaded, waiting.GetRange(0, 1));
+            // Each later request runs as asked anew: on the open panel, or on a new one if a callback closed it.
+            for (int i = 1; i < waiting.Count; i++)
+            {
+                CreatePanel<T>(waiting[i], parent, rootType);
+            }
         });
     }
 

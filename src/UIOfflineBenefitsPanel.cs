@@ -131,7 +131,7 @@ public class UIOfflineBenefitsPanel : UIBase
     }
     void RefreshCardBtn(int eventID, System.Object[] data)
     {
-        // Owning either card kind 2 or 5 lights the recovery button; otherwise it is grey.
+        // Owning either card kind 1 or 4 lights the recovery button; otherwise it is grey.
         bool isHaveCard = (mVipInfo.HaveCardByKind((int)VipCardProto.VIP_CARD_2) || mVipInfo.HaveCardByKind((int)VipCardProto.VIP_CARD_5));
 
         //切换卡片图片
@@ -178,7 +178,7 @@ public class UIOfflineBenefitsPanel : UIBase
 
     void OpenPrivilegeTipsPanel()
     {
-        // The hosting prompt is offered only to players without card kind 4.
+        // The hosting prompt is offered only to players without card kind 3.
         bool isHaveCard = (mVipInfo.HaveCardByKind((int)VipCardProto.VIP_CARD_4));
         if (isHaveCard == false)
         {

@@ -222,6 +222,7 @@ public partial class UIRechargePanel : UIBase
                             ButtonWithParams btn_recharge = Utility.Get<ButtonWithParams>(this._Box_ZhuZhan, "btn_getreward");
                             if (btn_recharge != null)
                             {
+                                btn_recharge.onClick.RemoveListener(OnBtnBuy);
                                 btn_recharge.onClick.AddListener(OnBtnBuy);
                                 // The button buys rTable.Id, which is 126 on dollar builds and not
                                 // the 26 used for the hide check.

@@ -269,6 +269,7 @@ public partial class UIRechargePanel : UIBase
                     getTitle.color = Color.white;
                     getTitle.SetText("领取奖励");
                 }
+                btn_statu.onClick.RemoveListener(OnBtnGetFirstRecharge);
                 btn_statu.onClick.AddListener(OnBtnGetFirstRecharge);
                 // The param is the tier number sent to the server: 1 first, 2 silver, 3 gold.
                 switch (globalID)

@@ -1,10 +1,11 @@
 /// <summary>
-/// Card kinds by number, as the offline benefits panel names them; each value is the card's Kind.
+/// Card kinds as the offline benefits panel names them: VIP_CARD_n is the card of Kind n-1, as
+/// UIMainPanel numbers them (1 recycle, 3 trusteeship, 4 war god).
 /// </summary>
 public enum VipCardProto
 {
-    VIP_CARD_2 = 2,
-    VIP_CARD_3 = 3,
-    VIP_CARD_4 = 4,
-    VIP_CARD_5 = 5,
+    VIP_CARD_2 = 1,
+    VIP_CARD_3 = 2,
+    VIP_CARD_4 = 3,
+    VIP_CARD_5 = 4,
 }

@@ -73,6 +73,31 @@ public class EquipmentTests
     }
 
     [Fact]
+    public void Job8_Refine_AutoBuyingAMissingStone_ChecksTheIngotsHeld()
+    {
+        using var server = new GameServer.Server();
+        OpenTips(server, "UIItem_3");
+        GameHarness.Touch("click btnBuild");
+        const string Stone = "UIRoot/UIRefiningPanel(Clone)/root/view/t_stone";
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIRefiningPanel"));
+        // The first refine rolls an attack; the stones are then gone, which the next answer recounts.
+        GameHarness.Touch("click UIRefiningPanel(Clone)/root/event/btn_refine");
+        GameHarness.FramesUntil(() => Dump(Stone).Contains(">3</color>/1"));
+        GameHarness.Receive(10003, new BagV2.ResBagChange { RemovedIdList = { 509 } });
+        BagV2.BagItemInfo rolled = new BagV2.BagItemInfo { Lid = 504, ItemId = 2000301, Count = 1, BagIndex = 3 };
+        rolled.RateAttribute.Add(new BagV2.ItemAttribute { Type = 5, Num = 4 });
+        GameHarness.Receive(13030, rolled);
+        Assert.Contains(">0</color>/1", Dump(Stone));
+
+        // Auto-buy pays 4 of the 500 ingots for the stone: the refine (its roll not kept) goes out with ReduceYuanBao.
+        GameHarness.Touch("toggle UIRefiningPanel(Clone)/root/view/tg_auto on");
+        GameHarness.Touch("click UIRefiningPanel(Clone)/root/event/btn_refine");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIPublicTipsPanel"));
+        GameHarness.Touch("click UIPublicTipsPanel(Clone)/root/BG/menuObj/btn1");
+        GameHarness.FramesUntil(() => server.Log.Last(line => line.StartsWith("recv 13029 ")).EndsWith("(5 bytes)"));   // Id 504, ReduceYuanBao 1
+    }
+
+    [Fact]
     public void Job8_Remodel_CostsByTheRingsQuality_AndTheSavedRuneReplacesTheOld()
     {
         using var server = new GameServer.Server();
@@ -127,7 +152,11 @@ public class EquipmentTests
         // and the next intensify costs the second cost entry.
         Assert.Contains("固定伤害：10(+0.05%)", books);
         Assert.Contains("costInfo \"消耗:   <color=#ff0000>50</color>\"", books);
-        Assert.Contains("value \"10\"", Dump(Books + "/allAttr/Scroll View/Viewport/Content/Item5"));
+        // The totals: a row for each attribute type 0 to 9, the book's fixed damage (4) among them.
+        const string Totals = Books + "/allAttr/Scroll View/Viewport/Content/";
+        Assert.Contains("value \"10\"", Dump(Totals + "Item4"));
+        Assert.Contains("title \"生命\"", Dump(Totals + "Item"));
+        Assert.Contains("title \"伤害减免\"", Dump(Totals + "Item9"));
     }
 
     [Fact]

@@ -4,8 +4,8 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Events raised under one name and awaited under another (issue 15): tasks and achievements (job 15),
-/// refining (job 8), a closed panel (job 17), the log panel (job 19);
+/// Events raised under one name and awaited under another (issues 15, 22): tasks and achievements (job 15),
+/// refining (job 8), a closed panel and the escrow boss list (job 17), the log panel (job 19), a death (job 5);
 /// from the start against the server stand-in and its replies.txt.
 /// </summary>
 [Collection("Engine")]
@@ -82,10 +82,10 @@ public class EventTests
         GameHarness.FramesUntil(() => Dump("UIRoot/UIRefiningPanel(Clone)/root/view/t_stone").Contains("value \"<color=#12D914>3</color>/1\""));
     }
 
-    // Job 17: a closed panel
+    // Job 17: a closed panel, the escrow boss list
 
     [Fact]
-    public void Job17_ClosingTheCitySwitch_ShowsTheNPCsAgain()
+    public void Job17_ClosingTheCitySwitchOrTheMine_ShowsTheNPCsAgain()
     {
         using var server = EnterGame();
         const string npcs = "UIRoot/UIMainPanel(Clone)/Root/panelRoot/UINPCPanel(Clone)/Root/view";
@@ -98,6 +98,40 @@ public class EventTests
         GameHarness.Frames(2);
         Assert.Contains("cityInfo \"凡人境的主城\"", Dump(npcs));
         Assert.Contains("NPC1", Dump(npcs));
+
+        GameHarness.Touch("click NPC5");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIMineNPCPanel>() != null);
+        Assert.DoesNotContain("NPC1", Dump(npcs));
+        GameHarness.Touch("click UIMineNPCPanel(Clone)/Root/event/btn_close");
+        GameHarness.Frames(2);
+        Assert.Contains("cityInfo \"凡人境的主城\"", Dump(npcs));
+        Assert.Contains("NPC5", Dump(npcs));
+    }
+
+    [Fact]
+    public void Job17_TickingAKilledBossInTheEscrowList_SavesTheSettings()
+    {
+        using var server = EnterGame();
+        CountV2.ResCountData kills = new CountV2.ResCountData();
+        kills.CountList.Add(new CountV2.CountInfo { CountType = 307, Key = 30001, CountNum = 1 });
+        GameHarness.Receive(21001, kills);
+        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 1200);
+        GameHarness.Touch("click bt_Trusteeship");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIEscrowAssistantPanel>() != null);
+
+        GameHarness.Touch("toggle killBoss/Scroll View/Viewport/Content/0/checkToggle on");
+        Assert.EndsWith("(6 bytes)", GameHarness.Received(server, 8039));   // RoleSettings [3000110]: 白野猪 on, fight kill
+    }
+
+    // Job 5: a death
+
+    [Fact]
+    public void Job5_TheCharactersDeath_AddsItsLineToTheBattleLog()
+    {
+        using var server = EnterGame();
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("MainPlayer(Clone)"));
+        GameHarness.Receive(67049, new MapV2.ResObjectDeadTime { Id = 10001 });
+        Assert.Contains("侠客</color>力战不支", Dump("UIRoot/UIMainPanel(Clone)/Root/Message/bg/ScrollView_WarReport"));
     }
 
     // Job 19: the log panel

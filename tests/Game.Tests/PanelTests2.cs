@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Google.Protobuf;
 using UnityEngine;
 using Xunit;
@@ -120,6 +121,47 @@ public class PanelTests2 : IDisposable
         string privilege = Touches.Dump("UIRoot/UIPrivilegepanel(Clone)");
         Assert.Contains("回收特权", privilege);
         Assert.Contains("成就特权", privilege);
+    }
+
+    [Fact]
+    public void Recharge_AfterRedraws_OneClaimClickSendsOneClaim_AndOneBundleClickHandsBillingOneOrder()
+    {
+        using var game = new GameServer.Server();
+        game.Start();
+        GameHarness.EnterGame(game);
+        GameHarness.Touch("click btn_Recharge");
+        GameHarness.Received(game, (int)ERechargeProtocol.SendRechargeInfo_C2S);
+        // A recharge made, its first-recharge reward not yet claimed; the server tells it again on every change.
+        GameHarness.Receive(39002, new RechargeV2.ResSendRechargeInfo { TotalRechargeCount = 60 });
+        GameHarness.Receive(39002, new RechargeV2.ResSendRechargeInfo { TotalRechargeCount = 60 });
+        GameHarness.Touch("click firstRecharge/btn_getreward");
+        GameHarness.Touch("toggle toggle_privilege on");
+        string log = GameHarness.Logged(() => GameHarness.Touch("click privilegeView/Scroll View/Viewport/Content/box/btn_getreward"));
+        Assert.Single(log.Split('\n'), line => line.Contains("\"product_Id\":\"26\""));
+
+        // Opened again, the panel asks for the recharge info after whatever claims went out.
+        GameHarness.Touch("click UIRechargePanel(Clone)/Root/event/btn_close");
+        GameHarness.Touch("click btn_Recharge");
+        GameHarness.FramesUntil(() => game.Log.Count(line => line.StartsWith("recv " + (int)ERechargeProtocol.SendRechargeInfo_C2S + " ")) == 2);
+        Assert.Single(game.Log, line => line.StartsWith("recv " + (int)EMServerEventID.ReqGetFirstRechargeRewardMessage + " "));
+    }
+
+    [Fact]
+    public void OfflineBenefits_TheHostingPromptOffersToRememberTheDay_AndSkipsAnAutoFightCardHolder()
+    {
+        EnterGame();
+        UIOfflineBenefitsPanel.CreatePanel(new OfflineV2.ResOfflineGiftInfo { OfflineTime = 7260, MaxTime = 12 });
+        GameHarness.Frames(2);
+        Click("UIOfflineBenefitsPanel(Clone)/root/menuGrid/singleGet");
+        Assert.Contains("tg_auto [toggle off]", Touches.Dump("UIRoot/UIPrivilegeTipsPanel(Clone)"));
+        Click("UIPrivilegeTipsPanel(Clone)/root/BG/titleObj/btn_close");
+
+        // A holder of the kind-3 card (托管助手) is not asked.
+        VipV2.ResCardInfo cards = new VipV2.ResCardInfo();
+        cards.CardList.Add(new VipV2.CardInfo { Kind = 3 });
+        GameHarness.Receive(28013, cards);
+        Click("UIOfflineBenefitsPanel(Clone)/root/menuGrid/singleGet");
+        Assert.Null(Manager.GetPanel<UIPrivilegeTipsPanel>());
     }
 
     [Fact]

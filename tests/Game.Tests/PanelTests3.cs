@@ -142,6 +142,27 @@ public class PanelTests3
         Directory.Delete(web, true);
     }
 
+    [Fact]
+    public void Job19_AFullBagsFirstOpen_ShowsTheRecycleGuide_AfterTheGuideAskedWithItClosed()
+    {
+        // The replies with the bag full after the shipped bag.
+        string replies = Path.GetTempFileName();
+        File.WriteAllText(replies, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "replies.txt"))
+            + "\non 10001 send 10002 BagV2.ResBagInfo {\"MaxGridCount\":40,\"EmptyGridCount\":0}\n");
+        using var server = new GameServer.Server(replies);
+        server.Start();
+        PlayerPrefs.SetString("GuideStepKey#10001", "1#");
+        GameHarness.EnterGame(server);
+        Protocl_Bag bag = (Protocl_Bag)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag));
+        GameHarness.FramesUntil(() => bag.MaxGridCount == 40 && bag.EmptyGridCount == 0);
+        GameHarness.Frames(2);   // the panel of the main panel's guide 1 (recorded as done) loads and closes
+
+        // The bag asks for guide 2 while guide 8 (not for level 1: it closes the guide panel) is loading.
+        GameHarness.Touch("toggle tg_Role on");
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIGuidePanel(Clone)").Contains("背包满了，点击回收"));
+        File.Delete(replies);
+    }
+
     /// <summary>Enters the game and opens the mail list from the settings, the server's one mail shown.</summary>
     static void OpenMail(GameServer.Server server)
     {

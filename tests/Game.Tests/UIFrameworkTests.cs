@@ -4,7 +4,7 @@ using Xunit;
 /// <summary>
 /// The panel framework: a panel opens from its prefab bound by its own SerializedPrefab, its button
 /// reaches its handler, the manager's closes remove exactly the panels they name; a sprite is set at
-/// once, a drag passes the view's position, and the login panel keeps the server picked.
+/// once, a drag passes the view's velocity, and the login panel keeps the server picked.
 /// </summary>
 [Collection("Engine")]
 public class UIFrameworkTests
@@ -78,6 +78,22 @@ public class UIFrameworkTests
     }
 
     [Fact]
+    public void ThePlayHallTappedAgainWhileOpen_StaysTheSamePanelWithoutShowingAgain()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+        GameHarness.Touch("click tg_Playing");
+        GameHarness.FramesUntil(() => Manager.GetPanel<UIPlayPanel>() != null);
+        UIPlayPanel hall = Manager.GetPanel<UIPlayPanel>();
+
+        // A tap on the toggle that is on raises its change again, which asks for the open hall: not shown twice.
+        Assert.DoesNotContain("Exception", GameHarness.Logged(() => GameHarness.Touch("click tg_Playing")));
+        GameHarness.Frames(2);
+        Assert.Same(hall, Manager.GetPanel<UIPlayPanel>());
+    }
+
+    [Fact]
     public void ASingleBuff_ShowsItsIconAtOnce()
     {
         using var server = new GameServer.Server();
@@ -90,21 +106,19 @@ public class UIFrameworkTests
     }
 
     [Fact]
-    public void TheBattleLog_ScrollsOnItsOwnOnlyWhenADragEndsAtItsBottom()
+    public void TheBattleLog_ScrollsOnItsOwnOnlyWhenADragEndsWithoutAFlickUp()
     {
         using var server = new GameServer.Server();
         server.Start();
         GameHarness.EnterGame(server);
         const string Log = "UIRoot/UIMainPanel(Clone)/Root/Message/bg/ScrollView_WarReport";
         ScrollRectEnhanced scroll = Manager.GetPanel<UIMainPanel>().transform.Find("Root/Message/bg/ScrollView_WarReport").GetComponent<ScrollRectEnhanced>();
-        // A 300 high log in its 100 high view: a drag that ends at its bottom hides the new-message button,
-        // one that ends in its middle leaves the log where it is and shows the button at the next line.
-        scroll.content.sizeDelta = new Vector2(100, 300);
-        scroll.content.anchoredPosition = new Vector2(0, 100);
+        // A drag that ends at rest hides the new-message button; one that ends in a flick upward leaves
+        // the log where it is and shows the button at the next line.
         scroll.OnEndDrag(null);
         Assert.DoesNotContain("newMessage", Touches.Dump(Log));
 
-        scroll.content.anchoredPosition = Vector2.zero;
+        scroll.velocity = new Vector2(0, 500);
         scroll.OnBeginDrag(null);
         scroll.OnEndDrag(null);
         ChatV2.BattleReportInfo report = new ChatV2.BattleReportInfo { AnnounceId = 60001 };

@@ -27,23 +27,10 @@ namespace UnityEngine.UI
             set => m_HorizontalNormalizedPosition = value;
         }
 
-        // x the stored horizontal position; y, as Unity computes it, where the content lies in its
-        // view (the content's parent): 0 with their bottoms level, 1 with their tops level.
-        public Vector2 normalizedPosition
-        {
-            get
-            {
-                var view = content != null ? content.parent as RectTransform : null;
-                if (view == null) return new Vector2(m_HorizontalNormalizedPosition, 0f);
-                float viewMin = -view.pivot.y * view.rect.height;
-                float contentMin = content.anchoredPosition.y - content.pivot.y * content.rect.height;
-                float hidden = content.rect.height - view.rect.height;
-                return new Vector2(m_HorizontalNormalizedPosition, hidden > 0f ? (viewMin - contentMin) / hidden : viewMin > contentMin ? 1f : 0f);
-            }
-        }
+        // Stored: no drag moves the content here, so the speed is what the code last set.
+        public Vector2 velocity { get; set; }
 
-        // Nothing scrolls on its own here, so there is no inertia to stop.
-        public virtual void StopMovement() { }
+        public virtual void StopMovement() => velocity = Vector2.zero;
 
         public virtual void OnBeginDrag(PointerEventData eventData) { }
         public virtual void OnDrag(PointerEventData eventData) { }
