@@ -70,6 +70,21 @@ public class DataTests
     }
 
     [Fact]
+    public void Job6_AFullBagsSourcePanel_GoesToTheShopForTheExpansionStone()
+    {
+        PlayerPrefs.SetString("GuideStepKey#10001", "1");
+        using var server = Enter();
+        GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
+        Run("click NPC1");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIIronsmithPanel(Clone)").Contains("t_essence \"1000\""));
+        GameHarness.Receive((int)BagV2.MessageId.ResBagInfo, new BagV2.ResBagInfo { MaxGridCount = 40 });   // no grid left
+        Run("click UIIronsmithPanel(Clone)/root/event/menuGrid/btn_make");
+        Run("click UIItemfromPanel(Clone)/root/BG/fromInfo/Scroll View/Viewport/Content/Item/btnGo");
+        Assert.NotNull(UI.GetPanel<UIShopPanel>());
+        Assert.Contains("tg_Shop [toggle on]", Touches.Dump("UIRoot/UIMainPanel(Clone)/Root/Function"));
+    }
+
+    [Fact]
     public void Job12_TheIngotShopShowsItsPrices_AndRefusesABuyAboveTheIngotsHeld()
     {
         using var server = Enter();
@@ -84,6 +99,24 @@ public class DataTests
     }
 
     [Fact]
+    public void Job12_TheExchangeAndArenaTabsListTheirGoods_AndABuysAnswerRedrawsTheGold()
+    {
+        using var server = Enter();
+        const string Tabs = "UIShopPanel(Clone)/root/view/tarObj/Scroll View/Viewport/Content/";
+        const string Goods = "UIRoot/UIShopPanel(Clone)/root/view/Scroll View/Viewport/Content";
+        Run("toggle tg_Shop on");
+        GameHarness.FramesUntil(() => Touches.Dump(Goods).Contains("金创药"));
+        Run("click " + Goods + "/Item/btnBuy");
+        Run("click UIDrugBuyPanel(Clone)/root/view/menuObj/btn1");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIShopPanel(Clone)/root/view/stuffObj/Gold").Contains("\"99900\""));
+
+        Run("toggle " + Tabs + "Toggle (3) on");
+        GameHarness.FramesUntil(() => Touches.Dump(Goods).Contains("兑换券X10"));
+        Run("toggle " + Tabs + "Toggle (4) on");
+        GameHarness.FramesUntil(() => Touches.Dump(Goods).Contains("挑战令"));
+    }
+
+    [Fact]
     public void Job10_ASkillShortOfExperienceOpensTheResearchDialogWithItsPill()
     {
         using var server = Enter();
@@ -91,6 +124,21 @@ public class DataTests
         Run("toggle " + RoleTabs + "Toggle (3) on");
         Run("click UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content/Item1/btnLevelUp");
         Assert.Contains("numInput [input \"1\"]", Touches.Dump("UIRoot/UISkillResearchTipsPanel(Clone)"));
+    }
+
+    [Fact]
+    public void Job10_ASkillsSkinButtonOffersItsSkinForSale_AndAPillsAnswerFillsTheSkillsExperience()
+    {
+        using var server = Enter();
+        const string Skill = "UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content/Item1";
+        Run("toggle tg_Role on");
+        Run("toggle " + RoleTabs + "Toggle (3) on");
+        Run("click " + Skill + "/btnSpecial");
+        Assert.Contains("Text \"¥ 30\"", Touches.Dump(RolePage + "UISkillPanel(Clone)/root/Black/SkinContent"));
+
+        Run("click " + Skill + "/btnLevelUp");
+        Run("click UISkillResearchTipsPanel(Clone)/root/BG/btnUse");
+        GameHarness.FramesUntil(() => Touches.Dump(RolePage + Skill).Contains("exp \"经验:140/100\""));
     }
 
     [Fact]
@@ -103,6 +151,19 @@ public class DataTests
         Run("click UIDailyTaskPanel(Clone)/root/view/ScrollView/Viewport/Content/Item1/btn_Get");
         Assert.Null(UI.GetPanel<UIDailyTaskPanel>());
         Assert.Contains("tg_Fight [toggle on]", Touches.Dump("UIRoot/UIMainPanel(Clone)/Root/Function"));
+    }
+
+    [Fact]
+    public void Job13_ThePrivilegeBundleOffersItsBuy_AndTheSilverTierTellsItsAmount()
+    {
+        using var server = Enter();
+        Run("click btn_Recharge");
+        Run("toggle toggle_privilege on");
+        // Both pages are drawn on the recharge answer.
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIRechargePanel(Clone)/Root/view/privilegeView/Scroll View/Viewport/Content/box").Contains("btn_getreward [button]"));
+        Run("toggle toggle_recharge on");
+        Run("toggle toggle_silver on");
+        Assert.Contains("Text \"累计充值￥60即可领取\"", Touches.Dump("UIRoot/UIRechargePanel(Clone)/Root/view/rechargeView/Scroll View/Viewport/Content/firstRecharge"));
     }
 
     [Fact]
@@ -134,5 +195,19 @@ public class DataTests
             Run("click UIGuidePanel(Clone)/ClickCollider");
             GameHarness.FramesUntil(() => UI.GetPanel<UIGuidePanel>() == null);
         }
+    }
+
+    [Fact]
+    public void Job19_AMenuTabOfARoleOfLevel3To10_GuidesBackToTheFight()
+    {
+        PlayerPrefs.SetString("GuideStepKey#10001", "1");
+        using var server = Enter();
+        server.Send((int)EMServerEventID.ResPlayerLevelChangeMessage, new RoleV2.ResPlayerLevelChange { Uid = 10001, CurLevel = 5 });
+        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.Level == 5);
+        Run("toggle tg_Shop on");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIGuidePanel(Clone)").Contains("点击战斗，继续挂机升级"));
+        Run("click UIGuidePanel(Clone)/ClickCollider");
+        Assert.Null(UI.GetPanel<UIGuidePanel>());
+        Assert.Contains("tg_Fight [toggle on]", Touches.Dump("UIRoot/UIMainPanel(Clone)/Root/Function"));
     }
 }

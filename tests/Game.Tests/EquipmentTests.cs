@@ -21,7 +21,7 @@ public class EquipmentTests
         server.Start();
         GameHarness.EnterGame(server);
         GameHarness.Touch("toggle tg_Role on");
-        GameHarness.FramesUntil(() => Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj").Contains("gridCount \"8/40\""));
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj").Contains("gridCount \"9/40\""));
         GameHarness.Touch("click " + item);
         GameHarness.FramesUntil(() => Touches.Dump().Contains("UIEquipTipsPanel"));
     }
@@ -36,7 +36,7 @@ public class EquipmentTests
         GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnLeft");
         Assert.Contains("{\"Index\":1,\"EquipId\":501}", GameHarness.Received(server, 13006));
         GameHarness.FramesUntil(() => Dump(Slots).Contains("UIItem_0"));
-        Assert.Contains("gridCount \"7/40\"", Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj"));
+        Assert.Contains("gridCount \"8/40\"", Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj"));
 
         // The worn sword's tips offer taking it off, which sends its slot.
         GameHarness.Touch("click equipItems/UIItem_0");
@@ -99,6 +99,21 @@ public class EquipmentTests
     }
 
     [Fact]
+    public void Job8_TheForgesAnswer_SpendsTheEssenceShown()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+        GameHarness.FramesUntil(() => CSingletonBase<UIManager>.Instance.GetPanel<UINPCPanel>() != null);
+        GameHarness.Touch("click NPC1");
+        const string Smith = "UIRoot/UIIronsmithPanel(Clone)/root/view";
+        GameHarness.FramesUntil(() => Dump(Smith).Contains("t_essence \"1000\""));
+        Assert.Contains("value \"<color=#12D914>100</color>\"", Dump(Smith + "/img_consume"));
+        GameHarness.Touch("click UIIronsmithPanel(Clone)/root/event/menuGrid/btn_make");
+        GameHarness.FramesUntil(() => Dump(Smith).Contains("t_essence \"900\""));
+    }
+
+    [Fact]
     public void Job11_EquipBooks_ShowTheServersBooks_AndAChangedBookRedrawsItsTierAttributeAndTheTotals()
     {
         using var server = new GameServer.Server();
@@ -126,8 +141,18 @@ public class EquipmentTests
         // Tier 2 reads the second cfg_equip_books value, intensify 1 the first bonus (5 in ten-thousandths),
         // and the next intensify costs the second cost entry.
         Assert.Contains("固定伤害：10(+0.05%)", books);
-        Assert.Contains("costInfo \"消耗:   <color=#ff0000>50</color>\"", books);
+        Assert.Contains("costInfo \"消耗:   <color=#00ff00>50</color>\"", books);
         Assert.Contains("value \"10\"", Dump(Books + "/allAttr/Scroll View/Viewport/Content/Item5"));
+    }
+
+    [Fact]
+    public void Job11_DecomposingTheWoodenSword_TakesItOutOfTheBag()
+    {
+        using var server = new GameServer.Server();
+        OpenTips(server, "UIItem_0");
+        Assert.Contains("Text \"分  解\"", Dump(Tips + "/root/BG/menuObj/btnRight"));
+        GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnRight");
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj").Contains("gridCount \"8/40\""));
     }
 
     [Fact]

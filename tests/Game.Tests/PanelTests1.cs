@@ -63,9 +63,9 @@ public class PanelTests1 : IDisposable
         using var game = new GameServer.Server();
         game.Start();
         GameHarness.EnterGame(game);
-        // The bag request goes out on the role's basic info; the server's bag and bag change fill 8 of 40 grids.
+        // The bag request goes out on the role's basic info; the server's bag and bag change fill 9 of 40 grids.
         GameHarness.Touch("toggle tg_Role on");
-        GameHarness.FramesUntil(() => Touches.Dump(Bag).Contains("gridCount \"8/40\""));
+        GameHarness.FramesUntil(() => Touches.Dump(Bag).Contains("gridCount \"9/40\""));
         Assert.Contains(game.Log, line => line.StartsWith("recv 10001 "));
         Assert.Equal(100000, ((Protocl_Bag)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag))).CoinInfoDic[1080001]);
         Assert.Equal("木剑", ItemName(Grids + "/UIItem_0"));

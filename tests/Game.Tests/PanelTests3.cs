@@ -104,6 +104,18 @@ public class PanelTests3
     }
 
     [Fact]
+    public void Job18_ClaimingTheMailsIngots_MarksItTakenAndAddsThem()
+    {
+        using var server = new GameServer.Server();
+        OpenMail(server);
+        GameHarness.Touch("click UIMailPanel(Clone)/root/BG/Scroll View/Viewport/Content/Item");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIMailInfoPanel>() != null);
+        GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/contentBg/btnGetAll");
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIMailInfoPanel(Clone)/root/BG/contentBg").Contains("hasGet"));
+        Assert.Contains("txt_Gold \"600\"", Dump("UIRoot/UIMainPanel(Clone)/Root/Title"));
+    }
+
+    [Fact]
     public void Job19_ANewRoleGetsTheFirstGuide_AndTheGMPanelOfAWhitelistedUserSendsTheTypedCommand()
     {
         // A web stand-in whose server list names this machine's address (what its checkblack answers) as whitelisted.

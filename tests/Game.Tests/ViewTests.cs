@@ -54,7 +54,11 @@ public class ViewTests
 
         Touch("click bt_AllMap");
         Touch("click UIMapPanel(Clone)/root/view/Scroll View/Viewport/Content/2001");
-        Assert.Contains("mapName \"<color=#E5C272>地图名称:</color>猪洞\"", Dump("UIRoot/UIMapInfoTipsPanel(Clone)"));
+        string tips = Dump("UIRoot/UIMapInfoTipsPanel(Clone)");
+        Assert.Contains("mapName \"<color=#E5C272>地图名称:</color>猪洞\"", tips);
+        Assert.Contains("mapLevel \"<color=#E5C272>推荐等级:</color>10级\"", tips);
+        Assert.Contains("Value \"黑野猪、白野猪(首领)\"", tips);
+        Assert.Contains("value \"木剑、青铜剑、装备精华、背包扩展石\"", tips);
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 1200);
         Touch("click UIMapInfoTipsPanel(Clone)/root/BG/deliverBtns/btnTongqianTP");
         Assert.Contains("\"DeliverId\":1", GameHarness.Received(server, 72001));
