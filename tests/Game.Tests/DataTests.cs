@@ -60,6 +60,21 @@ public class DataTests
     }
 
     [Fact]
+    public void Job6_AFullBagsSourcePanel_GoesToTheShopForTheExpansionStone()
+    {
+        PlayerPrefs.SetString("GuideStepKey#10001", "1");
+        using var server = GameHarness.EnterGame();
+        GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
+        Run("click NPC1");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIIronsmithPanel(Clone)").Contains("t_essence \"1000\""));
+        GameHarness.Receive((int)BagV2.MessageId.ResBagInfo, new BagV2.ResBagInfo { MaxGridCount = 40 });   // no grid left
+        Run("click UIIronsmithPanel(Clone)/root/event/menuGrid/btn_make");
+        Run("click UIItemfromPanel(Clone)/root/BG/fromInfo/Scroll View/Viewport/Content/Item/btnGo");
+        Assert.NotNull(UI.GetPanel<UIShopPanel>());
+        Assert.Contains("tg_Shop [toggle on]", Touches.Dump("UIRoot/UIMainPanel(Clone)/Root/Function"));
+    }
+
+    [Fact]
     public void Job12_TheIngotShopShowsItsPrices_AndRefusesABuyAboveTheIngotsHeld()
     {
         using var server = GameHarness.EnterGame();
@@ -74,6 +89,24 @@ public class DataTests
     }
 
     [Fact]
+    public void Job12_TheExchangeAndArenaTabsListTheirGoods_AndABuysAnswerRedrawsTheGold()
+    {
+        using var server = GameHarness.EnterGame();
+        const string Tabs = "UIShopPanel(Clone)/root/view/tarObj/Scroll View/Viewport/Content/";
+        const string Goods = "UIRoot/UIShopPanel(Clone)/root/view/Scroll View/Viewport/Content";
+        Run("toggle tg_Shop on");
+        GameHarness.FramesUntil(() => Touches.Dump(Goods).Contains("金创药"));
+        Run("click " + Goods + "/Item/btnBuy");
+        Run("click UIDrugBuyPanel(Clone)/root/view/menuObj/btn1");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIShopPanel(Clone)/root/view/stuffObj/Gold").Contains("\"99900\""));
+
+        Run("toggle " + Tabs + "Toggle (3) on");
+        GameHarness.FramesUntil(() => Touches.Dump(Goods).Contains("兑换券X10"));
+        Run("toggle " + Tabs + "Toggle (4) on");
+        GameHarness.FramesUntil(() => Touches.Dump(Goods).Contains("挑战令"));
+    }
+
+    [Fact]
     public void Job10_ASkillShortOfExperienceOpensTheResearchDialogWithItsPill()
     {
         using var server = GameHarness.EnterGame();
@@ -84,9 +117,10 @@ public class DataTests
     }
 
     [Fact]
-    public void Job10_ASkillsInfoListsTheRowOfEachOfItsLevels()
+    public void Job10_ASkillsInfoListsItsLevels_ItsSkinIsForSale_AndAPillFillsItsExperience()
     {
         using var server = GameHarness.EnterGame();
+        const string Skill = "UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content/Item1";
         Run("toggle tg_Role on");
         Run("toggle " + RoleTabs + "Toggle (3) on");
         Run("click UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content/Item/btnInfo");
@@ -94,6 +128,13 @@ public class DataTests
         Assert.Contains("level \"1级\"", rows);
         Assert.Contains("level \"3级\"", rows);
         Assert.Contains("info \"伤害+30\"", rows);
+
+        Run("click " + Skill + "/btnSpecial");
+        Assert.Contains("Text \"¥ 30\"", Touches.Dump(RolePage + "UISkillPanel(Clone)/root/Black/SkinContent"));
+
+        Run("click " + Skill + "/btnLevelUp");
+        Run("click UISkillResearchTipsPanel(Clone)/root/BG/btnUse");
+        GameHarness.FramesUntil(() => Touches.Dump(RolePage + Skill).Contains("exp \"经验:140/100\""));
     }
 
     [Fact]
@@ -137,5 +178,19 @@ public class DataTests
             Run("click UIGuidePanel(Clone)/ClickCollider");
             GameHarness.FramesUntil(() => UI.GetPanel<UIGuidePanel>() == null);
         }
+    }
+
+    [Fact]
+    public void Job19_AMenuTabOfARoleOfLevel3To10_GuidesBackToTheFight()
+    {
+        PlayerPrefs.SetString("GuideStepKey#10001", "1");
+        using var server = GameHarness.EnterGame();
+        server.Send((int)EMServerEventID.ResPlayerLevelChangeMessage, new RoleV2.ResPlayerLevelChange { Uid = 10001, CurLevel = 5 });
+        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.Level == 5);
+        Run("toggle tg_Shop on");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIGuidePanel(Clone)").Contains("点击战斗，继续挂机升级"));
+        Run("click UIGuidePanel(Clone)/ClickCollider");
+        Assert.Null(UI.GetPanel<UIGuidePanel>());
+        Assert.Contains("tg_Fight [toggle on]", Touches.Dump("UIRoot/UIMainPanel(Clone)/Root/Function"));
     }
 }

@@ -125,7 +125,7 @@ public class PanelTests2 : IDisposable
     }
 
     [Fact]
-    public void Recharge_AfterRedraws_OneClaimClickSendsOneClaim_AndOneBundleClickHandsBillingOneOrder()
+    public void Recharge_AfterRedraws_OneClaimClickSendsOneClaim_OneBundleClickHandsBillingOneOrder_AndTheSilverTierTellsItsAmount()
     {
         using var game = new GameServer.Server();
         game.Start();
@@ -137,14 +137,18 @@ public class PanelTests2 : IDisposable
         GameHarness.Receive(39002, new RechargeV2.ResSendRechargeInfo { TotalRechargeCount = 60 });
         GameHarness.Touch("click firstRecharge/btn_getreward");
         GameHarness.Touch("toggle toggle_privilege on");
-        string log = GameHarness.Logged(() => GameHarness.Touch("click privilegeView/Scroll View/Viewport/Content/box/btn_getreward"));
-        Assert.Single(log.Split('\n'), line => line.Contains("\"product_Id\":\"26\""));
+        Billing billing = new Billing();
+        typeof(CSDKManager).GetField("mInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, billing);
+        GameHarness.Touch("click privilegeView/Scroll View/Viewport/Content/box/btn_getreward");
+        Assert.Equal("26", Assert.Single(billing.Orders).product_Id);
 
         // Opened again, the panel asks for the recharge info after whatever claims went out.
         GameHarness.Touch("click UIRechargePanel(Clone)/Root/event/btn_close");
         GameHarness.Touch("click btn_Recharge");
         GameHarness.FramesUntil(() => game.Log.Count(line => line.StartsWith("recv " + (int)ERechargeProtocol.SendRechargeInfo_C2S + " ")) == 2);
         Assert.Single(game.Log, line => line.StartsWith("recv " + (int)EMServerEventID.ReqGetFirstRechargeRewardMessage + " "));
+        GameHarness.Touch("toggle toggle_silver on");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIRechargePanel(Clone)/Root/view/rechargeView/Scroll View/Viewport/Content/firstRecharge").Contains("Text \"累计充值￥60即可领取\""));
     }
 
     [Fact]

@@ -45,6 +45,10 @@ public class ViewTests
         GameHarness.FramesUntil(() => UI.GetPanel<UIMapPanel>() != null);
         GameHarness.Touch("click UIMapPanel(Clone)/root/view/Scroll View/Viewport/Content/2001");
         GameHarness.FramesUntil(() => Dump("UIRoot/UIMapInfoTipsPanel(Clone)").Contains("mapName \"<color=#E5C272>地图名称:</color>猪洞\""));
+        string tips = Dump("UIRoot/UIMapInfoTipsPanel(Clone)");
+        Assert.Contains("mapLevel \"<color=#E5C272>推荐等级:</color>10级\"", tips);
+        Assert.Contains("Value \"黑野猪、白野猪(首领)\"", tips);
+        Assert.Contains("value \"木剑、青铜剑、装备精华、背包扩展石\"", tips);
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 1200);
         GameHarness.Touch("click UIMapInfoTipsPanel(Clone)/root/BG/deliverBtns/btnTongqianTP");
         Assert.Contains("\"DeliverId\":1", GameHarness.Received(server, 72001));
