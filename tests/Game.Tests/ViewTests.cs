@@ -4,8 +4,9 @@ using Xunit;
 
 /// <summary>
 /// Jobs that need the prefab's own view (data/prefabs): the mine and the map tips (job 17), the city
-/// recycle (job 14) and the sacrifice (job 8), from the start against the server stand-in and its
-/// replies.txt, through the town's NPC panel and the main panel.
+/// recycle (job 14), the sacrifice (job 8), the create role's classes (job 2) and the equip books' sub-tabs
+/// (job 11), from the start against the server stand-in and its replies.txt, through the town's NPC panel
+/// and the main panel.
 /// </summary>
 [Collection("Engine")]
 public class ViewTests
@@ -103,5 +104,33 @@ public class ViewTests
         GameHarness.FramesUntil(() => Dump(Event).Contains("btn_save [button]"));
         Assert.Contains("btn_giveup [button]", Dump(Event));
         Assert.Contains("btn_no [button]", Dump(Event));
+    }
+
+    [Fact]
+    public void Job2_Job11_TappedClassesAndBookSubTabsLeaveOneOn()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.StartGame(server);
+        GameHarness.Touch("type InputAccount tester");
+        GameHarness.Touch("click BtnLogin");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIRolePanel"));
+        GameHarness.Touch("click tg_second");
+        // The lit class tapped again stays lit.
+        foreach (string tap in new[] { "tg_Master", "tg_Taoist", "tg_Taoist" }) GameHarness.Touch("click " + tap);
+        string classes = Dump("Root/CreateRole/CareerRoot");
+        Assert.Single(classes.Split('\n'), line => line.Contains("[toggle on]"));
+        Assert.Contains("tg_Taoist [toggle on]", classes);
+
+        GameHarness.Touch("type Input_RoleName 新角色");
+        GameHarness.Touch("click btnCreateRole");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIMainPanel>() != null);
+        GameHarness.Touch("toggle tg_Role on");
+        GameHarness.Frames(2);
+        GameHarness.Touch("click btnEquipBooks");
+        const string Tabs = "UIEquipBooksPanel(Clone)/root/view/content/menuTab2/";
+        GameHarness.FramesUntil(() => UI.GetPanel<UIEquipBooksPanel>() != null);
+        GameHarness.Touch("click " + Tabs + "menu1/Toggle");
+        Assert.Contains("[toggle off]", Dump(Tabs + "menu0"));
     }
 }

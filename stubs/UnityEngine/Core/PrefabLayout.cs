@@ -12,9 +12,9 @@ namespace UnityEngine
         // One node a line, "PATH | WORD WORD", nested by indentation under the line above it; the first line
         // is the prefab's root. PATH is a name or names joined by "/". A WORD is a component's class name or
         // "hidden" (the node starts inactive); a toggle added so belongs to the ToggleGroup of the nearest line
-        // above it that has one. "clip STATE: TIME FUNCTION ARG, ..." gives the Animator of the node above it
-        // the events of that state's clip; "shows PATH" has the toggle above it show the node at PATH (from
-        // the root) while on and hide it while off. Lines starting with "#" are comments.
+        // it is nested under that has one. "clip STATE: TIME FUNCTION ARG, ..." gives the Animator of the node
+        // above it the events of that state's clip; "shows PATH" has the toggle above it show the node at PATH
+        // (from the root) while on and hide it while off. Lines starting with "#" are comments.
         internal static void Apply(GameObject root, string key)
         {
             var file = Path.Combine(Headless.DataFolder, "prefabs", key + ".txt");
