@@ -75,7 +75,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job12_TheIngotShopShowsItsPrices_AndRefusesABuyAboveTheIngotsHeld()
+    public void Job12_TheIngotShopShowsItsPrices_AndRefusesABuyAboveTheIngotsHeld_ForARecharge()
     {
         using var server = GameHarness.EnterGame();
         Run("toggle tg_Shop on");
@@ -86,6 +86,8 @@ public class DataTests
         Run("click UIDrugBuyPanel(Clone)/root/view/menuObj/btn1");
         Assert.Contains("itemName \"元宝\"", Touches.Dump("UIRoot/UIItemfromPanel(Clone)"));
         Assert.False(Got(server, (int)StoreV2.MessageId.ReqBuyItem));
+        Run("click UIItemfromPanel(Clone)/root/BG/buyItemInfo/Bg/btnBuy");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIRechargePanel>() != null);
     }
 
     [Fact]

@@ -77,7 +77,7 @@ public class ViewTests
     }
 
     [Fact]
-    public void Job8_TheSacrificeShowsSaveGiveUpAndRetryOnlyAfterARoll()
+    public void Job8_TheSacrificeShowsTheRingsRollsPercent_AndSaveGiveUpAndRetryOnlyAfterARoll()
     {
         using var server = new GameServer.Server();
         server.Start();
@@ -92,6 +92,7 @@ public class ViewTests
         GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/toggle2");
         GameHarness.FramesUntil(() => UI.GetPanel<UISacrificePanel>() != null);
         const string Event = "UIRoot/UISacrificePanel(Clone)/root/event";
+        Assert.Contains("12(30%)", Dump("UIRoot/UISacrificePanel(Clone)/root/qullitytext"));
         Assert.DoesNotContain("btn_save", Dump(Event));
         Assert.DoesNotContain("btn_giveup", Dump(Event));
         Assert.DoesNotContain("btn_no", Dump(Event));
