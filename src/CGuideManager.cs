@@ -7,7 +7,6 @@ public class CGuideManager : CSingletonBase<CGuideManager>
 {
     public void RegisterEvent()
     {
-        ClientEvent.RegisterEvent((int)EMClientEventID.ResSkillBookUseMessage, ResSkillBookUseMessage);
     }
 
     /// <summary>

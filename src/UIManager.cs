@@ -85,7 +85,7 @@ public class UIManager : CSingletonBase<UIManager>
                 return;
             }
             mPanels[type] = loaded;
-            OpenPanel(loaded, waiting.GetRange(0, 1));
+            OpenPanel(loaded, waiting[0]);
             // Each later request runs as asked anew: on the open panel, or on a new one if a callback closed it.
             for (int i = 1; i < waiting.Count; i++)
             {
@@ -119,7 +119,7 @@ public class UIManager : CSingletonBase<UIManager>
                 return;
             }
             mUnlimitedPanels.Add(loaded);
-            OpenPanel(loaded, new List<Action<UIBase>>() { callback });
+            OpenPanel(loaded, callback);
         });
     }
 
@@ -145,16 +145,13 @@ public class UIManager : CSingletonBase<UIManager>
         };
     }
 
-    private void OpenPanel(UIBase panel, List<Action<UIBase>> callbacks)
+    private void OpenPanel(UIBase panel, Action<UIBase> callback)
     {
         panel.InitPanel();
         panel.Show();
-        for (int i = 0; i < callbacks.Count; i++)
+        if (callback != null && panel != null)
         {
-            if (callbacks[i] != null && panel != null)
-            {
-                callbacks[i](panel);
-            }
+            callback(panel);
         }
     }
 

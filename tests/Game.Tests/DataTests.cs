@@ -193,4 +193,28 @@ public class DataTests
         Assert.Null(UI.GetPanel<UIGuidePanel>());
         Assert.Contains("tg_Fight [toggle on]", Touches.Dump("UIRoot/UIMainPanel(Clone)/Root/Function"));
     }
+
+    [Fact]
+    public void Job19_ASkillBookAnswerWithTheBagClosed_OpensNoGuide()
+    {
+        PlayerPrefs.SetString("GuideStepKey#10001", "1");
+        using var server = GameHarness.EnterGame();
+        GameHarness.Receive((int)EMServerEventID.ResSkillBookUseMessage, new SkillV2.SkillBean { SkillId = 9102, Level = 1 });
+        GameHarness.Frames(4);
+        Assert.Null(UI.GetPanel<UIGuidePanel>());
+    }
+
+    [Fact]
+    public void Job19_ARoleAbove22_IsGuidedFromItsWornEquipToTheTipsBuild()
+    {
+        PlayerPrefs.SetString("GuideStepKey#10001", "1");
+        using var server = GameHarness.EnterGame();
+        GameHarness.Receive(13001, new EquipV2.ResAllEquip { EquipList = { new EquipV2.EquipsChange { EquipIndex = 1, ChangeEquip = new BagV2.BagItemInfo { Lid = 520, ItemId = 2000301, Count = 1 } } } });
+        GameHarness.Receive((int)EMServerEventID.ResPlayerLevelChangeMessage, new RoleV2.ResPlayerLevelChange { Uid = 10001, CurLevel = 23 });
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIGuidePanel(Clone)").Contains("点击角色，打造装备"));
+        Run("click UIGuidePanel(Clone)/ClickCollider");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIGuidePanel(Clone)").Contains("点击身上的装备"));
+        Run("click UIGuidePanel(Clone)/ClickCollider");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIGuidePanel(Clone)").Contains("点击打造，提升装备"));
+    }
 }

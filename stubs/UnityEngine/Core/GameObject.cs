@@ -12,7 +12,7 @@ namespace UnityEngine
         internal Transform m_Transform;
         internal bool m_ActiveSelf = true;
         // A blank prefab stand-in (and the nodes made under it): Find makes missing nodes,
-        // GetComponent<T> adds a missing T (but no second kind of widget).
+        // GetComponent<T> adds a missing T (but no second kind of widget, nor one where a listener takes the clicks).
         internal bool m_Placeholder;
         // A prefab asset (not in the scene): its components get no life cycle calls.
         internal bool m_Asset;
@@ -97,11 +97,11 @@ namespace UnityEngine
         static bool Fits(Component c, Type type) => !c.m_Destroyed && type.IsInstanceOfType(c);
         static bool CanAdd(Type type) => typeof(Component).IsAssignableFrom(type) && type != typeof(Component) && type != typeof(Behaviour) && type != typeof(MonoBehaviour) && !type.IsAbstract && !type.IsInterface && !type.ContainsGenericParameters;
 
-        // A node that holds one kind of widget gets no second kind made for it.
+        // A node that holds one kind of widget, or whose clicks a listener takes, gets no (second) widget made for it.
         public Component GetComponent(Type type)
         {
             foreach (var c in m_Components) if (Fits(c, type)) return c;
-            if (m_Placeholder && CanAdd(type) && !(typeof(UI.Selectable).IsAssignableFrom(type) && m_Components.Exists(c => Fits(c, typeof(UI.Selectable)))))
+            if (m_Placeholder && CanAdd(type) && !(typeof(UI.Selectable).IsAssignableFrom(type) && m_Components.Exists(c => Fits(c, typeof(UI.Selectable)) || Fits(c, typeof(EventSystems.IPointerClickHandler)))))
                 return AddComponent(type);
             return null;
         }
