@@ -89,7 +89,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job12_TheExchangeAndArenaTabsListTheirGoods_AndABuysAnswerRedrawsTheGold()
+    public void Job12_ABuySendsItsStoreIdAndCount_ItsAnswerRedrawsTheGold_AndTheExchangeAndArenaTabsListTheirGoods()
     {
         using var server = GameHarness.EnterGame();
         const string Tabs = "UIShopPanel(Clone)/root/view/tarObj/Scroll View/Viewport/Content/";
@@ -97,7 +97,11 @@ public class DataTests
         Run("toggle tg_Shop on");
         GameHarness.FramesUntil(() => Touches.Dump(Goods).Contains("金创药"));
         Run("click " + Goods + "/Item/btnBuy");
+        Run("click UIDrugBuyPanel(Clone)/root/view/selcetCountObj/btnAdd");
+        Run("click UIDrugBuyPanel(Clone)/root/view/selcetCountObj/btnAdd");
         Run("click UIDrugBuyPanel(Clone)/root/view/menuObj/btn1");
+        Assert.Contains("{\"StoreId\":3001001,\"Count\":3,", GameHarness.Received(server, (int)StoreV2.MessageId.ReqBuyItem));
+        Assert.Null(UI.GetPanel<UIDrugBuyPanel>());
         GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIShopPanel(Clone)/root/view/stuffObj/Gold").Contains("\"99900\""));
 
         Run("toggle " + Tabs + "Toggle (3) on");
@@ -134,6 +138,8 @@ public class DataTests
 
         Run("click " + Skill + "/btnLevelUp");
         Run("click UISkillResearchTipsPanel(Clone)/root/BG/btnUse");
+        BagV2.UseItemByItemIdRequest pill = GameHarness.Received(server, 10100, BagV2.UseItemByItemIdRequest.Parser);
+        Assert.Equal((4060001, 1, 9102), (pill.ItemId, pill.Count, Assert.Single(pill.ClientParams)));
         GameHarness.FramesUntil(() => Touches.Dump(RolePage + Skill).Contains("exp \"经验:140/100\""));
     }
 
@@ -178,19 +184,5 @@ public class DataTests
             Run("click UIGuidePanel(Clone)/ClickCollider");
             GameHarness.FramesUntil(() => UI.GetPanel<UIGuidePanel>() == null);
         }
-    }
-
-    [Fact]
-    public void Job19_AMenuTabOfARoleOfLevel3To10_GuidesBackToTheFight()
-    {
-        PlayerPrefs.SetString("GuideStepKey#10001", "1");
-        using var server = GameHarness.EnterGame();
-        server.Send((int)EMServerEventID.ResPlayerLevelChangeMessage, new RoleV2.ResPlayerLevelChange { Uid = 10001, CurLevel = 5 });
-        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.Level == 5);
-        Run("toggle tg_Shop on");
-        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIGuidePanel(Clone)").Contains("点击战斗，继续挂机升级"));
-        Run("click UIGuidePanel(Clone)/ClickCollider");
-        Assert.Null(UI.GetPanel<UIGuidePanel>());
-        Assert.Contains("tg_Fight [toggle on]", Touches.Dump("UIRoot/UIMainPanel(Clone)/Root/Function"));
     }
 }

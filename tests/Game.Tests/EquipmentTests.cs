@@ -147,26 +147,25 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job8_TheForgesAnswer_SpendsTheEssenceShown()
+    public void Job8_TheIronsmithShowsTheServersForgeList_ForgesTheChosenPiece_AndItsAnswerSpendsTheEssenceShown()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
         GameHarness.FramesUntil(() => CSingletonBase<UIManager>.Instance.GetPanel<UINPCPanel>() != null);
         GameHarness.Touch("click NPC1");
         const string Smith = "UIRoot/UIIronsmithPanel(Clone)/root/view";
         GameHarness.FramesUntil(() => Dump(Smith).Contains("t_essence \"1000\""));
+        Assert.Contains("青铜剑", Dump(Smith));
+        // The forge cost of the quality 3 piece: the second entry of its cfg_buildequip row.
         Assert.Contains("value \"<color=#12D914>100</color>\"", Dump(Smith + "/img_consume"));
         GameHarness.Touch("click UIIronsmithPanel(Clone)/root/event/menuGrid/btn_make");
+        Assert.Contains("{\"EquipId\":2000301}", GameHarness.Received(server, (int)MessageIDEnum.CS_REQ_BEQUIP));
         GameHarness.FramesUntil(() => Dump(Smith).Contains("t_essence \"900\""));
     }
 
     [Fact]
     public void Job11_EquipBooks_ShowTheServersBooks_AndAChangedBookRedrawsItsTierAttributeAndTheTotals()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
         GameHarness.Touch("toggle tg_Role on");
         GameHarness.Frames(2);
         GameHarness.Touch("click btnEquipBooks");
@@ -198,12 +197,14 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job11_DecomposingTheWoodenSword_TakesItOutOfTheBag()
+    public void Job11_DecomposingTheWoodenSword_SendsItAndTakesItOutOfTheBag()
     {
         using var server = new GameServer.Server();
         OpenTips(server, "UIItem_0");
         Assert.Contains("Text \"分  解\"", Dump(Tips + "/root/BG/menuObj/btnRight"));
         GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnRight");
+        BagV2.ResolveInfo resolve = GameHarness.Received(server, 10095, BagV2.ResolveInfo.Parser);
+        Assert.Equal((501, 1), (resolve.ItemId, resolve.Count));
         GameHarness.FramesUntil(() => Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj").Contains("gridCount \"8/40\""));
     }
 

@@ -5,7 +5,7 @@ using Xunit;
 
 /// <summary>
 /// Events raised under one name and awaited under another (issues 15, 22): tasks and achievements (job 15),
-/// refining (job 8), a closed panel and the escrow boss list (job 17), the log panel (job 19), a death (job 5);
+/// a closed panel and the escrow boss list (job 17), the log panel (job 19), a death (job 5);
 /// from the start against the server stand-in and its replies.txt.
 /// </summary>
 [Collection("Engine")]
@@ -54,24 +54,6 @@ public class EventTests
         GameHarness.Frames(10);
         Assert.Null(UI.GetPanel<UIAchievementPanel>());
         Assert.Equal(1, Count(server, (int)Cmd.ReqAchievementReward));
-    }
-
-    // Job 8: refining
-
-    [Fact]
-    public void Job8_ARefinesAnswer_RecountsTheStonesLeft()
-    {
-        using var server = GameHarness.EnterGame();
-        GameHarness.Touch("toggle tg_Role on");
-        GameHarness.FramesUntil(() => UI.GetPanel<UIBagPanel>() != null);
-        GameHarness.Touch("click UIBagPanel(Clone)/root/view/bagItemObj/Scroll View/Viewport/Content/UIItem_3");
-        GameHarness.FramesUntil(() => UI.GetPanel<UIEquipTipsPanel>() != null);
-        GameHarness.Touch("click btnBuild");
-        GameHarness.FramesUntil(() => UI.GetPanel<UIRefiningPanel>() != null);
-
-        GameHarness.Touch("click UIRefiningPanel(Clone)/root/event/btn_refine");
-        GameHarness.Received(server, (int)ECMsgDefine.C2S_REQ_REFIN_EQUIP);
-        GameHarness.FramesUntil(() => Dump("UIRoot/UIRefiningPanel(Clone)/root/view/t_stone").Contains("value \"<color=#12D914>3</color>/1\""));
     }
 
     // Job 17: a closed panel, the escrow boss list

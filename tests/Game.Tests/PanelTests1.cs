@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Panels of jobs 6 to 11 (bag, tips and equipment, ironsmith, role intensify, skills, compose), opened
+/// Panels of jobs 6 to 11 (bag, tips and equipment, role intensify, skills, compose), opened
 /// as the program opens them, their requests read off a loopback server and the server's replies
 /// handed on as the network hands them.
 /// </summary>
@@ -60,9 +60,7 @@ public class PanelTests1 : IDisposable
     [Fact]
     public void Bag_TheServersBagFillsTheGridsByTableName_TheEquipmentFilterHidesTheRest_AndAnEmptyOrUnknownItemLeavesItsGridEmpty()
     {
-        using var game = new GameServer.Server();
-        game.Start();
-        GameHarness.EnterGame(game);
+        using var game = GameHarness.EnterGame();
         // The bag request goes out on the role's basic info; the server's bag and bag change fill 9 of 40 grids.
         GameHarness.Touch("toggle tg_Role on");
         GameHarness.FramesUntil(() => Touches.Dump(Bag).Contains("gridCount \"9/40\""));
@@ -109,29 +107,6 @@ public class PanelTests1 : IDisposable
         Assert.Equal(502, use.ItemId);
         Assert.Equal(1, use.Count);
         Assert.Null(Manager.GetPanel<UIItemTipsPanel>());
-    }
-
-    [Fact]
-    public void Ironsmith_AsksForTheForgeList_ShowsTheServersEquipment_AndForgesTheChosenOne()
-    {
-        EnterGame();
-        Manager.CreatePanel<UIIronsmithPanel>();
-        GameHarness.Frames(3);
-        server.Sent((int)MessageIDEnum.CS_REQ_BEQUIP_GET_INFO);
-
-        EquipV2.BuildEquipInfo forge = new EquipV2.BuildEquipInfo { NextRefreshTime = 60000 };
-        forge.Equips.Add(new BagV2.BagItemInfo { Lid = 601, ItemId = 2000301, Count = 1 });
-        forge.Equips.Add(new BagV2.BagItemInfo { Lid = 602, ItemId = 2000101, Count = 1 });
-        forge.Built.Add(true);
-        forge.Built.Add(false);
-        Receive((int)EquipV2.EquipMsgId.MIResBuildEquipInfoId, forge);
-        string smith = Touches.Dump("UIRoot/UIIronsmithPanel(Clone)");
-        Assert.Contains("青铜剑", smith);
-        // The forge cost of the quality 3 piece: the second entry of its cfg_buildequip row, more than the essence held.
-        Assert.Contains("value \"<color=#D93824>100</color>\"", Touches.Dump("UIRoot/UIIronsmithPanel(Clone)/root/view/img_consume"));
-
-        Run("click UIRoot/UIIronsmithPanel(Clone)/root/event/menuGrid/btn_make");
-        Assert.Equal(2000301, server.Sent((int)MessageIDEnum.CS_REQ_BEQUIP, EquipV2.ReqBuildEquip.Parser).EquipId);
     }
 
     [Fact]

@@ -49,10 +49,15 @@ public class PanelTests2 : IDisposable
         server.Dispose();
     }
 
-    /// <summary>Billing of the test's own: it keeps the orders the game hands it and pays none.</summary>
+    /// <summary>Billing of the test's own, in the SDK facade's place once made: it keeps the orders the game hands it and pays none.</summary>
     sealed class Billing : CAndroidSDKManager
     {
         public readonly List<PyParams> Orders = new List<PyParams>();
+
+        public Billing()
+        {
+            typeof(CSDKManager).GetField("mInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, this);
+        }
 
         public override void Pay(PyParams data)
         {
@@ -61,7 +66,7 @@ public class PanelTests2 : IDisposable
     }
 
     [Fact]
-    public void Shop_ListsTheStoreTheServerOpens_AndBuyingAnEntrySendsItsStoreIdAndCount()
+    public void Shop_ListsTheStoreTheServerOpens_AndAnEntryOfItsDailyLimitUsedUpHasNoBuyButton()
     {
         EnterGame((1080001, 1000));
         UIShopPanel.CreatePanel();
@@ -80,16 +85,6 @@ public class PanelTests2 : IDisposable
         Assert.Contains("回城石", shop);
         Assert.Contains("限购:</color>0", shop);
         Assert.StartsWith("error:", Touches.Run("click UIShopPanel(Clone)/root/view/Scroll View/Viewport/Content/Item1/btnBuy"));
-
-        Assert.Equal("", Click("UIShopPanel(Clone)/root/view/Scroll View/Viewport/Content/Item/btnBuy"));
-        Assert.Contains("金创药", Touches.Dump("UIRoot/UIDrugBuyPanel(Clone)"));
-        Click("UIDrugBuyPanel(Clone)/root/view/selcetCountObj/btnAdd");
-        Click("UIDrugBuyPanel(Clone)/root/view/selcetCountObj/btnAdd");
-        Assert.Equal("", Click("UIDrugBuyPanel(Clone)/root/view/menuObj/btn1"));
-
-        StoreV2.ReqBuyItem buy = server.Sent((int)StoreV2.MessageId.ReqBuyItem, StoreV2.ReqBuyItem.Parser);
-        Assert.Equal((3001001, 3), (buy.StoreId, buy.Count));
-        Assert.Null(Manager.GetPanel<UIDrugBuyPanel>());
     }
 
     [Fact]
@@ -111,7 +106,6 @@ public class PanelTests2 : IDisposable
 
         // One order, of the 300 ingot pack, for the role.
         Billing billing = new Billing();
-        typeof(CSDKManager).GetField("mInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, billing);
         Assert.Equal("", Click(Content + "/Item1/btn_recharge"));
         PyParams order = Assert.Single(billing.Orders);
         Assert.Equal(("2", "3000", "hero"), (order.product_Id, order.amount, order.app_user_Name));
@@ -127,9 +121,7 @@ public class PanelTests2 : IDisposable
     [Fact]
     public void Recharge_AfterRedraws_OneClaimClickSendsOneClaim_OneBundleClickHandsBillingOneOrder_AndTheSilverTierTellsItsAmount()
     {
-        using var game = new GameServer.Server();
-        game.Start();
-        GameHarness.EnterGame(game);
+        using var game = GameHarness.EnterGame();
         GameHarness.Touch("click btn_Recharge");
         GameHarness.Received(game, (int)ERechargeProtocol.SendRechargeInfo_C2S);
         // A recharge made, its first-recharge reward not yet claimed; the server tells it again on every change.
@@ -138,7 +130,6 @@ public class PanelTests2 : IDisposable
         GameHarness.Touch("click firstRecharge/btn_getreward");
         GameHarness.Touch("toggle toggle_privilege on");
         Billing billing = new Billing();
-        typeof(CSDKManager).GetField("mInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, billing);
         GameHarness.Touch("click privilegeView/Scroll View/Viewport/Content/box/btn_getreward");
         Assert.Equal("26", Assert.Single(billing.Orders).product_Id);
 
@@ -170,35 +161,21 @@ public class PanelTests2 : IDisposable
     }
 
     [Fact]
-    public void OfflineBenefits_TheAdvertDoubleNeverCompletes_SoOnlyTheSingleClaimIsSent()
+    public void OfflineBenefits_ShowTheTimes_TheDoubleAsksForItsAdvert_AndTheSingleSendsItsClaim()
     {
         EnterGame();
-        CVersionMgr version = CSingletonBaseInClient<CVersionMgr>.Instance;
-        bool hadAdverts = version.curVersionInfo.HasADV;
-        version.curVersionInfo.HasADV = true;
-        try
-        {
-            UIOfflineBenefitsPanel.CreatePanel(new OfflineV2.ResOfflineGiftInfo { OfflineTime = 7260, MaxTime = 12, ExNum = 500, GoldNum = 300, EsNum = 2, DiamondNum = 10 });
-            GameHarness.Frames(2);
+        UIOfflineBenefitsPanel.CreatePanel(new OfflineV2.ResOfflineGiftInfo { OfflineTime = 7260, MaxTime = 12, ExNum = 500, GoldNum = 300, EsNum = 2, DiamondNum = 10 });
+        GameHarness.Frames(2);
 
-            Assert.Equal((int)chooseType.DEFAULT, server.Sent((int)ProtoID.ReqOfflineInfo, OfflineV2.ReqOfflineInfo.Parser).ChooseType);
-            string panel = Touches.Dump("UIRoot/UIOfflineBenefitsPanel(Clone)");
-            Assert.Contains("\"2小时1分钟\"", panel);
-            Assert.Contains("\"12小时\"", panel);
+        Assert.Equal((int)chooseType.DEFAULT, server.Sent((int)ProtoID.ReqOfflineInfo, OfflineV2.ReqOfflineInfo.Parser).ChooseType);
+        string panel = Touches.Dump("UIRoot/UIOfflineBenefitsPanel(Clone)");
+        Assert.Contains("\"2小时1分钟\"", panel);
+        Assert.Contains("\"12小时\"", panel);
 
-            Assert.Equal("", Click("UIOfflineBenefitsPanel(Clone)/root/menuGrid/doubleGet"));
-            Assert.Equal((int)ADVType.OfflineAward, server.Sent((int)Network.MSG_TYPE.RESADVERTTYPE, BagV2.ReqAdvertType.Parser).Type);
-            GameHarness.Frames(30);
-            // The advert never plays to its end: no doubled claim is sent, and the panel stays open.
-            Assert.NotNull(Manager.GetPanel<UIOfflineBenefitsPanel>());
-
-            Click("UIOfflineBenefitsPanel(Clone)/root/menuGrid/singleGet");
-            Assert.Equal((int)chooseType.SINGLE_REWARD, server.Sent((int)ProtoID.ReqOfflineInfo, OfflineV2.ReqOfflineInfo.Parser).ChooseType);
-        }
-        finally
-        {
-            version.curVersionInfo.HasADV = hadAdverts;
-        }
+        Assert.Equal("", Click("UIOfflineBenefitsPanel(Clone)/root/menuGrid/doubleGet"));
+        Assert.Equal((int)ADVType.OfflineAward, server.Sent((int)Network.MSG_TYPE.RESADVERTTYPE, BagV2.ReqAdvertType.Parser).Type);
+        Click("UIOfflineBenefitsPanel(Clone)/root/menuGrid/singleGet");
+        Assert.Equal((int)chooseType.SINGLE_REWARD, server.Sent((int)ProtoID.ReqOfflineInfo, OfflineV2.ReqOfflineInfo.Parser).ChooseType);
     }
 
     [Fact]

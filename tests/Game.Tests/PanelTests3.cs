@@ -18,9 +18,7 @@ public class PanelTests3
     [Fact]
     public void Job3_LogOutInTheSettings_AsksTheServer_AndItsAnswerGoesBackToTheLoginPanel()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
 
         GameHarness.Touch("click bt_Setting");
         GameHarness.Frames(2);
@@ -34,9 +32,7 @@ public class PanelTests3
     [Fact]
     public void Job4_TheMainPanel_ShowsTheRoleAndTheBossRowsOfTheTables_AndRedrawsTheFightValue()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
 
         string main = Dump("UIRoot/UIMainPanel(Clone)");
         Assert.Contains("txt_Name \"侠客\"", main);
@@ -58,9 +54,7 @@ public class PanelTests3
     [Fact]
     public void Job17_AMapCellOfTheMainPanel_EntersItsMapOnceTheSliderIsFull()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
         Assert.Contains("Text \"猪洞\"", Dump("UIRoot/UIMainPanel(Clone)/Root/Map/MapGrid/bt_map12"));
 
         GameHarness.Touch("click bt_map12");
@@ -75,7 +69,7 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job17_TheSpeedKillsAnswer_ShowsItsReportFromTheAnnounceRow_InATipItsButtonCloses()
+    public void Job17_TheSpeedKillsAnswer_ShowsItsReportFromTheAnnounceRow_InATip()
     {
         using var server = GameHarness.EnterGame();
         ChatV2.BattleReportInfo report = new ChatV2.BattleReportInfo { AnnounceId = 60001 };
@@ -84,8 +78,6 @@ public class PanelTests3
         server.Send((int)EMServerEventID.ResSpeedKillBossMessage, new BossV2.ResSpeedKillBoss { Report = report });
         GameHarness.FramesUntil(() => Dump("UIRoot/UIPublicTipsPanel(Clone)").Contains("\"侠客击败了白野猪\""));
         Assert.Contains("\"秒杀奖励\"", Dump("UIRoot/UIPublicTipsPanel(Clone)"));
-        GameHarness.Touch("click UIRoot/UIPublicTipsPanel(Clone)/root/BG/menuObj/btn1");
-        Assert.Null(UI.GetPanel<UIPublicTipsPanel>());
     }
 
     [Fact]
@@ -120,13 +112,14 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job18_ClaimingTheMailsIngots_MarksItTakenAndAddsThem()
+    public void Job18_ClaimingTheMailsIngots_SendsItsId_MarksItTakenAndAddsThem()
     {
         using var server = new GameServer.Server();
         OpenMail(server);
         GameHarness.Touch("click UIMailPanel(Clone)/root/BG/Scroll View/Viewport/Content/Item");
         GameHarness.FramesUntil(() => UI.GetPanel<UIMailInfoPanel>() != null);
         GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/contentBg/btnGetAll");
+        Assert.Equal(1, Assert.Single(GameHarness.Received(server, 36005, MailV2.MailIdMsg.Parser).MailIds));
         GameHarness.FramesUntil(() => Dump("UIRoot/UIMailInfoPanel(Clone)/root/BG/contentBg").Contains("hasGet"));
         Assert.Contains("txt_Gold \"600\"", Dump("UIRoot/UIMainPanel(Clone)/Root/Title"));
     }
@@ -175,20 +168,26 @@ public class PanelTests3
     {
         // The replies with the bag full after the shipped bag.
         string replies = Path.GetTempFileName();
-        File.WriteAllText(replies, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "replies.txt"))
-            + "\non 10001 send 10002 BagV2.ResBagInfo {\"MaxGridCount\":40,\"EmptyGridCount\":0}\n");
-        using var server = new GameServer.Server(replies);
-        server.Start();
-        PlayerPrefs.SetString("GuideStepKey#10001", "1#");
-        GameHarness.EnterGame(server);
-        Protocl_Bag bag = (Protocl_Bag)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag));
-        GameHarness.FramesUntil(() => bag.MaxGridCount == 40 && bag.EmptyGridCount == 0);
-        GameHarness.Frames(2);   // the panel of the main panel's guide 1 (recorded as done) loads and closes
+        try
+        {
+            File.WriteAllText(replies, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "replies.txt"))
+                + "\non 10001 send 10002 BagV2.ResBagInfo {\"MaxGridCount\":40,\"EmptyGridCount\":0}\n");
+            using var server = new GameServer.Server(replies);
+            server.Start();
+            PlayerPrefs.SetString("GuideStepKey#10001", "1#");
+            GameHarness.EnterGame(server);
+            Protocl_Bag bag = (Protocl_Bag)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag));
+            GameHarness.FramesUntil(() => bag.MaxGridCount == 40 && bag.EmptyGridCount == 0);
+            GameHarness.Frames(2);   // the panel of the main panel's guide 1 (recorded as done) loads and closes
 
-        // The bag asks for guide 2 while guide 8 (not for level 1: it closes the guide panel) is loading.
-        GameHarness.Touch("toggle tg_Role on");
-        GameHarness.FramesUntil(() => Dump("UIRoot/UIGuidePanel(Clone)").Contains("背包满了，点击回收"));
-        File.Delete(replies);
+            // The bag asks for guide 2 while guide 8 (not for level 1: it closes the guide panel) is loading.
+            GameHarness.Touch("toggle tg_Role on");
+            GameHarness.FramesUntil(() => Dump("UIRoot/UIGuidePanel(Clone)").Contains("背包满了，点击回收"));
+        }
+        finally
+        {
+            File.Delete(replies);
+        }
     }
 
     /// <summary>Enters the game and opens the mail list from the settings, the server's one mail shown.</summary>

@@ -61,9 +61,7 @@ public class StartTests
     [Fact]
     public void ADroppedConnection_KeepsTheOpenPanelUnderTheReconnectPanel_ReconnectLogsInAgain_AndAKickClosesEveryPanelAndLogsOut()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
         UIManager ui = CSingletonBase<UIManager>.Instance;
         GameHarness.Touch("click bt_Setting");
         GameHarness.Frames(2);

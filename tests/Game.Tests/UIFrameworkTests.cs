@@ -13,9 +13,7 @@ public class UIFrameworkTests
     [Fact]
     public void AClosedPanelIsGone_SoThePlayHallOpensAnewEachTime()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
         for (int i = 0; i < 3; i++)
         {
             GameHarness.Touch("toggle tg_Playing on");
@@ -29,27 +27,27 @@ public class UIFrameworkTests
     }
 
     [Fact]
-    public void ThePlayHallTappedAgainWhileOpen_StaysTheSamePanelWithoutShowingAgain()
+    public void ThePlayHallTappedAgainWhileOpen_StillAsksForTheGuideBackToTheFight_OfARoleOfLevel3To10()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        PlayerPrefs.SetString("GuideStepKey#10001", "1");
+        using var server = GameHarness.EnterGame();
         GameHarness.Touch("click tg_Playing");
-        GameHarness.FramesUntil(() => Manager.GetPanel<UIPlayPanel>() != null);
-        UIPlayPanel hall = Manager.GetPanel<UIPlayPanel>();
+        GameHarness.FramesUntil(() => Manager.GetPanel<UIPlayPanel>() != null);   // guide 8, asked too, closes unrecorded at level 1
+        server.Send((int)EMServerEventID.ResPlayerLevelChangeMessage, new RoleV2.ResPlayerLevelChange { Uid = 10001, CurLevel = 5 });
+        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.Level == 5);
 
-        // A tap on the toggle that is on raises its change again, which asks for the open hall: not shown twice.
-        Assert.DoesNotContain("Exception", GameHarness.Logged(() => GameHarness.Touch("click tg_Playing")));
-        GameHarness.Frames(2);
-        Assert.Same(hall, Manager.GetPanel<UIPlayPanel>());
+        // A tap on the toggle that is on raises its change again: the open hall is asked for, then guide 8.
+        GameHarness.Touch("click tg_Playing");
+        GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIGuidePanel(Clone)").Contains("点击战斗，继续挂机升级"));
+        GameHarness.Touch("click UIGuidePanel(Clone)/ClickCollider");
+        Assert.Null(Manager.GetPanel<UIGuidePanel>());
+        Assert.Contains("tg_Fight [toggle on]", Touches.Dump("UIRoot/UIMainPanel(Clone)/Root/Function"));
     }
 
     [Fact]
     public void ASingleBuff_ShowsItsIconAtOnce()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
         GameHarness.FramesUntil(() => Touches.Dump().Contains("MainPlayer(Clone)"));
 
         GameHarness.Receive(70002, new FightV2.BufferInfo { RoleId = 10001, BufferConfigId = 101 });
@@ -59,9 +57,7 @@ public class UIFrameworkTests
     [Fact]
     public void TheBattleLog_ScrollsOnItsOwnOnlyWhenADragEndsWithoutAFlickUp()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
         const string Log = "UIRoot/UIMainPanel(Clone)/Root/Message/bg/ScrollView_WarReport";
         ScrollRectEnhanced scroll = Manager.GetPanel<UIMainPanel>().transform.Find("Root/Message/bg/ScrollView_WarReport").GetComponent<ScrollRectEnhanced>();
         // A drag that ends at rest hides the new-message button; one that ends in a flick upward leaves

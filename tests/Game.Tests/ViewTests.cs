@@ -17,9 +17,7 @@ public class ViewTests
     [Fact]
     public void Job17_TheMineEntersOnItsClipEvent_AndALayerClickAsksForItsPits_WhoseAnswerIsDrawn()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
 
         GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
         GameHarness.Touch("click UINPCPanel(Clone)/Root/view/NPCGrid/NPC5");
@@ -37,9 +35,7 @@ public class ViewTests
     [Fact]
     public void Job17_ARegionOfTheMapOpensItsTips_WhoseDeliverSendsTheDeliverRowOfThatMap()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
 
         GameHarness.Touch("click bt_AllMap");
         GameHarness.FramesUntil(() => UI.GetPanel<UIMapPanel>() != null);
@@ -62,9 +58,7 @@ public class ViewTests
     [Fact]
     public void Job14_TheCityRecycleListsAQualityARow_AndRecyclesARow()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
 
         GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
         GameHarness.Touch("click UINPCPanel(Clone)/Root/view/NPCGrid/NPC3");
@@ -79,9 +73,7 @@ public class ViewTests
     [Fact]
     public void Job8_TheSacrificeShowsSaveGiveUpAndRetryOnlyAfterARoll()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
 
         GameHarness.Touch("toggle tg_Role on");
         GameHarness.FramesUntil(() => Touches.Dump().Contains("UIItem_4"));
