@@ -18,9 +18,7 @@ public class ViewTests
     [Fact]
     public void Job17_TheMineEntersOnItsClipEvent_AndALayerClickAsksForItsPits_WhoseAnswerIsDrawn()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
 
         GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
         GameHarness.Touch("click UINPCPanel(Clone)/Root/view/NPCGrid/NPC5");
@@ -38,9 +36,7 @@ public class ViewTests
     [Fact]
     public void Job17_ARegionOfTheMapOpensItsTips_WhoseDeliverSendsTheDeliverRowOfThatMap()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
 
         GameHarness.Touch("click bt_AllMap");
         GameHarness.FramesUntil(() => UI.GetPanel<UIMapPanel>() != null);
@@ -63,9 +59,7 @@ public class ViewTests
     [Fact]
     public void Job14_TheCityRecycleListsAQualityARow_AndRecyclesARow()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
 
         GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
         GameHarness.Touch("click UINPCPanel(Clone)/Root/view/NPCGrid/NPC3");
@@ -80,9 +74,7 @@ public class ViewTests
     [Fact]
     public void Job8_TheSacrificeShowsTheRingsRollsPercent_AndSaveGiveUpAndRetryOnlyAfterARoll()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
 
         GameHarness.Touch("toggle tg_Role on");
         GameHarness.FramesUntil(() => Touches.Dump().Contains("UIItem_4"));
