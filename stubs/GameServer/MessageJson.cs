@@ -63,7 +63,10 @@ namespace GameServer
                     MethodInfo add = pt.GetMethod("Add", new[] { item });
                     foreach (JsonElement e in p.Value.EnumerateArray())
                     {
-                        add.Invoke(list, new[] { ToValue(item, e) });
+                        if (e.ValueKind != JsonValueKind.Null)   // null: left out
+                        {
+                            add.Invoke(list, new[] { ToValue(item, e) });
+                        }
                     }
                 }
                 else if (pt.IsGenericType && pt.Name == "MapField`2")

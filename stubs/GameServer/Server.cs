@@ -59,10 +59,17 @@ namespace GameServer
                     {
                         continue;
                     }
-                    // "connect send ID TYPE JSON" | "on ID send ID TYPE JSON"
+                    // "connect send ID TYPE JSON" | "on ID [REQTYPE] send ID TYPE JSON"
                     bool onConnect = line.StartsWith("connect ");
                     string[] parts = line.Split((char[])null, onConnect ? 5 : 6, StringSplitOptions.RemoveEmptyEntries);
                     int at = onConnect ? 1 : 2;
+                    if (!onConnect && parts.Length > at && parts[at] != "send")
+                    {
+                        // REQTYPE: the request's message class, where the id's name names none
+                        parts = line.Split((char[])null, 7, StringSplitOptions.RemoveEmptyEntries);
+                        at = 3;
+                        typesById[int.Parse(parts[1])] = MessageJson.GameAssembly.GetType(parts[2]) ?? throw new FormatException("replies: no message type " + parts[2]);
+                    }
                     if (parts.Length < at + 3 || parts[at] != "send" || (!onConnect && parts[0] != "on"))
                     {
                         throw new FormatException("replies: bad line: " + line);

@@ -227,4 +227,21 @@ public class EquipmentTests
         Assert.Contains("攻击符文", runes);
         Assert.DoesNotContain("烈焰符文", runes);
     }
+
+    [Fact]
+    public void Job6_AddingGridsForIngots_RedrawsTheBagsAndThePanelsCounts()
+    {
+        using var server = new GameServer.Server();
+        server.Start();
+        GameHarness.EnterGame(server);
+        GameHarness.Touch("toggle tg_Role on");
+        const string Bag = "UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj";
+        GameHarness.FramesUntil(() => Dump(Bag).Contains("gridCount \"9/40\""));
+        GameHarness.Touch("click btnAddGrid");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("背包容量上限(40/90)"));
+        GameHarness.Touch("click UIBagAddGridPanel(Clone)/root/BG/GameObject/btnIngot");
+        Assert.Equal(2, GameHarness.Received(server, 10006, BagV2.AddBagGridRequest.Parser).Type);
+        GameHarness.FramesUntil(() => Dump(Bag).Contains("gridCount \"9/50\""));
+        Assert.Contains("背包容量上限(50/90)", Touches.Dump());
+    }
 }

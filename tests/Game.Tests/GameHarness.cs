@@ -111,10 +111,12 @@ static class GameHarness
         return server.Log.Last(line => line.StartsWith("recv " + id + " "));
     }
 
-    /// <summary>That last frame's body, where the stand-in knows no message type for the id, read by the parser.</summary>
+    /// <summary>That last frame's body read by the parser, or built from its fields where the stand-in decoded it.</summary>
     public static T Received<T>(GameServer.Server server, int id, MessageParser<T> parser) where T : class, IMessage
     {
-        return parser.ParseFrom(Convert.FromBase64String(Received(server, id).Split(' ').Last()));
+        string line = Received(server, id);
+        int json = line.IndexOf('{');
+        return json < 0 ? parser.ParseFrom(Convert.FromBase64String(line.Split(' ').Last())) : (T)GameServer.MessageJson.Build(typeof(T).FullName, line.Substring(json));
     }
 
     /// <summary>

@@ -201,4 +201,23 @@ public class PanelTests3
         GameHarness.Touch("click btnMail");
         GameHarness.FramesUntil(() => Dump("UIRoot/UIMailPanel(Clone)").Contains("title \"欢迎\""));
     }
+
+    [Fact]
+    public void Job18_DeletingWithOnlyAnUnreadMail_KeepsIt_AndOnceClaimedDeletesIt()
+    {
+        using var server = new GameServer.Server();
+        OpenMail(server);
+        const string Content = "UIMailPanel(Clone)/root/BG/Scroll View/Viewport/Content";
+        GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
+        GameHarness.Touch("click " + Content + "/Item");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIMailInfoPanel>() != null);
+        GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/contentBg/btnGetAll");
+        // The claim is answered after the deletion asked for none.
+        GameHarness.FramesUntil(() => Dump("UIRoot/UIMailInfoPanel(Clone)/root/BG/contentBg").Contains("hasGet"));
+        Assert.Contains("title \"欢迎\"", Dump(Content));
+        GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/btnClose");
+        GameHarness.Frames(1);
+        GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
+        GameHarness.FramesUntil(() => !Dump(Content).Contains("title"));
+    }
 }
