@@ -232,9 +232,7 @@ public class EquipmentTests
     [Fact]
     public void Job6_AddingGridsForIngots_RedrawsTheBagsAndThePanelsCounts()
     {
-        using var server = new GameServer.Server();
-        server.Start();
-        GameHarness.EnterGame(server);
+        using var server = GameHarness.EnterGame();
         GameHarness.Touch("toggle tg_Role on");
         const string Bag = "UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj";
         GameHarness.FramesUntil(() => Dump(Bag).Contains("gridCount \"9/40\""));

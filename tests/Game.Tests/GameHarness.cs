@@ -120,25 +120,6 @@ static class GameHarness
     }
 
     /// <summary>
-    /// What the game logged (Debug.Log* and the exceptions the engine caught) while the action ran.
-    /// </summary>
-    public static string Logged(Action action)
-    {
-        TextWriter console = Console.Out;
-        StringWriter log = new StringWriter();
-        Console.SetOut(log);
-        try
-        {
-            action();
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
-        return log.ToString();
-    }
-
-    /// <summary>
     /// A touch as the Player sends it; the screen answers nothing when the touch landed.
     /// </summary>
     public static void Touch(string line)

@@ -112,19 +112,6 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job18_ClaimingTheMailsIngots_SendsItsId_MarksItTakenAndAddsThem()
-    {
-        using var server = new GameServer.Server();
-        OpenMail(server);
-        GameHarness.Touch("click UIMailPanel(Clone)/root/BG/Scroll View/Viewport/Content/Item");
-        GameHarness.FramesUntil(() => UI.GetPanel<UIMailInfoPanel>() != null);
-        GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/contentBg/btnGetAll");
-        Assert.Equal(1, Assert.Single(GameHarness.Received(server, 36005, MailV2.MailIdMsg.Parser).MailIds));
-        GameHarness.FramesUntil(() => Dump("UIRoot/UIMailInfoPanel(Clone)/root/BG/contentBg").Contains("hasGet"));
-        Assert.Contains("txt_Gold \"600\"", Dump("UIRoot/UIMainPanel(Clone)/Root/Title"));
-    }
-
-    [Fact]
     public void Job19_ANewRoleGetsTheFirstGuide_AndTheGMPanelOfAWhitelistedUserSendsTheTypedCommand()
     {
         // A web stand-in whose server list names this machine's address (what its checkblack answers) as whitelisted.
@@ -202,7 +189,7 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job18_DeletingWithOnlyAnUnreadMail_KeepsIt_AndOnceClaimedDeletesIt()
+    public void Job18_DeletingWithOnlyAnUnreadMail_KeepsIt_ClaimingSendsItsIdAndAddsTheIngots_AndOnceClaimedDeletesIt()
     {
         using var server = new GameServer.Server();
         OpenMail(server);
@@ -211,9 +198,11 @@ public class PanelTests3
         GameHarness.Touch("click " + Content + "/Item");
         GameHarness.FramesUntil(() => UI.GetPanel<UIMailInfoPanel>() != null);
         GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/contentBg/btnGetAll");
+        Assert.Equal(1, Assert.Single(GameHarness.Received(server, 36005, MailV2.MailIdMsg.Parser).MailIds));
         // The claim is answered after the deletion asked for none.
         GameHarness.FramesUntil(() => Dump("UIRoot/UIMailInfoPanel(Clone)/root/BG/contentBg").Contains("hasGet"));
         Assert.Contains("title \"欢迎\"", Dump(Content));
+        Assert.Contains("txt_Gold \"600\"", Dump("UIRoot/UIMainPanel(Clone)/Root/Title"));
         GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/btnClose");
         GameHarness.Frames(1);
         GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
