@@ -123,7 +123,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job10_ASkillsInfoListsItsLevels_ItsSkinIsForSale_AndAPillFillsItsExperience()
+    public void Job10_ASkillsInfoListsItsLevels_ItsSkinIsForSale_AndAPillFillsItsExperience_ThenItLevelsUp()
     {
         using var server = GameHarness.EnterGame();
         const string Skill = "UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content/Item1";
@@ -143,6 +143,11 @@ public class DataTests
         BagV2.UseItemByItemIdRequest pill = GameHarness.Received(server, 10100, BagV2.UseItemByItemIdRequest.Parser);
         Assert.Equal((4060001, 1, 9102), (pill.ItemId, pill.Count, Assert.Single(pill.ClientParams)));
         GameHarness.FramesUntil(() => Touches.Dump(RolePage + Skill).Contains("exp \"经验:140/100\""));
+        Run("click " + Skill + "/btnLevelUp");
+        Run("click UISkillLevelUpTipsPanel(Clone)/root/BG/btnLevelUp");
+        GameHarness.Received(server, (int)EMServerEventID.ReqLevelUpSkillMessage);
+        GameHarness.Receive((int)EMServerEventID.ResOneSkillChangeMessage, new SkillV2.ResOneSkillChange { SkillBean = new SkillV2.SkillBean { SkillId = 9102, Level = 2, Exp = 40 } });
+        GameHarness.FramesUntil(() => Touches.Dump(RolePage + Skill).Contains("skillInfo \"伤害+25\""));
     }
 
     [Fact]

@@ -81,7 +81,7 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job18_TheServersUnreadMail_ShowsItsRedPointAndTitle_ReadingClearsTheRedPoint_AndDeletingEmptiesTheList()
+    public void Job18_TheServersUnreadMail_ShowsItsRedPointAndTitle_AndReadingClearsTheRedPoint()
     {
         using var server = new GameServer.Server();
         OpenMail(server);
@@ -95,20 +95,6 @@ public class PanelTests3
         Assert.DoesNotContain("redpoint", Dump("UIRoot/UIMailPanel(Clone)"));
         Assert.False(CSingletonBase<RedpointManager>.Instance.RedpointStates[(int)EMRedPointEventID.RedpointHaveNewEmail]);
         Assert.DoesNotContain("redpoint", Dump(Setting));
-
-        // Closed, the mail's panel is gone: the deletion's answer finds no panel holding the deleted mail.
-        GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/btnClose");
-        GameHarness.Frames(1);
-        GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
-        GameHarness.Received(server, (int)_EPacketProtoCmd.C_SS_REQ_DELETE_MAIL);
-        MailV2.MailIdMsg deleted = new MailV2.MailIdMsg();
-        deleted.MailIds.Add(1);
-        GameHarness.Receive((int)EMServerEventID.ResDeleteMailMessage, deleted);
-        GameHarness.Frames(2);
-        Assert.DoesNotContain("title", Dump(Content));
-        GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
-        GameHarness.Frames(2);
-        Assert.Contains("没有可删除的邮件", Touches.Dump());
     }
 
     [Fact]
@@ -195,6 +181,7 @@ public class PanelTests3
         OpenMail(server);
         const string Content = "UIMailPanel(Clone)/root/BG/Scroll View/Viewport/Content";
         GameHarness.Touch("click UIMailPanel(Clone)/root/BG/btnDelete");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("没有可删除的邮件"));
         GameHarness.Touch("click " + Content + "/Item");
         GameHarness.FramesUntil(() => UI.GetPanel<UIMailInfoPanel>() != null);
         GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/contentBg/btnGetAll");
