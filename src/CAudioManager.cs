@@ -199,6 +199,11 @@ public class CAudioManager : CSingletonBase<CAudioManager>
             {
                 UnityEngine.Debug.LogError("instantiate error:.....");
             }
+            mLoadingAudioList.RemoveAll(f => f.OperationHandle.Equals(obj));
+            if (obj.IsValid())
+            {
+                Addressables.Release(obj);
+            }
             return;
         }
         // The callback is matched to its pending entry by handle. If none is found because the
