@@ -10,6 +10,9 @@ public class CAvatarAttackState <T> : CFSMState<T> where T : CAvatar<T>
     // 当前战报
     protected ResFightResult CurFightResult { get; private set; }
 
+    // 进入攻击状态后累计的时间
+    private float m_ElapsedTime;
+
     public CAvatarAttackState() :base(EMAvatarState.Attack)
     {
 
@@ -23,6 +26,7 @@ public class CAvatarAttackState <T> : CFSMState<T> where T : CAvatar<T>
     protected internal override void OnEnter(IFSM<T> fsm)
     {
         base.OnEnter(fsm);
+        m_ElapsedTime = 0f;
 
         // With no queued result there is nothing to play, so the unit drops straight back to idle.
         if (fsm.Owner == null || fsm.Owner.FightResultQueue == null || fsm.Owner.FightResultQueue.Count == 0)
@@ -63,9 +67,9 @@ public class CAvatarAttackState <T> : CFSMState<T> where T : CAvatar<T>
     protected internal override void OnUpdate(IFSM<T> fsm, float delta, float realDelta)
     {
         base.OnUpdate(fsm, delta, realDelta);
-        // Returns to idle once realDelta exceeds 0.15 seconds, for example on the first update
-        // with realDelta of 0.2.
-        if(realDelta > 150 * 0.001f) // 发起攻击动作超过150毫秒切换待机
+        // Returns to idle once the summed realDelta since entry exceeds 0.15 seconds.
+        m_ElapsedTime += realDelta;
+        if(m_ElapsedTime > 150 * 0.001f) // 发起攻击动作超过150毫秒切换待机
         {
              ChangeState(fsm,EMAvatarState.Idle);
         }
