@@ -34,7 +34,7 @@ public class CAvatarMoveState<T> : CFSMState<T> where T : CAvatar<T>
         }
 
         // 更新坐标
-        owner.BodyRootGo.transform.Translate((owner.TargetPos - owner.BodyRootGo.transform.localPosition).normalized * Time.fixedDeltaTime * 0.6f);
+        owner.BodyRootGo.transform.Translate((owner.TargetPos - owner.BodyRootGo.transform.localPosition).normalized * delta * 0.6f, owner.BodyRootGo.transform.parent);
 
         // 根据距离判断是否到达目的地
         if (Vector3.Distance(owner.BodyRootGo.transform.localPosition, owner.TargetPos) < 8)

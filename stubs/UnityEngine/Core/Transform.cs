@@ -114,6 +114,10 @@ namespace UnityEngine
         {
             position += relativeTo == Space.World ? translation : rotation * translation;
         }
+        public void Translate(Vector3 translation, Transform relativeTo)
+        {
+            position += relativeTo ? relativeTo.rotation * translation : translation;
+        }
         public void Rotate(Vector3 eulers) => m_LocalRotation = m_LocalRotation * Quaternion.Euler(eulers);
     }
 
