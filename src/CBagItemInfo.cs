@@ -10,6 +10,7 @@ public class CBagItemInfo
         get { return mBagItemInfo; }
     }
     BagV2.BagItemInfo mBagItemInfo;
+    int mCareer;
 
     CRealEquipAttribute attribute;
     public CRealEquipAttribute EquipAttribute
@@ -21,13 +22,15 @@ public class CBagItemInfo
                 return attribute;
             }
             // The attribute is built lazily only for Type 2 items. Building it also sends the
-            // fight value request, and if no character exists it logs but still builds.
+            // fight value request for an item with bag data, and if no character exists it logs
+            // but still builds.
             if (tbl_item != null && tbl_item.Type == 2)
             {
                 if (CSingletonBase<CSceneManager>.Instance.Character == null)
                     CLog.LogError("CBagItemInfo.EquipAttribute err:no character");
-                attribute = new CRealEquipAttribute(tbl_item, cBagItemInfo);
-                CRealEquipAttribute.ReqEquipFightValueMessage(mBagItemInfo.Lid, attribute.FightValue);
+                attribute = new CRealEquipAttribute(tbl_item, cBagItemInfo, mCareer);
+                if (mBagItemInfo != null)
+                    CRealEquipAttribute.ReqEquipFightValueMessage(mBagItemInfo.Lid, attribute.FightValue);
                 return attribute;
             }
             return null;
@@ -43,6 +46,7 @@ public class CBagItemInfo
     public CBagItemInfo(BagV2.BagItemInfo data, int position = 0, bool isShow = false, int career = 0)
     {
         mBagItemInfo = data;
+        mCareer = career;
         Position = position;
         IsShow = isShow;
 
@@ -79,9 +83,9 @@ public class CBagItemInfo
             Debug.LogError("背包物品对应item表信息为空！");
             return;
         }
-        if (tbl_item.Type == 2 && attribute != null)
+        if (tbl_item.Type == 2 && attribute != null && mBagItemInfo != null)
         {
-            // This depends on mBagItemInfo being set, which is true only when the object came from
+            // Sent only when mBagItemInfo is set, which is true only when the object came from
             // the constructor that takes data.
             CRealEquipAttribute.ReqEquipFightValueMessage(mBagItemInfo.Lid, attribute.FightValue);
         }
