@@ -35,7 +35,7 @@ public class CCRC32 {
         ulong crc = 0xffffffff;
         int len = b.Length;
         for (int i = 0; i < len; i++) {
-            crc = (crc >> 8) ^ crcTable[(crc & 0xEF) ^ b[i]];
+            crc = (crc >> 8) ^ crcTable[(crc & 0xFF) ^ b[i]];
         }
         return crc ^ 0xffffffff;
     }
