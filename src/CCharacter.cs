@@ -332,9 +332,10 @@ public sealed class CCharacter : CPlayerBase<CCharacter>
         //更新Line,MapID
         UpdateLineAndMapID(changeMapMessage.Mid, changeMapMessage.Line, false);
         BodyRootGo.SetActiveBetter(false);
-        // Throws if the body has not finished loading, because mBodyComponent is not null-checked
-        // here.
-        mBodyComponent.transform.localScale = Vector3.one;
+        // Skipped if the body has not finished loading, because mBodyComponent is still null
+        // then.
+        if (mBodyComponent)
+            mBodyComponent.transform.localScale = Vector3.one;
         //发情求地图数据  0x0303 void (int) 角色请求地图
         Protocl_Map.ReqLoginMapMessage();
 
