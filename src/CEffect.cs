@@ -148,6 +148,7 @@ public class CEffect
 	    // This is the per-fixed-step distance. With y = 1, time = 0.5 and a 0.02 s step, it moves
 	    // 0.04 per step over 25 steps.
 	    float value = y / (time / Time.fixedDeltaTime);
+	    Vector3 startPos = anim.transform.localPosition;
 	    while (true)
 	    {
 		    yield return new WaitForFixedUpdate();
@@ -164,9 +165,9 @@ public class CEffect
 		    }
 		    else
 		    {
-			    // The final snap sets the exact height and also zeroes local X and Z. A time of 0
+			    // The final snap sets the exact end position, y above the start. A time of 0
 			    // or less snaps after one fixed frame.
-			    anim.transform.localPosition = Vector3.up * y;
+			    anim.transform.localPosition = startPos + Vector3.up * y;
 			    break;
 		    }
 	    }
