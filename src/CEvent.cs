@@ -72,7 +72,7 @@ public class CBaseEvent
 	{
 		if (mEventDelegatesDic.ContainsKey(eventID))
 		{
-			// List.Remove removes only the first matching registration.
+			// Only the first matching registration is removed.
 			mEventDelegatesDic[eventID].RemoveCallback(callback);
 		}
 	}
@@ -98,6 +98,7 @@ public class CBaseEvent
 	{
 		private int mEventID;
 		private List<Callback> mCallbackList = new List<Callback>();
+		private int mDispatchIndex = -1;
 
 		public CEventDelegate(int eventID)
 		{
@@ -119,7 +120,12 @@ public class CBaseEvent
 		/// <param name="cb"></param>
 		public void RemoveCallback(Callback cb)
 		{
-			mCallbackList.Remove(cb);
+			int index = mCallbackList.IndexOf(cb);
+			if (index < 0)
+				return;
+			mCallbackList.RemoveAt(index);
+			if (index <= mDispatchIndex)
+				mDispatchIndex--;
 		}
 
 		/// <summary>
@@ -129,10 +135,18 @@ public class CBaseEvent
 		public void ProcessEvent(params object[] data)
 		{
 			// Count is read on every pass, so callbacks added during dispatch also run. A callback
-			// removed during dispatch can shift the next one past the index.
-			for (int i = 0; i < mCallbackList.Count; i++)
+			// removed during dispatch moves the index back so the next one is not skipped.
+			int outerIndex = mDispatchIndex;
+			try
 			{
-				mCallbackList[i](mEventID, data);
+				for (mDispatchIndex = 0; mDispatchIndex < mCallbackList.Count; mDispatchIndex++)
+				{
+					mCallbackList[mDispatchIndex](mEventID, data);
+				}
+			}
+			finally
+			{
+				mDispatchIndex = outerIndex;
 			}
 		}
 	}
