@@ -68,7 +68,7 @@ public class CGameManager : MonoBehaviour
 
     void InitAddressables(AsyncOperationHandle<UnityEngine.AddressableAssets.ResourceLocators.IResourceLocator> obj)
     {
-        if (obj.IsValid() && obj.IsDone)
+        if (obj.IsValid() && obj.Status == AsyncOperationStatus.Succeeded)
         {
             CSingletonBase<UIManager>.Instance.CreatePanel<UILoadingPanel>();
         }
