@@ -4,12 +4,12 @@ using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
 
 /// <summary>
-/// Does not override the virtual AvatarType, so code reading it through a base reference does not
-/// get NPC.
+/// Overrides the virtual AvatarType, so code reading it through a base reference
+/// gets NPC.
 /// </summary>
 public class CNPC : CAvatar<CNPC> 
 {
-    public EMAvatarType AvatarType
+    public override EMAvatarType AvatarType
     {
         get
         {
