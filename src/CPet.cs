@@ -99,8 +99,8 @@ public class CPet : CAvatar<CPet>
         this.HP = petInfo.Hp;
         this.ConfigID = petInfo.Mid;
         PetTable = Singleton<MonsterTableManager>.Instance.GetTable((uint)ConfigID);
-        // The table name replaces the message name; this throws when Mid has no table row.
-        this.RoleName = PetTable.Name;
+        // The table name replaces the message name when Mid has a table row.
+        this.RoleName = PetTable != null ? PetTable.Name : petInfo.Name;
         MaxHP = petInfo.MaxHp;
         RoleID = petInfo.Lid;
         PositionX = petInfo.X;
