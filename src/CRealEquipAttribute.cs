@@ -504,7 +504,7 @@ public partial class CRealEquipAttribute
     {
         // True only when every slot reported for the item is inlaid; an item with no slots counts
         // as complete.
-        get { return RunePosInlayCount == itemInfo.InlayRuneInfoList.Count; }
+        get { return itemInfo == null || RunePosInlayCount == itemInfo.InlayRuneInfoList.Count; }
     }
     public int RuneAttributeMaxLevelCount
     {
