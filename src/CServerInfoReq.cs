@@ -3,6 +3,7 @@ using System.Text;
 using System.Net;
 using System.Net.Cache;
 using System.IO;
+using System.Threading;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
@@ -63,7 +64,8 @@ public class CServerInfoReq : CSingletonBase<CServerInfoReq>
 
             // The text is cleared after the request starts; a very fast callback could write its
             // result before this reset.
-            request.BeginGetResponse(new AsyncCallback(OnGetServerListInfo), request);
+            IAsyncResult result = request.BeginGetResponse(new AsyncCallback(OnGetServerListInfo), request);
+            ThreadPool.RegisterWaitForSingleObject(result.AsyncWaitHandle, new WaitOrTimerCallback(OnReqTimeout), request, request.Timeout, true);
             responseText = "";
         }
         catch (WebException e)
@@ -73,6 +75,18 @@ public class CServerInfoReq : CSingletonBase<CServerInfoReq>
             mHttpMessageQueue.Enqueue(HttpState.Exception);
         }
         return;
+    }
+
+    private static void OnReqTimeout(object state, bool timedOut)
+    {
+        if (timedOut)
+        {
+            HttpWebRequest request = state as HttpWebRequest;
+            if (request != null)
+            {
+                request.Abort();
+            }
+        }
     }
 
     //服务器列表返回
@@ -117,14 +131,10 @@ public class CServerInfoReq : CSingletonBase<CServerInfoReq>
         catch (WebException e)
         {
             Debug.LogError(e.Message);
-            // Exception is queued only when there is no HTTP response. Error statuses that carry a
-            // response enqueue nothing, so listeners get no event.
-            if (e.Response == null)
+            // Exception is queued for every failure, including error statuses that carry a response.
+            lock (mThreadObj)
             {
-                lock (mThreadObj)
-                {
-                    mHttpMessageQueue.Enqueue(HttpState.Exception);
-                }
+                mHttpMessageQueue.Enqueue(HttpState.Exception);
             }
 
             if (request != null)
