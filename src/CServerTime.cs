@@ -247,7 +247,7 @@ public class CServerTime : Singleton<CServerTime>
             hour %= 24;
         }
 
-        if (hour <= 0 && minute <= 0 && second <= 0)
+        if (day <= 0 && hour <= 0 && minute <= 0 && second <= 0)
             return "0";
 
         if (day >= 365)
