@@ -102,9 +102,10 @@ public class CSpriteAnimationBase : MonoBehaviour
     {
         // Stop marks the play complete first, so FixedUpdate stays idle until the setup below is
         // finished.
+        string prevAtlasName = mCurAtlasName;
         Stop();
 
-        if (mCurAtlasName == atlasName && mSpriteAtlas != null)
+        if (prevAtlasName == atlasName && mSpriteAtlas != null && !mNeedLoadAtlas)
         {
             mNeedLoadAtlas = false;
         }
