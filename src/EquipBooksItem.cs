@@ -324,7 +324,7 @@ public class EquipBooksItem : MonoBehaviour
     {
         // Slot listeners are attached even while the card is locked, so the level check is made
         // here at click time.
-        if (curTbl.OpenLevel > CSingletonBase<CSceneManager>.Instance.Character.Level)
+        if (curTbl == null || curTbl.OpenLevel > CSingletonBase<CSceneManager>.Instance.Character.Level)
         {
             return;
         }
