@@ -234,12 +234,11 @@ public class KuangKengItem : MonoBehaviour
                 StartItemAnim();
             }
 
-            // Every ConsumeEnergy seconds the stamina view is updated and the mine panel is asked
-            // to refresh its pits.
+            // Every ConsumeEnergy seconds stamina drops by one; once it runs out the mine panel is
+            // asked to refresh its pits.
             if (mTiLiTime >= tbl.ConsumeEnergy)
             {
                 mTiLiTime = 0;
-                mOwnerPower = 0;
                 --mOwnerPower;
                 if (mOwnerPower <= 0)
                 {
