@@ -66,10 +66,10 @@ public class Level : MonoBehaviour
     
     public Vector3 WorldToGridCoordinates(Vector3 point)
     {
-        // The cast to int truncates toward zero, so points just left of or below the origin (for
-        // example x = -0.5) also map to cell 0.
-        int x = (int)((point.x - transform.position.x) / gridCellSize);
-        int y = (int)((point.y - transform.position.y) / gridCellSize);
+        // Flooring rounds down, so points just left of or below the origin (for
+        // example x = -0.5) map to cell -1.
+        int x = Mathf.FloorToInt((point.x - transform.position.x) / gridCellSize);
+        int y = Mathf.FloorToInt((point.y - transform.position.y) / gridCellSize);
         return new Vector3(x, y, 0);
     }
 
