@@ -79,15 +79,17 @@ public class LinkXmlGenerator : EditorWindow
             {
                 var content = File.ReadAllText(file, Encoding.UTF8);
                 // 正则匹配 namespace+class/struct/interface
+                var nsMatches = System.Text.RegularExpressions.Regex.Matches(content, @"namespace\s+([a-zA-Z0-9_.]+)\s*\{");
                 var matches = System.Text.RegularExpressions.Regex.Matches(content,
-                    @"(namespace\s+([a-zA-Z0-9_.]+)\s*\{)?[\s\S]*?(public|internal|protected|private|)?\s*(class|struct|interface)\s+([a-zA-Z0-9_]+)");
+                    @"(public|internal|protected|private|)?\s*(class|struct|interface)\s+([a-zA-Z0-9_]+)");
                 foreach (System.Text.RegularExpressions.Match match in matches)
                 {
-                    // Group 2 is empty when no namespace block precedes the match, and then the
+                    // ns is empty when no namespace block precedes the match, and then the
                     // bare type name is used. For example "namespace Game { class Hero" gives
                     // "Game.Hero".
-                    string ns = match.Groups[2].Value;
-                    string typeName = match.Groups[5].Value;
+                    string ns = nsMatches.Cast<System.Text.RegularExpressions.Match>()
+                        .Where(n => n.Index < match.Index).Select(n => n.Groups[1].Value).LastOrDefault() ?? "";
+                    string typeName = match.Groups[3].Value;
                     string fullName = string.IsNullOrEmpty(ns) ? typeName : $"{ns}.{typeName}";
                     result.Add(fullName);
                 }
