@@ -40,7 +40,7 @@ public class MonsterTableManager : TableManager<CFG_MONSTERSARRAY, CFG_MONSTERS,
         while (dicEm.MoveNext())
         {
             // A monster can list several maps; it is added once even if the map appears twice.
-            for (int i = 0; i < dicEm.Current.Value.Mapid.List.Count; i++)
+            for (int i = 0; dicEm.Current.Value.Mapid != null && i < dicEm.Current.Value.Mapid.List.Count; i++)
             {
                 if (dicEm.Current.Value.Mapid.List[i] == _mapID)
                 {
