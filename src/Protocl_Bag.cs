@@ -851,8 +851,8 @@ public class Protocl_Bag : Protocl_BagBase
     {
         if (!string.IsNullOrEmpty(tbl.Cost))
         {
-            // Cost has the form "id#count&id#count". Each pair is checked against a single bag
-            // stack found by item id, not against the total over all stacks. Pieces without '#'
+            // Cost has the form "id#count&id#count". Each pair is checked against the total
+            // over all bag stacks with that item id. Pieces without '#'
             // are ignored. An empty or null Cost returns false.
             string[] allCosts = tbl.Cost.Split('&');
             if (allCosts.Length > 0)
@@ -864,8 +864,12 @@ public class Protocl_Bag : Protocl_BagBase
                     {
                         uint itemID = Utility.UIntTryParseString(itemInfo[0]);
                         int itemCount = Utility.IntTryParseString(itemInfo[1]);
-                        CBagItemInfo bagItemInfo = GetBagItemByItemID(itemID);
-                        if (bagItemInfo == null || bagItemInfo.cBagItemInfo.Count < itemCount)
+                        long haveCount = 0;
+                        foreach (CBagItemInfo bagItemInfo in GetBagItemListByConfigID(itemID))
+                        {
+                            haveCount += bagItemInfo.cBagItemInfo.Count;
+                        }
+                        if (haveCount < itemCount)
                         {
                             return false;
                         }
