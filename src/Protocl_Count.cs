@@ -69,9 +69,8 @@ public class Protocl_Count : Protocl_CountBase
     {
         ResCountChange msg = message as ResCountChange;
 
-        // The previous value is read before the update and always under the default key 1,
-        // whatever key the message carries.
-        CountChangeInfo countInfo = new CountChangeInfo() { type = msg.CountType, lastCount = GetCount(msg.CountType), curCount = msg.CountNum };
+        // The previous value is read before the update, under the key the message carries.
+        CountChangeInfo countInfo = new CountChangeInfo() { type = msg.CountType, lastCount = GetCount(msg.CountType, msg.Key), curCount = msg.CountNum };
         CLog.LogError("===========ResCountChangeMessage==========" + msg);
         UpdateCountInfo(msg.CountType, msg.Key, msg.CountNum);
         ClientEvent.ProcessEvent((int)EGameEvent.EventType_CountChange, countInfo);
