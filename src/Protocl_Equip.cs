@@ -346,9 +346,9 @@ public class Protocl_Equip : Protocl_EquipBase
         }
 
         int tmpsubtype = bagItemInfo.tbl_item.SubType;
-        // A value % 10 is never 105 or 106, so this branch never runs and the table subtype is
-        // always sent.
-        if (tmpsubtype % 10 == 105 || tmpsubtype % 10 == 106)
+        // For a two-slot type the second slot is used when it is empty or weaker than the first.
+        // Otherwise the first slot is replaced.
+        if (tmpsubtype % 10 == 5 || tmpsubtype % 10 == 6)
         {
             int offectValue = tmpsubtype % 10;
             int tmpsubtype2 = tmpsubtype - offectValue + offectValue * 10 + 1;
