@@ -148,8 +148,8 @@ public class Protocl_Role : Protocl_RoleBase
 
     protected override void ResCDChangedMessage(IMessage message, object data)
     {
-        // Character is not null-checked here, so a cooldown change that arrives before the
-        // character exists throws.
+        // A cooldown change that arrives before the character exists is dropped.
+        if (CSingletonBase<CSceneManager>.Instance.Character == null) return;
         CSingletonBase<CSceneManager>.Instance.Character.UpdateCDInfo(message as RoleV2.CDBean);
         ClientEvent.ProcessEvent((int)InGameClientEvent.RoleInfo_SkillCD);
     }
