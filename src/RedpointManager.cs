@@ -816,10 +816,10 @@ public class RedpointManager : CSingletonBase<RedpointManager>
         if (data != null && data.Length > 0)
         {
             StoreV2.StoreInfo info = data[0] as StoreV2.StoreInfo;
-            TABLE.CFG_STORE tbl = Singleton<StoreTableManager>.Instance.GetTable((uint)info.StoreId);
+            TABLE.CFG_STORE tbl = info != null ? Singleton<StoreTableManager>.Instance.GetTable((uint)info.StoreId) : null;
             int count = 0;
 
-            if (tbl.SingleLimit != null && tbl.SingleLimit.List.Count > 0 && info != null)
+            if (tbl != null && tbl.SingleLimit != null && tbl.SingleLimit.List.Count > 0 && info != null)
             {
                 // SingleLimit is read as [limit type, maximum]. remaining = maximum minus the
                 // purchases counted in that type's window, and the dot is on for any non-zero
