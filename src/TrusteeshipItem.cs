@@ -338,6 +338,7 @@ public class TrusteeshipItem : MonoBehaviour
         else
         {
             OnKillType_Super(null, null);
+            SetConfig = mKillType == 2 ? 1 : 0;
         }
     }
 
