@@ -528,6 +528,8 @@ public class UIBagPanel : UIBase
                             break;
                     }
                 }
+
+                return;
             }
         }
 
@@ -642,6 +644,7 @@ public class UIBagPanel : UIBase
 
         // 从加载列表中移除
         mLoadingModelList.Remove(loadInfo);
+        mLoadedModelList.Add(loadInfo);
 
         // 检查sprite是否为空
         if (sprite != null)
