@@ -149,6 +149,10 @@ public class UIBossHPPanel : UIBase
 
     private void ResAllMapBossInfoMessage(int eventID, params object[] data)
     {
+        if (_curBossTbl == null)
+        {
+            return;
+        }
         RefreshUI();
     }
 
