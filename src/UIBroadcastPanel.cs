@@ -61,6 +61,7 @@ public class UIBroadcastPanel : UIBase
         // and text 300 gives -700.
         _MoveEndPoint = -_ParentWidth / 2 - _SelfWidth;
         _MoveStartPoint = new Vector2(_ParentWidth / 2, 0);
+        _NoticeText.transform.localPosition = _MoveStartPoint;
     }
 
     void FixedUpdate()
