@@ -125,8 +125,9 @@ public class UICityPharmacyPanel : UIBase
         CFG_ITEMS itemTbl = Singleton<ItemTableManager>.Instance.GetTable(_tbl.ItemId);
         drugIcon.SetImage(itemTbl.Icon);
         btn.param = _tbl;
-        // Listeners are added on every refresh without removal, so a reused cell fires
-        // OnPharmacyClick once per refresh.
+        // The listener is removed before being added, so a reused cell fires OnPharmacyClick
+        // once per tap.
+        btn.onClick.RemoveListener(OnPharmacyClick);
         btn.onClick.AddListener(OnPharmacyClick);
     }
     #endregion PharmacyItemGC Init
