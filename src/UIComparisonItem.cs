@@ -91,7 +91,7 @@ public class UIComparisonItem : MonoBehaviour {
 
         this.bagItemInfo = bagItemInfo;
         // Bindings are looked up again on every refresh, after the early return, so an invalid
-        // item never triggers them. Note that each call adds another UIItem component.
+        // item never triggers them.
         SerializedPrefab();
 
         if (item != null)
@@ -137,12 +137,16 @@ public class UIComparisonItem : MonoBehaviour {
 
     protected virtual void RefreshGiftInfo()
     {
-        // The gift section is only switched on here, never off, so it stays visible after a later
-        // item that has no gift attribute.
+        // The gift section is shown only while the item has a gift attribute.
         if (attribute.IsGift)
         {
             CGameObjectExtern.SetActiveBetter(_GiftAttObj, true);
             CGameObjectExtern.SetText(_LbGiftInfo, attribute.GiftStr);
+        }
+        else
+        {
+            CGameObjectExtern.SetActiveBetter(_GiftAttObj, false);
+            CGameObjectExtern.SetText(_LbGiftInfo, "");
         }
     }
 
@@ -300,9 +304,11 @@ public class UIComparisonItem : MonoBehaviour {
     }
     public virtual void SerializedPrefab()
     {
-        // A fresh UIItem component is added on each call rather than fetched, so repeated
-        // refreshes stack components on the same object.
-        item = CGameObjectExtern.GetTransform(transform, "bg/equip/UIItem")?.gameObject.AddComponent<UIItem>();
+        // The UIItem component is fetched if present and added only when missing.
+        var itemGo = CGameObjectExtern.GetTransform(transform, "bg/equip/UIItem")?.gameObject;
+        item = itemGo != null ? itemGo.GetComponent<UIItem>() : null;
+        if (itemGo != null && item == null)
+            item = itemGo.AddComponent<UIItem>();
         attributeContent = Utility.Get<RectTransform>(transform, "bg/UIAttributeItem/Viewport/Content/basic");
 
         btn_Replace = Utility.Get<ButtonWithParams>(transform, "bg/equip/menuGrid/btnReplace0");
