@@ -100,6 +100,8 @@ public partial class UIComposeTipPanel : UIBase
         {
             // Fills itemConsumeDic and consumeCoin from NeedItem. If the same item appears twice
             // in one recipe, Dictionary.Add throws.
+            itemConsumeDic.Clear();
+            consumeCoin = 0;
             string[] consumeArray = composeTable.NeedItem.Split('&');
             if (consumeArray != null)
             {
