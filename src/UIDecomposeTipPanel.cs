@@ -150,10 +150,12 @@ public class UIDecomposeTipPanel : UIBase
 
     private void OnResBagChangeMessage(int eventID, object[] data)
     {
+        if (bagItemInfo == null)
+            return;
         List<CBagItemInfo> list = mBagInstance.GetAllBagItemInfoList();
         // The item is looked up again by Lid after any bag change. When the stack is gone, Find
-        // returns null and both refresh paths skip the UI update. A later bag change then
-        // dereferences the null bagItemInfo inside the lambda.
+        // returns null and both refresh paths skip the UI update. Later bag changes are then
+        // ignored.
         bagItemInfo = list.Find((CBagItemInfo t) =>
         {
             return t.cBagItemInfo.Lid == bagItemInfo.cBagItemInfo.Lid;
@@ -179,7 +181,7 @@ public class UIDecomposeTipPanel : UIBase
     private void OnBtn_ReduceClick(GameObject go, object data)
     {
         // The floor is 1, so the minus button never produces zero.
-        if (curSelectCount == 1)
+        if (curSelectCount <= 1)
             return;
         curSelectCount--;
         if (_SelectNum) {
