@@ -504,7 +504,8 @@ public class UIDivineTroopsPanel : UIBase
                     GameObject tempgo = _SkillConsume.controlList[_SkillConsume.controlList.Count - 1];                    
                     // table is the sword row from above. The skill requirement is compared against
                     // the weapon's own level, not the player's.
-                    RefreshConsumeItemLevel(tableLvUp01.NeedLevel, (int)table.Level, "所需神兵等级：", tempgo);                    
+                    if (table != null)
+                        RefreshConsumeItemLevel(tableLvUp01.NeedLevel, (int)table.Level, "所需神兵等级：", tempgo);                    
                 }
             }
 
