@@ -308,11 +308,13 @@ public class UIDrugBuyPanel : UIBase
 
     private void OnResStoreInfoChanged(int eventID, object[] data)
     {
+        if (mTbl == null) return;
         RefreshUI(mTbl);
     }
 
     void OnResBagChangeMessage(int eventID, object[] data)
     {
+        if (mTbl == null) return;
         RefreshUI(mTbl);
     }
     #endregion
