@@ -127,6 +127,7 @@ public class UIEquipTipsMPanel : UIBase
         // on to the next item.
         curEquip = itemInfo;
         CheckEquip();
+        if (curEquip != itemInfo) return;
 
         int sub = itemInfo.tbl_item.SubType;
 
@@ -465,6 +466,7 @@ public class UIEquipTipsMPanel : UIBase
         {
             if (item.cBagItemInfo.Lid == curEquip.cBagItemInfo.Lid)
             {
+                curEquip = null;
                 CheckEquipFightValue();
                 return;
             }
