@@ -344,6 +344,11 @@ public class UIEquipTipsPanel : ItemTipsBase
             _GiftAttObj.SetActiveBetter(true);
             _LbGiftInfo.SetText(bagItemInfo?.EquipAttribute.GiftStr);
         }
+        else
+        {
+            _GiftAttObj.SetActiveBetter(false);
+            _LbGiftInfo.SetText("");
+        }
     }
 
     #endregion
