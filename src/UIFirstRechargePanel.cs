@@ -127,7 +127,10 @@ public class UIFirstRechargePanel : UIBase
 
         RefreshRewardList(rewardList);
 
-        LoadEquipEffect(mBagItemInfo);
+        if (mBagItemInfo != null)
+        {
+            LoadEquipEffect(mBagItemInfo);
+        }
     }
 
     /// <summary>
