@@ -159,9 +159,8 @@ public class UIGoodsItem : MonoBehaviour
         // The red point is tied to this single store id only.
         CGameObjectExtern.SetActiveBetter(redPoint, tbl.Id == 3101020);
 
-        // This checks only that SingleLimit exists, not that its list has entries, so it can
-        // differ from the buy button test above.
-        CGameObjectExtern.SetActiveBetter(mSellOutObj, (tbl.SingleLimit != null && limit == 0));
+        // This checks that SingleLimit exists and has entries, matching the buy button test above.
+        CGameObjectExtern.SetActiveBetter(mSellOutObj, (tbl.SingleLimit != null && tbl.SingleLimit.List.Count > 0 && limit == 0));
         CGameObjectExtern.SetActiveBetter(mBuyIconObj, showType != StoreType.Exchanged);
         CGameObjectExtern.SetActiveBetter(mExchangeIconObj, showType == StoreType.Exchanged);
         CGameObjectExtern.SetActiveBetter(btnItemInfo, showType == StoreType.Box);
