@@ -620,8 +620,8 @@ public class UIGuidePanel : UIBase
 
         // The target may have been rebuilt since the click handler was attached, for example when
         // a list refreshes. The click is then forwarded to the new object and a new handler is
-        // attached, and 2 is returned, so StepEnd and the old button's callback still run
-        // afterwards.
+        // attached, and 3 is returned, so StepEnd still runs afterwards but the old control's
+        // callback does not.
         if (mCurCtrl.GetInstanceID() != ctrl.gameObject.GetInstanceID())
         {
             mCurCtrl = ctrl.gameObject;
@@ -632,7 +632,7 @@ public class UIGuidePanel : UIBase
                 listener.onClick.Invoke(mCurCtrl);
             }
 
-            return 2;
+            return 3;
         }
 
         return 0;
@@ -652,15 +652,19 @@ public class UIGuidePanel : UIBase
             {
                 UGUIEventListener.Get(_ClickCollider).onClick =(GameObject a)=>{
                     // CheckClickTarget returns 1 while the target panel or control is still
-                    // missing, 2 when the panel was closed or the click was re-sent to a new
+                    // missing, 2 when the panel was closed, 3 when the click was re-sent to a new
                     // control, and 0 when the control matches. The loop does not yield, so it
                     // spins until mFindCount passes totalCount.
-                    while (CheckClickTarget() == 1)//消息错位，把下一次的点击消除
+                    int result;
+                    while ((result = CheckClickTarget()) == 1)//消息错位，把下一次的点击消除
                     {
                     }
                     StepEnd();
 
-                    btn.onClick.Invoke(btn.gameObject,btn.param);
+                    if (result != 3)
+                    {
+                        btn.onClick.Invoke(btn.gameObject,btn.param);
+                    }
                 };
             }
             return;
@@ -672,14 +676,18 @@ public class UIGuidePanel : UIBase
             if (_ClickCollider)
             {
                 UGUIEventListener.Get(_ClickCollider).onClick =(GameObject a)=>{
-                    while (CheckClickTarget() == 1)//消息错位，把下一次的点击消除
+                    int result;
+                    while ((result = CheckClickTarget()) == 1)//消息错位，把下一次的点击消除
                     {
                     }
                     StepEnd();
                     // The toggle is turned on first, then its parameterised callback fires with
                     // true.
-                    toggle.isOn = true;
-                    toggle.onValueChangedWithParams.Invoke(true, toggle.gameObject, toggle.param);
+                    if (result != 3)
+                    {
+                        toggle.isOn = true;
+                        toggle.onValueChangedWithParams.Invoke(true, toggle.gameObject, toggle.param);
+                    }
                 };
             }
             return;
@@ -689,12 +697,13 @@ public class UIGuidePanel : UIBase
         {
             UGUIEventListener.Get(_ClickCollider).onClick = (GameObject a) =>
             {
-                while (CheckClickTarget() == 1)//消息错位，把下一次的点击消除
+                int result;
+                while ((result = CheckClickTarget()) == 1)//消息错位，把下一次的点击消除
                 {
                 }
                 StepEnd();
 
-                if (_button != null)
+                if (_button != null && result != 3)
                 {
                     _button.onClick.Invoke();
                 }
@@ -709,11 +718,12 @@ public class UIGuidePanel : UIBase
             {
                 UGUIEventListener.Get(_ClickCollider).onClick = (GameObject a) =>
                 {
-                    while (CheckClickTarget() == 1)//消息错位，把下一次的点击消除
+                    int result;
+                    while ((result = CheckClickTarget()) == 1)//消息错位，把下一次的点击消除
                     {
                     }
                     StepEnd();
-                    if (_listener != null)
+                    if (_listener != null && result != 3)
                     {
                         _listener.onClick.Invoke(mCurCtrl);
                     }
