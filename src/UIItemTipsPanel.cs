@@ -162,7 +162,7 @@ public class UIItemTipsPanel : ItemTipsBase
     /// </summary>
     private bool CheckAddSelectCount()
     {
-        if (bagItemInfo.tbl_item != null)
+        if (bagItemInfo != null && bagItemInfo.tbl_item != null)
         {
 
             if (bagItemInfo.tbl_item.Id == 6250002)//特殊体力药水
@@ -194,7 +194,7 @@ public class UIItemTipsPanel : ItemTipsBase
     /// </summary>
     private bool CheckMaxAddSeleceCount()
     {
-        if (bagItemInfo.tbl_item != null)
+        if (bagItemInfo != null && bagItemInfo.tbl_item != null)
         {
             if (bagItemInfo.tbl_item.Id == 6250002)//特殊体力药水
             {
