@@ -607,12 +607,14 @@ public class UIMainPanel : UIBase
             case (int)EPanelEnum.Role:
                 {
                     _BtnRoleTog.isOn = true;
+                    this.index = index;
                     OnRoleTogChanged(_BtnRoleTog.isOn, _BtnRoleTog.gameObject, index);
                     break;
                 }
             case (int)EPanelEnum.Shop:
                 {
                     _BtnShopTog.isOn = true;
+                    this.index = index;
                     OnShopTogChanged(_BtnShopTog.isOn,_BtnShopTog.gameObject,index);
                     break;
                 }
@@ -1120,11 +1122,12 @@ public class UIMainPanel : UIBase
 
                         CGameObjectExtern.SetActiveBetter(_mapMaoImg, !string.IsNullOrEmpty(_roomTbl.Icon));
                         // Icon is split on '#'. Part 0 is the icon sprite and part 1 is the cell
-                        // background, so both parts must be present.
-                        CGameObjectExtern.SetImage(_mapMaoImg, _roomTbl.Icon.Split('#')[0]);
+                        // background; a missing part 1 leaves the background empty.
+                        string[] _icons = (_roomTbl.Icon ?? "").Split('#');
+                        CGameObjectExtern.SetImage(_mapMaoImg, _icons[0]);
                         CGameObjectExtern.SetText(_mapText, _roomTbl.Name);
 
-                        CGameObjectExtern.SetImage(_bgSprite, _roomTbl.Icon.Split('#')[1]);
+                        CGameObjectExtern.SetImage(_bgSprite, _icons.Length > 1 ? _icons[1] : "");
                         SetBtnState(_roomTbl.DomainType);
                         // This room depends on activity 10001. While that activity is closed it
                         // looks and behaves like an empty cell.
