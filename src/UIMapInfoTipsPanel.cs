@@ -255,7 +255,7 @@ public class UIMapInfoTipsPanel : UIBase
     /// </summary>
     private void OnDeliverSuccess(int eventID, object[] data)
     {
-        if (data != null && data.Length > 0)
+        if (data != null && data.Length > 0 && duplicateTbl != null)
         {
             var resPlayerChangeMap = data[0] as ResPlayerChangeMap;
             UIMainPanel mainPanel = CSingletonBase<UIManager>.Instance.GetPanel<UIMainPanel>();
