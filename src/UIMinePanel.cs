@@ -355,10 +355,15 @@ public class UIMinePanel : UIBase
         MineV2.ResMultiMineInfo ret = data[0] as MineV2.ResMultiMineInfo;
 
         // Extra entries beyond the nine item slots are dropped; if there are fewer entries, the
-        // remaining slots keep their old contents.
-        for(int i = 0; i < ret.PitInfo.Count && i < _KuangKengItems.Length; ++i)
+        // remaining slots are hidden.
+        for(int i = 0; i < _KuangKengItems.Length; ++i)
         {
-            _KuangKengItems[i].InitItem(ret.PitInfo[i], mUnderMineLayer);
+            bool hasInfo = i < ret.PitInfo.Count;
+            _KuangKengItems[i].SetActiveBetter(hasInfo);
+            if(hasInfo)
+            {
+                _KuangKengItems[i].InitItem(ret.PitInfo[i], mUnderMineLayer);
+            }
         }
     }
 
