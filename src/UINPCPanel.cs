@@ -114,8 +114,8 @@ public class UINPCPanel : UIBase
         }
         curNpcList = list;
         CFG_MAP mapCfg = Singleton<MapTableManager>.Instance.GetTable((uint)CSingletonBase<CSceneManager>.Instance.Character.MapID);
-        // A null list would throw here; an empty list leaves every character hidden.
-        for (int i=0; i < list.Count; i++)
+        // A null or empty list leaves every character hidden.
+        for (int i=0; list != null && i < list.Count; i++)
         {
             RefreshNPC(list[i]);
         }
