@@ -78,8 +78,7 @@ public class UIPublicTipsPanel : UIBase
 		}
 		this.call = call;
 		_t_tips.SetText(tips);
-		// Mode 0 hides the second button and the toggle. The other modes do not touch the second
-		// button's visibility.
+		// Mode 0 hides the second button and the toggle. The other modes show the second button.
 		_btn2.SetActiveBetter( false);
 		tg.SetActiveBetter( false);
 	}
@@ -88,6 +87,7 @@ public class UIPublicTipsPanel : UIBase
 	{
 		mode = 1;
 		_t_tips.SetText(tips);
+		_btn2.SetActiveBetter( true);
 		tg.SetActiveBetter( false);
 		call1 = call;
 	}
@@ -104,6 +104,7 @@ public class UIPublicTipsPanel : UIBase
 	{
 		mode = 2;
 		_t_tips.SetText(tips);
+		_btn2.SetActiveBetter( true);
 		tg.SetActiveBetter( true);
 		call2 = call;
 		toggleType = type;
@@ -150,8 +151,7 @@ public class UIPublicTipsPanel : UIBase
 
 	private void Onbtn1Click(GameObject go, object data)
 	{
-		// The panel is closed before the callback runs. Onbtn2Click does the reverse and runs the
-		// callback first.
+		// The panel is closed before the callback runs. Onbtn2Click does the same.
 		ClosePanel();
 		switch (mode)
 		{
@@ -172,6 +172,7 @@ public class UIPublicTipsPanel : UIBase
 	private void Onbtn2Click(GameObject go, object data)
 	{
 		// In mode 0 this button only closes the panel and no callback fires.
+		ClosePanel();
 		switch (mode)
 		{
 		case 1:
@@ -181,7 +182,6 @@ public class UIPublicTipsPanel : UIBase
 			call2?.Invoke(false, (bool)tg && tg.isOn);
 			break;
 		}
-		ClosePanel();
 	}
 
 	public static void CreatePanel()
