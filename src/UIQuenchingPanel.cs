@@ -169,13 +169,17 @@ public class UIQuenchingPanel : UIBase
     /// <param name="_info"></param>
     private void RefreshUI(CBagItemInfo _info)
     {
-        curItemInfo = _info;
-        // The quench row is looked up only once per panel. A later RefreshUI with a rune of a
-        // different level keeps the first row's costs.
-        if (curQuenchingTbl == null)
+        if (curItemInfo == null || curItemInfo.cBagItemInfo.Lid != _info.cBagItemInfo.Lid)
         {
-            curQuenchingTbl = Singleton<QuenchTableManager>.Instance.GetTable(curItemInfo.tbl_item.SamsaraLv, curItemInfo.EquipAttribute.TblRuneInfo.RuneLevel);
+            _LeftLockedIndexList.Clear();
+            for (int i = 0; i < _LeftToggleList.Count; i++)
+            {
+                CGameObjectExtern.SetActiveBetter(_LeftToggleList[i], true);
+            }
         }
+        curItemInfo = _info;
+        // The quench row is looked up on every refresh, so its costs follow the current rune.
+        curQuenchingTbl = Singleton<QuenchTableManager>.Instance.GetTable(curItemInfo.tbl_item.SamsaraLv, curItemInfo.EquipAttribute.TblRuneInfo.RuneLevel);
         _CurEquipItem.enableClickEvent = false;
         _CurEquipItem.RefreshUI(curItemInfo, ItemType.EMPTY);
         CGameObjectExtern.SetActiveBetter(_BtnMenu3Obj, _info.tbl_item.Quality > 3);
