@@ -108,5 +108,13 @@ public class UIRedpoint : MonoBehaviour
 		redpointGo.gameObject.SetActiveBetter(isActive);
 	}
 
+	void OnDestroy()
+	{
+		if (RedpointEvent != null)
+		{
+			RedpointEvent.UnregisterAllEvent();
+		}
+	}
+
 	
 }
