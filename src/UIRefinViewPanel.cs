@@ -295,6 +295,9 @@ public class UIRefinViewPanel : UIBase
         UIRefinViewPanel mPanel = CSingletonBase<UIManager>.Instance.GetPanel<UIRefinViewPanel>();
         if (mPanel != null)
         {
+            CGameObjectExtern.SetText(mPanel._t_attribute, "");
+            CGameObjectExtern.SetText(mPanel._t_maxvalue, "");
+            CGameObjectExtern.SetText(mPanel._t_maxcount, "");
             mPanel.RefreshUI(id);
             return;
         }
