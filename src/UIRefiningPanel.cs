@@ -179,6 +179,7 @@ public class UIRefiningPanel : UIBase
 		if (info == null) return;
 		
 		originEquip = info;
+		refineTbl = null;
 		InitItemAttriInfo();
 		// Quality above 3 shows the stone usage line. Lower qualities hide it and shrink the
 		// background to a height of 1300.
