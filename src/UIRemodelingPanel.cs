@@ -79,8 +79,9 @@ public class UIRemodelingPanel : UIBase
                 return;
             }
             
-            // The cost table is looked up once and cached. Later calls with a different item keep
-            // the first item's costs, because the cache is never reset here.
+            // The cost table is looked up again on every call, so the costs and luck threshold
+            // always match the item being shown.
+            curRemodelingTbl = null;
             if (curRemodelingTbl == null)
             {
                 curRemodelingTbl = Singleton<RemoldTableManager>.Instance.GetTable(curItemInfo.tbl_item.SamsaraLv, curItemInfo.tbl_item.Quality);
