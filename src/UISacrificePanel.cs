@@ -365,11 +365,11 @@ public class UISacrificePanel : UIBase
         //替换属性--高级献祭时
         if (mSelectType == 2 && lockedAttList.Count > 0)
         {
-            // For each attribute left unlocked, the matching type in the returned high-roll list
-            // takes back the value it had before the roll. The server result is then kept only for
-            // locked attributes, which is how the item-cost lock is honoured on the client when
+            // For each locked attribute, the matching type in the returned high-roll list takes
+            // back the value it had before the roll. The server result is then kept only for
+            // unlocked attributes, which is how the item-cost lock is honoured on the client when
             // saving.
-            foreach (var locked in noLockAttList)
+            foreach (var locked in lockedAttList)
             {
                 foreach (var att in newEquip.cBagItemInfo.RateHighAttribute)
                 {
