@@ -73,6 +73,8 @@ public class UISkillLevelUpTipsPanel : UIBase {
 		this._CostItemObj2.SetActiveBetter(costItems != null && costItems.Length > 3);
 
 		tempBag = CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag)) as Protocl_Bag;
+		lessCostItemTbl = null;
+		lessItemCount = 0;
 
 		if (costItems != null && costItems.Length > 1) {
 			RefreshCostItem((uint)costItems[0, 0], costItems[0, 1], this._CostItemObj1);
