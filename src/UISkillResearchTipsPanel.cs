@@ -88,9 +88,9 @@ public class UISkillResearchTipsPanel : UIBase
         curUseSkillId = tblSkill.SkillId;
         if (tblSkill != null && tbl != null)
         {
-            // The missing-experience division is integer, so CeilToInt gets an already
-            // rounded-down value, e.g. 250 missing at 100 each gives 2, not 3.
-            curMaxCount = Math.Min(Mathf.CeilToInt((tblSkill.UpExp - skillExp) / tbl.UseParam.List[1]), curAllCount);
+            // The missing-experience division is done in floating point so CeilToInt rounds up,
+            // e.g. 250 missing at 100 each gives 3.
+            curMaxCount = Math.Min(Mathf.CeilToInt((float)(tblSkill.UpExp - skillExp) / tbl.UseParam.List[1]), curAllCount);
         }
     }
 
