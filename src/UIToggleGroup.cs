@@ -20,7 +20,7 @@ public class UIToggleGroup
     /// <summary>
     /// 是否可用
     /// </summary>
-    public bool isEnable { get { return enable; } set { enable = value; toggleArr.Foreach((toggle,i) => { toggle.isEnable = value; }); } }
+    public bool isEnable { get { return enable; } set { enable = value; toggleArr.Foreach((toggle,i) => { if (toggle != null) toggle.isEnable = value; }); } }
 
     /// <summary>
     /// 组内的 toggle
@@ -88,7 +88,7 @@ public class UIToggleGroup
             for (int i = 0; i < toggleArr.Length; i++)
             {
                 var _toggle = toggleArr[i];
-                if (_toggle != toggle)
+                if (_toggle != null && _toggle != toggle)
                 {
                     _toggle.OnChangeUI(false);
                 }
