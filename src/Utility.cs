@@ -45,32 +45,43 @@ public partial class Utility
     public static int IntTryParseString(string str, int normal = 0)
     {
         int result = normal;
-        // TryParse sets result to 0 on failure, so normal is overwritten and a bad or null string
-        // returns 0 rather than the default.
-        int.TryParse(str, out result);
+        // TryParse sets result to 0 on failure, so normal is restored for a bad or null string.
+        if (!int.TryParse(str, out result))
+        {
+            result = normal;
+        }
         return result;
     }
 
     public static uint UIntTryParseString(string str, uint normal = 0)
     {
         uint result = normal;
-        uint.TryParse(str, out result);
+        if (!uint.TryParse(str, out result))
+        {
+            result = normal;
+        }
         return result;
     }
 
     public static float FloatTryParseString(string str, float normal = 0f)
     {
         float result = normal;
-        // float.TryParse follows the current culture, so "1.5" can fail where the decimal
-        // separator is a comma.
-        float.TryParse(str, out result);
+        // The invariant culture is used, so "1.5" parses the same whatever the device's decimal
+        // separator is.
+        if (!float.TryParse(str, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out result))
+        {
+            result = normal;
+        }
         return result;
     }
 
     public static long LongTryParseString(string str, long normal = 0L)
     {
         long result = normal;
-        long.TryParse(str, out result);
+        if (!long.TryParse(str, out result))
+        {
+            result = normal;
+        }
         return result;
     }
 
@@ -392,8 +403,11 @@ public partial class Utility
     /// </summary>
     public static int GetRandomAttributeLevel(float precent)
     {
-        // This reads attributeColorArr without building it, so it returns -1 until
-        // ConvertAttributePrecentToColor has run at least once.
+        // When attributeColorArr is still null, it is built through ConvertAttributePrecentToColor.
+        if (null == attributeColorArr)
+        {
+            ConvertAttributePrecentToColor(precent);
+        }
         if (null != attributeColorArr)
         {
             foreach (CAttributeColorClass attrColor in attributeColorArr)
@@ -823,8 +837,8 @@ public partial class Utility
         string result = string.Empty;
         string numStr = number.ToString();//"1"
         // This works recursively: the leading digit, then a unit chosen by the digit count, then
-        // the conversion of the remaining digits. Zeros inside the number are spelled out ("零"),
-        // and for example 20 becomes "二十零". A negative number starts with '-', which maps to "零".
+        // the conversion of the remaining digits. A run of zeros inside the number is spelled once
+        // as "零", and trailing zeros add nothing. A negative number starts with '-', which maps to "零".
         switch (numStr.Substring(0, 1))
         {
             case "1":
@@ -863,8 +877,8 @@ public partial class Utility
         {
             switch (numStr.Length)
             {
-                // Lengths 6 and 7 reuse 十 and 百 because the remainder after them already carries
-                // 万. Eight or more digits get no unit at all.
+                // Lengths 6 and 7 reuse 十 and 百 because the remainder after them carries 万, or
+                // gets it below when under 10000. Eight or more digits get no unit at all.
                 case 2:
                 case 6:
                     result += "十";//→一十
@@ -885,8 +899,21 @@ public partial class Utility
             }//→一百
 
             // int.Parse of the remaining digits drops leading zeros, so the next call sees a
-            // shorter number. For example, 105 gives "一百" followed by the conversion of 5.
-            result += GetNumberToChineseStr(int.Parse(numStr.Substring(1, numStr.Length - 1)));
+            // shorter number. For example, 105 gives "一百零" followed by the conversion of 5.
+            string rest = numStr.Substring(1, numStr.Length - 1);
+            int restNum = int.Parse(rest);
+            if ((numStr.Length == 6 || numStr.Length == 7) && restNum < 10000)
+            {
+                result += "万";
+            }
+            if (restNum != 0)
+            {
+                if (rest.Length > restNum.ToString().Length)
+                {
+                    result += "零";
+                }
+                result += GetNumberToChineseStr(restNum);
+            }
         }//→一百二
         return result;
     }
