@@ -242,6 +242,11 @@ public class CAudioManager : CSingletonBase<CAudioManager>
             {
                 UnityEngine.Debug.LogError("instantiate error:.....");
             }
+            mLoadingAudioList.RemoveAll(f => f.OperationHandle.Equals(obj));
+            if (obj.IsValid())
+            {
+                Addressables.Release(obj);
+            }
             return;
         }
         // Same flow as InstantiateCompleted, except the entry ends up in the stackable list.
