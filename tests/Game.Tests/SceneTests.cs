@@ -104,6 +104,8 @@ public class SceneTests
         Assert.Equal(EMAvatarState.Attack, StateOf(monster));
         Assert.Equal(0, Scene.Character.HP);
         Assert.Contains("\"-500\"", Touches.Dump());
+        Frames(10);
+        Assert.Equal(EMAvatarState.Idle, StateOf(monster));
 
         Receive(67049, new ResObjectDeadTime { Id = RoleId });
         Frames(3);
