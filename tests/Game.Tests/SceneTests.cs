@@ -36,9 +36,10 @@ public class SceneTests
 
     /// <summary>
     /// Starts the game, logs the role in and enters a map (the first map row of the tables) holding
-    /// one other player, one monster and one pet (the first monster row).
+    /// one other player, one monster and one pet (the first monster row). A changeLine other than 0
+    /// changes the role to that line of the map while its body is still loading.
     /// </summary>
-    static uint EnterMap()
+    static uint EnterMap(int changeLine = 0)
     {
         GameHarness.Reset();
         new GameObject("GameEntrance").AddComponent<CGameManager>();
@@ -51,6 +52,11 @@ public class SceneTests
 
         Receive(8002, new RoleV2.ResPlayerBasicInfo { RoleId = RoleId, Name = "hero", Level = 10, Hp = 500, MaxHp = 500, Mp = 80, MaxMp = 80, MapId = mapId, X = 2, Y = 2 });
         Receive(67018, new ResTryEnterMap { Mid = mapId, Line = 1 });
+        if (changeLine != 0)
+        {
+            Frames(1);
+            Receive(67010, new ResPlayerChangeMap { Mid = mapId, Line = changeLine, X = 2, Y = 2 });
+        }
         Frames(5);
         Receive(67009, new ResPlayerEnterMap { Lid = RoleId, Hp = 500, Mp = 80, X = 2, Y = 2 });
         ResUpdateView view = new ResUpdateView();
@@ -87,6 +93,15 @@ public class SceneTests
         Assert.Equal((5, 3), (monster.PositionX, monster.PositionY));
         Vector3 target = Utility.GetBodyRootPosition(5, 3), from = Utility.GetBodyRootPosition(4, 2);
         Assert.True(Vector3.Distance(monster.BodyRootTrans.localPosition, target) < Vector3.Distance(from, target));
+    }
+
+    [Fact]
+    public void AMapChangeWhileTheBodyIsLoading_IsTaken_AndTheBodyStillLoads()
+    {
+        EnterMap(2);
+
+        Assert.Equal(2, Scene.Character.Line);
+        Assert.NotNull(Scene.Character.BodyComTrans);
     }
 
     [Fact]
