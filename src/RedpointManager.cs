@@ -633,16 +633,12 @@ public class RedpointManager : CSingletonBase<RedpointManager>
                     break;
                 }
 
-                var item = mBagInstance.GetBagItemByItemID(enumerator.Current.Value.NeedItem.List[i].List[0]);
-                if (item != null)
+                long haveCount = 0;
+                foreach (var item in mBagInstance.GetBagItemListByConfigID(enumerator.Current.Value.NeedItem.List[i].List[0]))
                 {
-                    if (item.cBagItemInfo.Count < enumerator.Current.Value.NeedItem.List[i].List[1])
-                    {
-                        hasAll = false;
-                        break;
-                    }
+                    haveCount += item.cBagItemInfo.Count;
                 }
-                else
+                if (haveCount < enumerator.Current.Value.NeedItem.List[i].List[1])
                 {
                     hasAll = false;
                     break;
