@@ -16,7 +16,7 @@ public class ViewTests
     static UIManager UI => CSingletonBase<UIManager>.Instance;
 
     [Fact]
-    public void Job17_TheMineEntersOnItsClipEvent_AndALayerClickAsksForItsPits_WhoseAnswerIsDrawn()
+    public void Job17_TheMineEntersOnItsClipEvent_AndALayerClickAsksForItsPits_WhoseAnswerIsDrawn_AndAnOwnedPitLosesOneStaminaEachPeriod()
     {
         using var server = GameHarness.EnterGame();
 
@@ -31,6 +31,12 @@ public class ViewTests
         const string Pits = "UIMinePanel(Clone)/mask/mineRoot/tielianMask/window/kuangkengLS/Viewport/Content";
         GameHarness.FramesUntil(() => Dump(Pits + "/kuangkengItem1").Contains("ID \"0002\""));
         Assert.Contains("powerText", Dump(Pits + "/kuangkengItem0"));
+
+        GameHarness.Receive(131002, new MineV2.ResMultiMineInfo { PitInfo = { new MineV2.PitInfo { State = 3, RoleCarrer = 2, WristStrengthValue = 500 } } });
+        Assert.Contains("Text \"500/1000\"", Dump(Pits + "/kuangkengItem0/info/powerInfo/powerText"));
+        // Layer 1's pits consume one stamina a second.
+        GameHarness.Frames(45);
+        Assert.Contains("Text \"499/1000\"", Dump(Pits + "/kuangkengItem0/info/powerInfo/powerText"));
     }
 
     [Fact]
