@@ -42,6 +42,18 @@ public class EditorToolsTests
     }
 
     [Fact]
+    public void GenerateLinkXmlKeepsTheNamespaceAfterUsingLinesAndForASecondType()
+    {
+        string project = NewProject();
+        Write(Path.Combine(project, "Assets/Scripts/Foes.cs"), "using System;\n\nnamespace Game\n{\n    public class Foe { }\n    public class Boss { }\n}\n");
+
+        RunMenu(project, "Tools/HybridCLR/Generate link.xml");
+
+        var types = XDocument.Load(Path.Combine(project, "Assets/link.xml")).Descendants("type").Select(t => (string)t.Attribute("fullname"));
+        Assert.Equal(new[] { "Game.Boss", "Game.Foe" }, types);
+    }
+
+    [Fact]
     public void CopyHotFixDllPutsTheDllInBothDestinations()
     {
         string project = NewProject();
