@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
@@ -86,6 +87,28 @@ public class EventTests
     public void Job17_TickingAKilledBossInTheEscrowList_SavesTheSettings()
     {
         using var server = GameHarness.EnterGame();
+        CountV2.ResCountData kills = new CountV2.ResCountData();
+        kills.CountList.Add(new CountV2.CountInfo { CountType = 307, Key = 30001, CountNum = 1 });
+        GameHarness.Receive(21001, kills);
+        GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 1200);
+        GameHarness.Touch("click bt_Trusteeship");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIEscrowAssistantPanel>() != null);
+
+        GameHarness.Touch("toggle killBoss/Scroll View/Viewport/Content/0/checkToggle on");
+        Assert.Equal(new long[] { 3000110 }, GameHarness.Received(server, 8039, RoleV2.SaveRoleSettingsMsg.Parser).RoleSettings);   // 白野猪 on, fight kill
+    }
+
+    [Fact]
+    public void Job17_ASavedInstantKillThatNoLongerQualifies_IsSavedAsFightKill()
+    {
+        // The role's saved settings hold 白野猪 off with instant kill, which needs a sword level it lacks.
+        string replies = Path.GetTempFileName();
+        File.WriteAllText(replies, File.ReadAllText(Path.Combine(System.AppContext.BaseDirectory, "replies.txt"))
+            .Replace("\"Name\":\"侠客\",\"Level\":1,\"Career\":1,\"Sex\":1,", "\"Name\":\"侠客\",\"Level\":1,\"Career\":1,\"Sex\":1,\"RoleSettings\":[3000101],"));
+        using var server = new GameServer.Server(replies);
+        File.Delete(replies);
+        server.Start();
+        GameHarness.EnterGame(server);
         CountV2.ResCountData kills = new CountV2.ResCountData();
         kills.CountList.Add(new CountV2.CountInfo { CountType = 307, Key = 30001, CountNum = 1 });
         GameHarness.Receive(21001, kills);
