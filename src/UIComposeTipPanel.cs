@@ -129,7 +129,7 @@ public partial class UIComposeTipPanel : UIBase
                 }
             }
 
-            if(targetItem != null)
+            if(targetItem != null && targetItem.Id == composeTable.TargetId)
             {
                 if (_ItemGo != null)
                 {
