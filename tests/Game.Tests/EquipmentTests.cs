@@ -67,6 +67,25 @@ public class EquipmentTests
     }
 
     [Fact]
+    public void Job7_AComposedPieceAlreadyWorn_IsPassedOver_AndTheNextNewGearsTipStays()
+    {
+        using var server = GameHarness.EnterGame();
+        UIManager ui = CSingletonBase<UIManager>.Instance;
+        GameHarness.FramesUntil(() => ui.GetPanel<UINPCPanel>() != null);
+        GameHarness.Receive(13001, new EquipV2.ResAllEquip { EquipList = { new EquipV2.EquipsChange { EquipIndex = 1, ChangeEquip = new BagV2.BagItemInfo { Lid = 701, ItemId = 2000301, Count = 1 } } } });
+        // The worn bronze sword comes first, then a cloth armour for the empty armour slot.
+        BagV2.ResBagChange composed = new BagV2.ResBagChange { Action = 31005 };
+        composed.ItemList.Add(new BagV2.BagItemInfo { Lid = 701, ItemId = 2000301, Count = 1, BagIndex = 9 });
+        composed.ItemList.Add(new BagV2.BagItemInfo { Lid = 702, ItemId = 2000201, Count = 1, BagIndex = 10 });
+        GameHarness.Receive((int)BagV2.MessageId.ResBagChange, composed);
+        GameHarness.FramesUntil(() => ui.GetPanel<UIEquipTipsMPanel>() != null);
+        Assert.Contains("布衣", Dump("UIRoot/UIEquipTipsMPanel(Clone)/root/BG/t_name"));
+
+        GameHarness.Touch("click UIEquipTipsMPanel(Clone)/root/BG/btn1");
+        Assert.Contains("\"EquipId\":702", GameHarness.Received(server, 13006));
+    }
+
+    [Fact]
     public void Job8_Quench_ALockedAttributeDoublesTheStoneCostAndGoesWithTheRequest_AndTheSavedRollReplacesTheOld()
     {
         using var server = new GameServer.Server();
