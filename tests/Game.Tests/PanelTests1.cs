@@ -110,6 +110,22 @@ public class PanelTests1 : IDisposable
     }
 
     [Fact]
+    public void DiscardDialog_OfAStackThatLeftTheBag_TakesLaterBagChanges()
+    {
+        EnterGame();
+        Protocl_Bag bag = (Protocl_Bag)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag));
+        UIDecomposeTipPanel.CreatePanel(bag.GetAllBagItemInfoList().Find(item => item.cBagItemInfo.Lid == 502), ItemOperateType.Discard);
+        GameHarness.Frames(2);
+        Assert.NotNull(Manager.GetPanel<UIDecomposeTipPanel>());
+
+        Receive((int)BagV2.MessageId.ResBagChange, new BagV2.ResBagChange { RemovedIdList = { 502 } });
+        BagV2.ResBagChange added = new BagV2.ResBagChange();
+        added.ItemList.Add(new BagV2.BagItemInfo { Lid = 503, ItemId = 3000102, Count = 2, BagIndex = 2 });
+        Receive((int)BagV2.MessageId.ResBagChange, added);
+        Assert.Contains(bag.GetAllBagItemInfoList(), item => item.cBagItemInfo.Lid == 503);
+    }
+
+    [Fact]
     public void RoleIntensify_ShowsTheSlotsLevelAndCost_AndTheUpgradeReplyRedrawsIt()
     {
         EnterGame();
