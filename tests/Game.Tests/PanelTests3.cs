@@ -52,6 +52,17 @@ public class PanelTests3
     }
 
     [Fact]
+    public void Job4_AnAnnouncementArrivingWhileOneScrolls_StartsAtTheRightEdge()
+    {
+        using var server = GameHarness.EnterGame();
+        GameHarness.Receive((int)EMServerEventID.ResAnnounceMessage, new ChatV2.ResAnnounce { Announce = "第一条公告，欢迎来到比奇城" });
+        GameHarness.Frames(30);
+        GameHarness.Receive((int)EMServerEventID.ResAnnounceMessage, new ChatV2.ResAnnounce { Announce = "第二条公告" });
+        UIBroadcastPanel broadcast = UI.GetPanel<UIBroadcastPanel>();
+        Assert.Equal(broadcast._MoveStartPoint.x, broadcast.transform.Find("Root/NoticeBg/NoticeText").localPosition.x);
+    }
+
+    [Fact]
     public void Job17_AMapCellOfTheMainPanel_EntersItsMapOnceTheSliderIsFull()
     {
         using var server = GameHarness.EnterGame();
