@@ -84,6 +84,31 @@ public class EventTests
     }
 
     [Fact]
+    public void Job17_AMineLevelOfFewerVeins_HidesTheSlotsTheLastLevelFilled()
+    {
+        using var server = GameHarness.EnterGame();
+        GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
+        GameHarness.Touch("click NPC5");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIMinePanel>() != null);
+        const string Pits = "UIMinePanel(Clone)/mask/mineRoot/tielianMask/window/kuangkengLS/Viewport/Content";
+        // Level 2 shows nine veins a page, level 4 four (cfg_pit).
+        foreach ((string level, int veins) in new[] { ("layer_second", 9), ("layer_forth", 4) })
+        {
+            GameHarness.FramesUntil(() => !UI.GetPanel<UIMinePanel>().IsAnimPlaying);
+            GameHarness.Touch("click " + level + "/btn_down");
+            GameHarness.FramesUntil(() => !UI.GetPanel<UIMinePanel>().IsAnimPlaying);
+            MineV2.ResMultiMineInfo page = new MineV2.ResMultiMineInfo();
+            for (int i = 0; i < veins; i++)
+            {
+                page.PitInfo.Add(new MineV2.PitInfo { Pitid = i, State = 1 });
+            }
+            GameHarness.Receive(131002, page);
+        }
+        Assert.Contains("\"0004\"", Dump(Pits + "/kuangkengItem3"));
+        Assert.DoesNotContain("kuangkengItem4", Dump(Pits));
+    }
+
+    [Fact]
     public void Job17_TickingAKilledBossInTheEscrowList_SavesTheSettings()
     {
         using var server = GameHarness.EnterGame();
