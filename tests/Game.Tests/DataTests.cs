@@ -179,6 +179,18 @@ public class DataTests
     }
 
     [Fact]
+    public void Job16_TheArenasStoreButton_OpensTheShopOnTheArenaStore()
+    {
+        using var server = GameHarness.EnterGame();
+        Run("toggle tg_Playing on");
+        Run("click Play_Arena/btn");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIArenaPanel>() != null);
+        Run("click UIArenaPanel(Clone)/root/view/challenge/btn_shop");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIShopPanel>() != null);
+        Assert.Contains("Toggle (4) [toggle on]", Touches.Dump("UIRoot/UIShopPanel(Clone)"));
+    }
+
+    [Fact]
     public void Job19_ANewSkillFromABookGuidesToItsSetting_AndTheNextOneGetsTheFollowingGuide()
     {
         PlayerPrefs.SetString("GuideStepKey#10001", "1");
