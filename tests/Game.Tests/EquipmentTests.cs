@@ -166,6 +166,26 @@ public class EquipmentTests
     }
 
     [Fact]
+    public void Job8_Sacrifice_AHighLevelSaveKeepsTheLockedAttributesOldBonus_AndTakesTheNewRollForTheRest()
+    {
+        using var server = new GameServer.Server();
+        OpenTips(server, "UIItem_4");
+        GameHarness.Touch("click btnBuild");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIQuenchingPanel"));
+        GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/toggle2");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UISacrificePanel"));
+        // The second ring is the offering; the attack bonus (2) is locked, the life bonus (10) is not.
+        GameHarness.Touch("click UISacrificePanel(Clone)/root/sacrificeFrame/highlevelSelect");
+        GameHarness.Touch("click equipList/Scroll View/Viewport/Content/Item");
+        GameHarness.Touch("click curAttribute1/gridcontain/Viewport/Content/locks/Item/btn");
+        GameHarness.Touch("click UISacrificePanel(Clone)/root/highLevelBtn");
+        GameHarness.FramesUntil(() => Dump("UIRoot/UISacrificePanel(Clone)/root/attributesFrame/curAttribute2").Contains("(18)"));
+        GameHarness.Touch("click UISacrificePanel(Clone)/root/event/btn_save");
+        EquipV2.ReqSaveEquipSacrifice save = GameHarness.Received(server, 13034, EquipV2.ReqSaveEquipSacrifice.Parser);
+        Assert.Equal(new[] { (5, 2), (1, 18) }, save.Item.RateHighAttribute.Select(a => (a.Type, a.Num)).ToArray());
+    }
+
+    [Fact]
     public void Job8_TheIronsmithShowsTheServersForgeList_ForgesTheChosenPiece_AndItsAnswerSpendsTheEssenceShown()
     {
         using var server = GameHarness.EnterGame();
