@@ -41,6 +41,15 @@ public class DataTests
     }
 
     [Fact]
+    public void Job9_TheRolesRealmLabelSpellsMortalLevelTenWithoutATrailingZero()
+    {
+        using var server = GameHarness.EnterGame();
+        GameHarness.Receive((int)EMServerEventID.ResGetRoleMortalLevelMessage, new RoleV2.ResGetRoleMortalLevel { MortalLevel = 10 });
+        Run("toggle tg_Role on");
+        Assert.Contains("extent \"凡人境·一十重\"", Touches.Dump("UIRoot/UIBagPanel(Clone)/root/view/euqipObj"));
+    }
+
+    [Fact]
     public void Job14_TheMerchantsTotalsAreTheEquipmentsValuesAtItsRate_AndClearingItsBagAsksForItsAdvert()
     {
         using var server = GameHarness.EnterGame();
