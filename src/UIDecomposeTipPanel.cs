@@ -133,10 +133,15 @@ public class UIDecomposeTipPanel : UIBase
 
         if (type == ItemOperateType.Exchange && exchangeTbl != null)
         {
-            // Exchange cap is how many full batches the held count buys, divided by the
-            // per-exchange cost from the config row, then capped by the remaining exchange
+            // Exchange cap is how many full batches the count held over all stacks buys, divided
+            // by the per-exchange cost from the config row, then capped by the remaining exchange
             // allowance. Example: 25 held, cost 4, 5 remaining gives 6, then 5.
-            count = bagItemInfo.cBagItemInfo.Count / (int)exchangeTbl.NeedItem.List[0].List[1];
+            count = 0;
+            foreach (CBagItemInfo info in mBagInstance.GetBagItemListByConfigID((uint)bagItemInfo.cBagItemInfo.ItemId))
+            {
+                count += info.cBagItemInfo.Count;
+            }
+            count = count / (int)exchangeTbl.NeedItem.List[0].List[1];
             count = count > mRemainingCount ? mRemainingCount : count;
         }
 

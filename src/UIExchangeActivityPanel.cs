@@ -264,17 +264,13 @@ public class UIExchangeActivityPanel : UIBase
 
         item?.RefreshUI(itemID, 1, false);
 
-        var mBagItemInfo = mBagInstance.GetBagItemByItemID(itemID);
-        if (mBagItemInfo != null)
+        long haveCount = 0;
+        foreach (var mBagItemInfo in mBagInstance.GetBagItemListByConfigID(itemID))
         {
-            if(count)
-            count.text = mBagItemInfo.cBagItemInfo.Count.ToString();
+            haveCount += mBagItemInfo.cBagItemInfo.Count;
         }
-        else
-        {
-            if(count)
-            count.text = "0";
-        }
+        if(count)
+        count.text = haveCount.ToString();
     }
 
     List<uint> GetMaterialIDs()
@@ -320,7 +316,11 @@ public class UIExchangeActivityPanel : UIBase
     {
         var exId = data as CFG_EXCHANGE;
         var mBagItem = mBagInstance.GetBagItemByItemID(8010002);
-        var itemHaveCount = mBagItem!=null?mBagItem.cBagItemInfo.Count:0;
+        long itemHaveCount = 0;
+        foreach (var bagItem in mBagInstance.GetBagItemListByConfigID(8010002))
+        {
+            itemHaveCount += bagItem.cBagItemInfo.Count;
+        }
         var exchangeLimit = (int) exId.ExchangeLimit;
         var exchangeCount = (mWelfareInstance.ExchangeInfoDic.ContainsKey((int) exId.Id))
             ? mWelfareInstance.ExchangeInfoDic[(int) exId.Id].ExchangeCount
