@@ -178,6 +178,14 @@ public class UIRefiningPanel : UIBase
 	{
 		if (info == null) return;
 		
+		if (originEquip == null || originEquip.cBagItemInfo.Lid != info.cBagItemInfo.Lid)
+		{
+			_LeftLockedIndexList.Clear();
+			for (int i = 0; i < _LeftToggleList.Count; i++)
+			{
+				_LeftToggleList[i].SetActiveBetter(true);
+			}
+		}
 		originEquip = info;
 		refineTbl = null;
 		InitItemAttriInfo();
