@@ -133,10 +133,15 @@ public class UIDecomposeTipPanel : UIBase
 
         if (type == ItemOperateType.Exchange && exchangeTbl != null)
         {
-            // Exchange cap is how many full batches the held count buys, divided by the
-            // per-exchange cost from the config row, then capped by the remaining exchange
+            // Exchange cap is how many full batches the count held over all stacks buys, divided
+            // by the per-exchange cost from the config row, then capped by the remaining exchange
             // allowance. Example: 25 held, cost 4, 5 remaining gives 6, then 5.
-            count = bagItemInfo.cBagItemInfo.Count / (int)exchangeTbl.NeedItem.List[0].List[1];
+            count = 0;
+            foreach (CBagItemInfo info in mBagInstance.GetBagItemListByConfigID((uint)bagItemInfo.cBagItemInfo.ItemId))
+            {
+                count += info.cBagItemInfo.Count;
+            }
+            count = count / (int)exchangeTbl.NeedItem.List[0].List[1];
             count = count > mRemainingCount ? mRemainingCount : count;
         }
 
@@ -150,10 +155,12 @@ public class UIDecomposeTipPanel : UIBase
 
     private void OnResBagChangeMessage(int eventID, object[] data)
     {
+        if (bagItemInfo == null)
+            return;
         List<CBagItemInfo> list = mBagInstance.GetAllBagItemInfoList();
         // The item is looked up again by Lid after any bag change. When the stack is gone, Find
-        // returns null and both refresh paths skip the UI update. A later bag change then
-        // dereferences the null bagItemInfo inside the lambda.
+        // returns null and both refresh paths skip the UI update. Later bag changes are then
+        // ignored.
         bagItemInfo = list.Find((CBagItemInfo t) =>
         {
             return t.cBagItemInfo.Lid == bagItemInfo.cBagItemInfo.Lid;
@@ -179,7 +186,7 @@ public class UIDecomposeTipPanel : UIBase
     private void OnBtn_ReduceClick(GameObject go, object data)
     {
         // The floor is 1, so the minus button never produces zero.
-        if (curSelectCount == 1)
+        if (curSelectCount <= 1)
             return;
         curSelectCount--;
         if (_SelectNum) {

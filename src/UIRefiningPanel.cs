@@ -178,7 +178,16 @@ public class UIRefiningPanel : UIBase
 	{
 		if (info == null) return;
 		
+		if (originEquip == null || originEquip.cBagItemInfo.Lid != info.cBagItemInfo.Lid)
+		{
+			_LeftLockedIndexList.Clear();
+			for (int i = 0; i < _LeftToggleList.Count; i++)
+			{
+				_LeftToggleList[i].SetActiveBetter(true);
+			}
+		}
 		originEquip = info;
+		refineTbl = null;
 		InitItemAttriInfo();
 		// Quality above 3 shows the stone usage line. Lower qualities hide it and shrink the
 		// background to a height of 1300.

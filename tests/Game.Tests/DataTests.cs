@@ -41,6 +41,15 @@ public class DataTests
     }
 
     [Fact]
+    public void Job9_TheRolesRealmLabelSpellsMortalLevelTenWithoutATrailingZero()
+    {
+        using var server = GameHarness.EnterGame();
+        GameHarness.Receive((int)EMServerEventID.ResGetRoleMortalLevelMessage, new RoleV2.ResGetRoleMortalLevel { MortalLevel = 10 });
+        Run("toggle tg_Role on");
+        Assert.Contains("extent \"凡人境·一十重\"", Touches.Dump("UIRoot/UIBagPanel(Clone)/root/view/euqipObj"));
+    }
+
+    [Fact]
     public void Job14_TheMerchantsTotalsAreTheEquipmentsValuesAtItsRate_AndClearingItsBagAsksForItsAdvert()
     {
         using var server = GameHarness.EnterGame();
@@ -176,6 +185,18 @@ public class DataTests
         Run("click UIRoot/UIPublicTipsPanel(Clone)/root/BG/menuObj/btn1");
         GameHarness.FramesUntil(() => UI.GetPanel<UIFightResultPanel>() != null);
         Assert.Contains("img_fail", Touches.Dump("UIRoot/UIFightResultPanel(Clone)"));
+    }
+
+    [Fact]
+    public void Job16_TheArenasStoreButton_OpensTheShopOnTheArenaStore()
+    {
+        using var server = GameHarness.EnterGame();
+        Run("toggle tg_Playing on");
+        Run("click Play_Arena/btn");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIArenaPanel>() != null);
+        Run("click UIArenaPanel(Clone)/root/view/challenge/btn_shop");
+        GameHarness.FramesUntil(() => UI.GetPanel<UIShopPanel>() != null);
+        Assert.Contains("Toggle (4) [toggle on]", Touches.Dump("UIRoot/UIShopPanel(Clone)"));
     }
 
     [Fact]

@@ -67,6 +67,25 @@ public class EquipmentTests
     }
 
     [Fact]
+    public void Job7_AComposedPieceAlreadyWorn_IsPassedOver_AndTheNextNewGearsTipStays()
+    {
+        using var server = GameHarness.EnterGame();
+        UIManager ui = CSingletonBase<UIManager>.Instance;
+        GameHarness.FramesUntil(() => ui.GetPanel<UINPCPanel>() != null);
+        GameHarness.Receive(13001, new EquipV2.ResAllEquip { EquipList = { new EquipV2.EquipsChange { EquipIndex = 1, ChangeEquip = new BagV2.BagItemInfo { Lid = 701, ItemId = 2000301, Count = 1 } } } });
+        // The worn bronze sword comes first, then a cloth armour for the empty armour slot.
+        BagV2.ResBagChange composed = new BagV2.ResBagChange { Action = 31005 };
+        composed.ItemList.Add(new BagV2.BagItemInfo { Lid = 701, ItemId = 2000301, Count = 1, BagIndex = 9 });
+        composed.ItemList.Add(new BagV2.BagItemInfo { Lid = 702, ItemId = 2000201, Count = 1, BagIndex = 10 });
+        GameHarness.Receive((int)BagV2.MessageId.ResBagChange, composed);
+        GameHarness.FramesUntil(() => ui.GetPanel<UIEquipTipsMPanel>() != null);
+        Assert.Contains("布衣", Dump("UIRoot/UIEquipTipsMPanel(Clone)/root/BG/t_name"));
+
+        GameHarness.Touch("click UIEquipTipsMPanel(Clone)/root/BG/btn1");
+        Assert.Contains("\"EquipId\":702", GameHarness.Received(server, 13006));
+    }
+
+    [Fact]
     public void Job8_Quench_ALockedAttributeDoublesTheStoneCostAndGoesWithTheRequest_AndTheSavedRollReplacesTheOld()
     {
         using var server = new GameServer.Server();
@@ -144,6 +163,26 @@ public class EquipmentTests
         GameHarness.FramesUntil(() => Dump(View + "/equipObj").Contains("坚守符文"));
         Assert.Contains("生命:70", Dump(View + "/attrObj/attribute1"));
         Assert.Contains("value \"<color=#D93824>2</color>/40\"", Dump(View));
+    }
+
+    [Fact]
+    public void Job8_Sacrifice_AHighLevelSaveKeepsTheLockedAttributesOldBonus_AndTakesTheNewRollForTheRest()
+    {
+        using var server = new GameServer.Server();
+        OpenTips(server, "UIItem_4");
+        GameHarness.Touch("click btnBuild");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIQuenchingPanel"));
+        GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/toggle2");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UISacrificePanel"));
+        // The second ring is the offering; the attack bonus (2) is locked, the life bonus (10) is not.
+        GameHarness.Touch("click UISacrificePanel(Clone)/root/sacrificeFrame/highlevelSelect");
+        GameHarness.Touch("click equipList/Scroll View/Viewport/Content/Item");
+        GameHarness.Touch("click curAttribute1/gridcontain/Viewport/Content/locks/Item/btn");
+        GameHarness.Touch("click UISacrificePanel(Clone)/root/highLevelBtn");
+        GameHarness.FramesUntil(() => Dump("UIRoot/UISacrificePanel(Clone)/root/attributesFrame/curAttribute2").Contains("(18)"));
+        GameHarness.Touch("click UISacrificePanel(Clone)/root/event/btn_save");
+        EquipV2.ReqSaveEquipSacrifice save = GameHarness.Received(server, 13034, EquipV2.ReqSaveEquipSacrifice.Parser);
+        Assert.Equal(new[] { (5, 2), (1, 18) }, save.Item.RateHighAttribute.Select(a => (a.Type, a.Num)).ToArray());
     }
 
     [Fact]
