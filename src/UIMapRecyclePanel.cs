@@ -446,7 +446,7 @@ public class UIMapRecyclePanel : UIBase
         int type = Utility.IntTryParseObject(data);
         if (type == 0)//观看广告
         {
-            CSDKManager.Instance.ShowRewardVideo(ADVType.ClearMapRecycleCount, 30, null);
+            CSDKManager.Instance.ShowRewardVideo(ADVType.ClearMapRecycleCount, 30);
         }
         else if (mBagInstance.IsHaveEnoughItems(1070001, this.curRecycleRefreshCountPrice)) //元宝刷新
         {
