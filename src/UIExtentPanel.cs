@@ -306,7 +306,7 @@ public class UIExtentPanel : UIBase
 
     protected void RegisterMessage()
     {
-        // Registered once in Init. No matching unregister appears in OnDestroy here.
+        // Registered once in Init; UIBase.OnDestroy removes them.
         ClientEvent.RegisterEvent(ClientEventCode.ResGetRoleMortalLevelMessage, ResGetRoleMortalLevelMessage);       // 接收凡人等级
         ClientEvent.RegisterEvent(ClientEventCode.ResGetRoleReincarnationLevelMessage, ResGetRoleReincarnationLevelMessage); // 接收轮回等级
         // Any property update redraws the screen, so the red/green affordability of the costs

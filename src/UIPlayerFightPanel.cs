@@ -39,7 +39,7 @@ public class UIPlayerFightPanel : UIBase
             _btn_no.onClick.AddListener(Onbtn_noClick);
         }
         
-        // Both handlers are registered here and not unregistered in the shown code.
+        // Both handlers are registered here; UIBase.OnDestroy removes them.
         ClientEvent.RegisterEvent(EMEvent.AvatarHpMpChange, AvatarHpMpChangeMessage);
         ClientEvent.RegisterEvent(EMEvent.ResPlayerFightResult, ResPlayerFightResult);
     }

@@ -81,11 +81,7 @@ public class UIRemodelingPanel : UIBase
             
             // The cost table is looked up again on every call, so the costs and luck threshold
             // always match the item being shown.
-            curRemodelingTbl = null;
-            if (curRemodelingTbl == null)
-            {
-                curRemodelingTbl = Singleton<RemoldTableManager>.Instance.GetTable(curItemInfo.tbl_item.SamsaraLv, curItemInfo.tbl_item.Quality);
-            }
+            curRemodelingTbl = Singleton<RemoldTableManager>.Instance.GetTable(curItemInfo.tbl_item.SamsaraLv, curItemInfo.tbl_item.Quality);
             _CurEquipItem.enableClickEvent = false;
             _CurEquipItem.RefreshUI(curItemInfo, ItemType.EMPTY);
             // Grade + 2 maps the rune grade onto the equipment quality color scale; the same
