@@ -23,7 +23,7 @@ public class DataTests
     static bool Got(GameServer.Server server, int id) => server.Log.Any(line => line.StartsWith("recv " + id + " "));
 
     [Fact]
-    public void Job9_TheReincarnationTabOfANewRole_AndTheKnifesSkill_Show_AndTheKnifesHelpExplainsIt()
+    public void TheReincarnationTabOfANewRole_AndTheKnifesSkill_Show_AndTheKnifesHelpExplainsIt()
     {
         using var server = GameHarness.EnterGame();
         Run("toggle tg_Role on");
@@ -41,7 +41,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job9_TheRolesRealmLabelSpellsMortalLevelTenWithoutATrailingZero()
+    public void TheRolesRealmLabelSpellsMortalLevelTenWithoutATrailingZero()
     {
         using var server = GameHarness.EnterGame();
         GameHarness.Receive((int)EMServerEventID.ResGetRoleMortalLevelMessage, new RoleV2.ResGetRoleMortalLevel { MortalLevel = 10 });
@@ -50,7 +50,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job14_TheMerchantsTotalsAreTheEquipmentsValuesAtItsRate_AndClearingItsBagAsksForItsAdvert()
+    public void TheMerchantsTotalsAreTheEquipmentsValuesAtItsRate_AndClearingItsBagAsksForItsAdvert()
     {
         using var server = GameHarness.EnterGame();
         Run("toggle tg_Role on");
@@ -69,7 +69,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job6_AFullBagsSourcePanel_GoesToTheShopForTheExpansionStone()
+    public void AFullBagsSourcePanel_GoesToTheShopForTheExpansionStone()
     {
         PlayerPrefs.SetString("GuideStepKey#10001", "1");
         using var server = GameHarness.EnterGame();
@@ -84,7 +84,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job12_TheIngotShopShowsItsPrices_AndRefusesABuyAboveTheIngotsHeld_ForARecharge()
+    public void TheIngotShopShowsItsPrices_AndRefusesABuyAboveTheIngotsHeld_ForARecharge()
     {
         using var server = GameHarness.EnterGame();
         Run("toggle tg_Shop on");
@@ -100,7 +100,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job12_ABuySendsItsStoreIdAndCount_ItsAnswerRedrawsTheGold_AndTheExchangeAndArenaTabsListTheirGoods()
+    public void ABuySendsItsStoreIdAndCount_ItsAnswerRedrawsTheGold_AndTheExchangeAndArenaTabsListTheirGoods()
     {
         using var server = GameHarness.EnterGame();
         const string Tabs = "UIShopPanel(Clone)/root/view/tarObj/Scroll View/Viewport/Content/";
@@ -122,7 +122,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job10_ASkillShortOfExperienceOpensTheResearchDialogWithItsPill()
+    public void ASkillShortOfExperienceOpensTheResearchDialogWithItsPill()
     {
         using var server = GameHarness.EnterGame();
         Run("toggle tg_Role on");
@@ -132,7 +132,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job10_ASkillsInfoListsItsLevels_ItsSkinIsForSale_AndAPillFillsItsExperience_ThenItLevelsUp()
+    public void ASkillsInfoListsItsLevels_ItsSkinIsForSale_AndAPillFillsItsExperience_ThenItLevelsUp()
     {
         using var server = GameHarness.EnterGame();
         const string Skill = "UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content/Item1";
@@ -160,7 +160,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job15_ADailyTasksGoButtonJumpsToTheFightTab()
+    public void ADailyTasksGoButtonJumpsToTheFightTab()
     {
         using var server = GameHarness.EnterGame();
         Run("toggle tg_Playing on");
@@ -172,7 +172,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job16_GivingUpAnArenaDuel_ShowsTheResultPanelOfTheLoss()
+    public void GivingUpAnArenaDuel_ShowsTheResultPanelOfTheLoss()
     {
         using var server = GameHarness.EnterGame();
         Run("toggle tg_Playing on");
@@ -188,7 +188,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job16_TheArenasStoreButton_OpensTheShopOnTheArenaStore()
+    public void TheArenasStoreButton_OpensTheShopOnTheArenaStore()
     {
         using var server = GameHarness.EnterGame();
         Run("toggle tg_Playing on");
@@ -200,7 +200,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job19_ANewSkillFromABookGuidesToItsSetting_AndTheNextOneGetsTheFollowingGuide()
+    public void ANewSkillFromABookGuidesToItsSetting_AndTheNextOneGetsTheFollowingGuide()
     {
         PlayerPrefs.SetString("GuideStepKey#10001", "1");
         using var server = GameHarness.EnterGame();
@@ -215,7 +215,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job19_ASkillBookAnswerWithTheBagClosed_OpensNoGuide()
+    public void ASkillBookAnswerWithTheBagClosed_OpensNoGuide()
     {
         PlayerPrefs.SetString("GuideStepKey#10001", "1");
         using var server = GameHarness.EnterGame();
@@ -225,7 +225,7 @@ public class DataTests
     }
 
     [Fact]
-    public void Job19_ARoleAbove22_IsGuidedFromItsWornEquipToTheTipsBuild()
+    public void ARoleAbove22_IsGuidedFromItsWornEquipToTheTipsBuild()
     {
         PlayerPrefs.SetString("GuideStepKey#10001", "1");
         using var server = GameHarness.EnterGame();

@@ -27,7 +27,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job7_WearingABagSwordFillsTheWeaponSlot_AndTakingItOffSendsThatSlotAndEmptiesIt()
+    public void WearingABagSwordFillsTheWeaponSlot_AndTakingItOffSendsThatSlotAndEmptiesIt()
     {
         using var server = new GameServer.Server();
         OpenTips(server, "UIItem_0");
@@ -48,7 +48,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job7_ANewGearsTip_IsAcceptedWhenTheIronsmithPanelCloses()
+    public void ANewGearsTip_IsAcceptedWhenTheIronsmithPanelCloses()
     {
         using var server = GameHarness.EnterGame();
         UIManager ui = CSingletonBase<UIManager>.Instance;
@@ -67,7 +67,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job7_AComposedPieceAlreadyWorn_IsPassedOver_AndTheNextNewGearsTipStays()
+    public void AComposedPieceAlreadyWorn_IsPassedOver_AndTheNextNewGearsTipStays()
     {
         using var server = GameHarness.EnterGame();
         UIManager ui = CSingletonBase<UIManager>.Instance;
@@ -86,7 +86,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job8_Quench_ALockedAttributeDoublesTheStoneCostAndGoesWithTheRequest_AndTheSavedRollReplacesTheOld()
+    public void Quench_ALockedAttributeDoublesTheStoneCostAndGoesWithTheRequest_AndTheSavedRollReplacesTheOld()
     {
         using var server = new GameServer.Server();
         OpenTips(server, "UIItem_4");
@@ -113,7 +113,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job8_Refine_AutoBuyingAMissingStone_ChecksTheIngotsHeld()
+    public void Refine_AutoBuyingAMissingStone_ChecksTheIngotsHeld()
     {
         using var server = new GameServer.Server();
         OpenTips(server, "UIItem_3");
@@ -140,7 +140,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job8_Remodel_CostsByTheRingsQuality_AndTheSavedRuneReplacesTheOld()
+    public void Remodel_CostsByTheRingsQuality_AndTheSavedRuneReplacesTheOld()
     {
         using var server = new GameServer.Server();
         OpenTips(server, "UIItem_4");
@@ -166,7 +166,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job8_Sacrifice_AHighLevelSaveKeepsTheLockedAttributesOldBonus_AndTakesTheNewRollForTheRest()
+    public void Sacrifice_AHighLevelSaveKeepsTheLockedAttributesOldBonus_AndTakesTheNewRollForTheRest()
     {
         using var server = new GameServer.Server();
         OpenTips(server, "UIItem_4");
@@ -186,7 +186,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job8_TheIronsmithShowsTheServersForgeList_ForgesTheChosenPiece_AndItsAnswerSpendsTheEssenceShown()
+    public void TheIronsmithShowsTheServersForgeList_ForgesTheChosenPiece_AndItsAnswerSpendsTheEssenceShown()
     {
         using var server = GameHarness.EnterGame();
         GameHarness.FramesUntil(() => CSingletonBase<UIManager>.Instance.GetPanel<UINPCPanel>() != null);
@@ -202,7 +202,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job11_EquipBooks_ShowTheServersBooks_AndAChangedBookRedrawsItsTierAttributeAndTheTotals()
+    public void EquipBooks_ShowTheServersBooks_AndAChangedBookRedrawsItsTierAttributeAndTheTotals()
     {
         using var server = GameHarness.EnterGame();
         GameHarness.Touch("toggle tg_Role on");
@@ -236,7 +236,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job11_DecomposingTheWoodenSword_SendsItAndTakesItOutOfTheBag()
+    public void DecomposingTheWoodenSword_SendsItAndTakesItOutOfTheBag()
     {
         using var server = new GameServer.Server();
         OpenTips(server, "UIItem_0");
@@ -248,7 +248,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job11_RuneBooks_FromARingsTips_ListEachTabsGradeOfRunes()
+    public void RuneBooks_FromARingsTips_ListEachTabsGradeOfRunes()
     {
         using var server = new GameServer.Server();
         OpenTips(server, "UIItem_4");
@@ -269,7 +269,7 @@ public class EquipmentTests
     }
 
     [Fact]
-    public void Job6_AddingGridsForIngots_RedrawsTheBagsAndThePanelsCounts()
+    public void AddingGridsForIngots_RedrawsTheBagsAndThePanelsCounts()
     {
         using var server = GameHarness.EnterGame();
         GameHarness.Touch("toggle tg_Role on");

@@ -21,7 +21,7 @@ public class EventTests
     // Job 15: tasks
 
     [Fact]
-    public void Job15_TheMainTaskOpensItsPanel_AndItsClaimBringsTheNextMainTask()
+    public void TheMainTaskOpensItsPanel_AndItsClaimBringsTheNextMainTask()
     {
         using var server = GameHarness.EnterGame();
         const string task = "UIRoot/UIMainPanel(Clone)/Root/Message/bt_Task";
@@ -39,7 +39,7 @@ public class EventTests
     // Job 15: achievements
 
     [Fact]
-    public void Job15_OnlyTheClaimableAchievementSendsItsClaim_AndGoOnAnUnfinishedOneLeavesThePanel()
+    public void OnlyTheClaimableAchievementSendsItsClaim_AndGoOnAnUnfinishedOneLeavesThePanel()
     {
         using var server = GameHarness.EnterGame();
         const string rows = "UIRoot/UIAchievementPanel(Clone)/root/view/ScrollView/Viewport/Content/";
@@ -60,7 +60,7 @@ public class EventTests
     // Job 17: a closed panel, the escrow boss list
 
     [Fact]
-    public void Job17_ClosingTheCitySwitchOrTheMine_ShowsTheNPCsAgain()
+    public void ClosingTheCitySwitchOrTheMine_ShowsTheNPCsAgain()
     {
         using var server = GameHarness.EnterGame();
         const string npcs = "UIRoot/UIMainPanel(Clone)/Root/panelRoot/UINPCPanel(Clone)/Root/view";
@@ -84,7 +84,7 @@ public class EventTests
     }
 
     [Fact]
-    public void Job17_AMineLevelOfFewerVeins_HidesTheSlotsTheLastLevelFilled()
+    public void AMineLevelOfFewerVeins_HidesTheSlotsTheLastLevelFilled()
     {
         using var server = GameHarness.EnterGame();
         GameHarness.FramesUntil(() => UI.GetPanel<UINPCPanel>() != null);
@@ -109,7 +109,7 @@ public class EventTests
     }
 
     [Fact]
-    public void Job17_TickingAKilledBossInTheEscrowList_SavesTheSettings()
+    public void TickingAKilledBossInTheEscrowList_SavesTheSettings()
     {
         using var server = GameHarness.EnterGame();
         CountV2.ResCountData kills = new CountV2.ResCountData();
@@ -124,7 +124,7 @@ public class EventTests
     }
 
     [Fact]
-    public void Job17_ASavedInstantKillThatNoLongerQualifies_IsSavedAsFightKill()
+    public void ASavedInstantKillThatNoLongerQualifies_IsSavedAsFightKill()
     {
         // The role's saved settings hold 白野猪 off with instant kill, which needs a sword level it lacks.
         string replies = Path.GetTempFileName();
@@ -148,7 +148,7 @@ public class EventTests
     // Job 5: a death
 
     [Fact]
-    public void Job5_TheCharactersDeath_AddsItsLineToTheBattleLog()
+    public void TheCharactersDeath_AddsItsLineToTheBattleLog()
     {
         using var server = GameHarness.EnterGame();
         GameHarness.FramesUntil(() => Touches.Dump().Contains("MainPlayer(Clone)"));
@@ -159,7 +159,7 @@ public class EventTests
     // Job 19: the log panel
 
     [Fact]
-    public void Job19_TheOpenLogPanel_GetsALinePerReceivedMessage()
+    public void TheOpenLogPanel_GetsALinePerReceivedMessage()
     {
         using var server = GameHarness.EnterGame();
         UI.CreatePanel<UILogPanel>();

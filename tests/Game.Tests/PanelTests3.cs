@@ -16,7 +16,7 @@ public class PanelTests3
     static string Dump(string path) => Touches.Dump(path);
 
     [Fact]
-    public void Job3_LogOutInTheSettings_AsksTheServer_AndItsAnswerGoesBackToTheLoginPanel()
+    public void LogOutInTheSettings_AsksTheServer_AndItsAnswerGoesBackToTheLoginPanel()
     {
         using var server = GameHarness.EnterGame();
 
@@ -30,7 +30,7 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job4_TheMainPanel_ShowsTheRoleAndTheBossRowsOfTheTables_AndRedrawsTheFightValue()
+    public void TheMainPanel_ShowsTheRoleAndTheBossRowsOfTheTables_AndRedrawsTheFightValue()
     {
         using var server = GameHarness.EnterGame();
 
@@ -52,7 +52,7 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job4_AnAnnouncementArrivingWhileOneScrolls_StartsAtTheRightEdge()
+    public void AnAnnouncementArrivingWhileOneScrolls_StartsAtTheRightEdge()
     {
         using var server = GameHarness.EnterGame();
         GameHarness.Receive((int)EMServerEventID.ResAnnounceMessage, new ChatV2.ResAnnounce { Announce = "第一条公告，欢迎来到比奇城" });
@@ -63,7 +63,7 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job17_AMapCellOfTheMainPanel_EntersItsMapOnceTheSliderIsFull()
+    public void AMapCellOfTheMainPanel_EntersItsMapOnceTheSliderIsFull()
     {
         using var server = GameHarness.EnterGame();
         Assert.Contains("Text \"猪洞\"", Dump("UIRoot/UIMainPanel(Clone)/Root/Map/MapGrid/bt_map12"));
@@ -80,7 +80,7 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job17_TheSpeedKillsAnswer_ShowsItsReportFromTheAnnounceRow_InATip()
+    public void TheSpeedKillsAnswer_ShowsItsReportFromTheAnnounceRow_InATip()
     {
         using var server = GameHarness.EnterGame();
         ChatV2.BattleReportInfo report = new ChatV2.BattleReportInfo { AnnounceId = 60001 };
@@ -92,7 +92,7 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job18_TheServersUnreadMail_ShowsItsRedPointAndTitle_AndReadingClearsTheRedPoint()
+    public void TheServersUnreadMail_ShowsItsRedPointAndTitle_AndReadingClearsTheRedPoint()
     {
         using var server = new GameServer.Server();
         OpenMail(server);
@@ -109,7 +109,7 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job19_ANewRoleGetsTheFirstGuide_AndTheGMPanelOfAWhitelistedUserSendsTheTypedCommand()
+    public void ANewRoleGetsTheFirstGuide_AndTheGMPanelOfAWhitelistedUserSendsTheTypedCommand()
     {
         // A web stand-in whose server list names this machine's address (what its checkblack answers) as whitelisted.
         string web = Directory.CreateTempSubdirectory().FullName;
@@ -148,7 +148,7 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job19_AFullBagsFirstOpen_ShowsTheRecycleGuide_AfterTheGuideAskedWithItClosed()
+    public void AFullBagsFirstOpen_ShowsTheRecycleGuide_AfterTheGuideAskedWithItClosed()
     {
         // The replies with the bag full after the shipped bag.
         string replies = Path.GetTempFileName();
@@ -186,7 +186,7 @@ public class PanelTests3
     }
 
     [Fact]
-    public void Job18_DeletingWithOnlyAnUnreadMail_KeepsIt_ClaimingSendsItsIdAndAddsTheIngots_AndOnceClaimedDeletesIt()
+    public void DeletingWithOnlyAnUnreadMail_KeepsIt_ClaimingSendsItsIdAndAddsTheIngots_AndOnceClaimedDeletesIt()
     {
         using var server = new GameServer.Server();
         OpenMail(server);

@@ -16,7 +16,7 @@ public class ViewTests
     static UIManager UI => CSingletonBase<UIManager>.Instance;
 
     [Fact]
-    public void Job17_TheMineEntersOnItsClipEvent_AndALayerClickAsksForItsPits_WhoseAnswerIsDrawn_AndAnOwnedPitLosesOneStaminaEachPeriod()
+    public void TheMineEntersOnItsClipEvent_AndALayerClickAsksForItsPits_WhoseAnswerIsDrawn_AndAnOwnedPitLosesOneStaminaEachPeriod()
     {
         using var server = GameHarness.EnterGame();
 
@@ -40,7 +40,7 @@ public class ViewTests
     }
 
     [Fact]
-    public void Job17_ARegionOfTheMapOpensItsTips_WhoseDeliverSendsTheDeliverRowOfThatMap()
+    public void ARegionOfTheMapOpensItsTips_WhoseDeliverSendsTheDeliverRowOfThatMap()
     {
         using var server = GameHarness.EnterGame();
 
@@ -63,7 +63,7 @@ public class ViewTests
     }
 
     [Fact]
-    public void Job14_TheCityRecycleListsAQualityARow_AndRecyclesARow()
+    public void TheCityRecycleListsAQualityARow_AndRecyclesARow()
     {
         using var server = GameHarness.EnterGame();
 
@@ -78,7 +78,7 @@ public class ViewTests
     }
 
     [Fact]
-    public void Job8_TheSacrificeShowsTheRingsRollsPercent_AndSaveGiveUpAndRetryOnlyAfterARoll()
+    public void TheSacrificeShowsTheRingsRollsPercent_AndSaveGiveUpAndRetryOnlyAfterARoll()
     {
         using var server = GameHarness.EnterGame();
 
@@ -106,7 +106,7 @@ public class ViewTests
     }
 
     [Fact]
-    public void Job2_Job11_TappedClassesAndBookSubTabsLeaveOneOn()
+    public void TappedClassesAndBookSubTabsLeaveOneOn()
     {
         using var server = new GameServer.Server();
         server.Start();
