@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The jobs' own rules on the shipped tables, replies.txt and the host's version switches (issue 18),
+/// The rules on the shipped tables, replies.txt and the host's version switches,
 /// from the start against the server stand-in (role 侠客, level 1, mortal level 1, no reincarnation).
 /// </summary>
 [Collection("Engine")]

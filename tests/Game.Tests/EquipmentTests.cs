@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Equipment (job 7), quench and remodel (job 8), equip books and rune books (job 11), from the start
+/// Equipment, quench and remodel, equip books and rune books, from the start
 /// against the server stand-in and its replies.txt: the role's bag holds a wooden sword (grid 0) and a
 /// flame rune ring (grid 4), opened from the role's bag panel.
 /// </summary>

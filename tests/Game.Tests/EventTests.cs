@@ -5,8 +5,8 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Events raised under one name and awaited under another (issues 15, 22): tasks and achievements (job 15),
-/// a closed panel and the escrow boss list (job 17), the log panel (job 19), a death (job 5);
+/// Events raised under one name and awaited under another: tasks and achievements,
+/// a closed panel and the escrow boss list, the log panel, a death;
 /// from the start against the server stand-in and its replies.txt.
 /// </summary>
 [Collection("Engine")]
@@ -18,7 +18,7 @@ public class EventTests
 
     static int Count(GameServer.Server server, int id) => server.Log.Count(line => line.StartsWith("recv " + id + " "));
 
-    // Job 15: tasks
+    // Tasks
 
     [Fact]
     public void TheMainTaskOpensItsPanel_AndItsClaimBringsTheNextMainTask()
@@ -36,7 +36,7 @@ public class EventTests
         GameHarness.FramesUntil(() => Dump(task).Contains("label \"小有所成 <color=#d93824>1/3</color>\""));
     }
 
-    // Job 15: achievements
+    // Achievements
 
     [Fact]
     public void OnlyTheClaimableAchievementSendsItsClaim_AndGoOnAnUnfinishedOneLeavesThePanel()
@@ -57,7 +57,7 @@ public class EventTests
         Assert.Equal(1, Count(server, (int)Cmd.ReqAchievementReward));
     }
 
-    // Job 17: a closed panel, the escrow boss list
+    // A closed panel, the escrow boss list
 
     [Fact]
     public void ClosingTheCitySwitchOrTheMine_ShowsTheNPCsAgain()
@@ -145,7 +145,7 @@ public class EventTests
         Assert.Equal(new long[] { 3000110 }, GameHarness.Received(server, 8039, RoleV2.SaveRoleSettingsMsg.Parser).RoleSettings);   // 白野猪 on, fight kill
     }
 
-    // Job 5: a death
+    // A death
 
     [Fact]
     public void TheCharactersDeath_AddsItsLineToTheBattleLog()
@@ -156,7 +156,7 @@ public class EventTests
         Assert.Contains("侠客</color>力战不支", Dump("UIRoot/UIMainPanel(Clone)/Root/Message/bg/ScrollView_WarReport"));
     }
 
-    // Job 19: the log panel
+    // The log panel
 
     [Fact]
     public void TheOpenLogPanel_GetsALinePerReceivedMessage()

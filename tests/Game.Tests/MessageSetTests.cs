@@ -6,7 +6,7 @@ using Google.Protobuf;
 using Xunit;
 
 /// <summary>
-/// Job 20: every generated message of every *V2 set and of TABLE, each field set, encodes to as many
+/// Every generated message of every *V2 set and of TABLE, each field set, encodes to as many
 /// bytes as it counts and decodes back to the same bytes.
 /// </summary>
 public class MessageSetTests

@@ -9,7 +9,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The network client: CNetwork's frames, CNetMessageHandler's dispatch of them and connect failure over loopback (issue 5).
+/// The network client: CNetwork's frames, CNetMessageHandler's dispatch of them and connect failure over loopback.
 /// </summary>
 [Collection("Engine")]
 public class NetworkTests

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Panels of jobs 6 to 11 (bag, tips and equipment, role intensify, skills, compose), opened
+/// Panels of the bag, tips and equipment, role intensify, skills and compose, opened
 /// as the program opens them, their requests read off a loopback server and the server's replies
 /// handed on as the network hands them.
 /// </summary>
@@ -75,7 +75,7 @@ public class PanelTests1 : IDisposable
         Assert.DoesNotContain("UIItem_1", bag);
         Run("toggle " + Bag + "/menuObj/tabGrid/btnAll on");
 
-        // Issue 9: an empty bag empties every grid, and an item no table row has leaves its grid empty.
+        // An empty bag empties every grid, and an item no table row has leaves its grid empty.
         Receive((int)BagV2.MessageId.ResBagInfo, new BagV2.ResBagInfo { EmptyGridCount = 40, MaxGridCount = 40 });
         bag = Touches.Dump(Bag);
         Assert.Contains("gridCount \"0/40\"", bag);

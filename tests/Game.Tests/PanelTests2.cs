@@ -8,7 +8,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Panels of jobs 12 to 16 (shop, recharge, recycle, activities, arena), opened as the program opens
+/// Panels of the shop, recharge, recycle, activities and arena, opened as the program opens
 /// them, their requests read off a loopback server and the server's replies handed on as the
 /// network hands them.
 /// </summary>

@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The main panel and the panels it leads to (jobs 3, 4, 17 to 19), from the start against the
+/// The main panel and the panels it leads to, from the start against the
 /// server stand-in and its replies.txt (role 侠客 in town 1001 of the tables).
 /// </summary>
 [Collection("Engine")]

@@ -3,7 +3,7 @@ using UserV2;
 using Xunit;
 
 /// <summary>
-/// The start as the host runs it (jobs 1 to 3): GameEntrance.Initialize, tables, the server list from
+/// The start as the host runs it: GameEntrance.Initialize, tables, the server list from
 /// the web stand-in, login, role creation, entering the game, the heartbeat into the server time, and
 /// a dropped connection, reconnect and logout, against the server stand-in on loopback.
 /// </summary>

@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The tables (issue 4): loading by key through Addressables, a missing file, and a rule a manager
+/// The tables: loading by key through Addressables, a missing file, and a rule a manager
 /// adds beyond lookup.
 /// </summary>
 [Collection("Engine")]

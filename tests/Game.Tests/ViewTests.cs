@@ -3,9 +3,9 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs that need the prefab's own view (data/prefabs): the mine and the map tips (job 17), the city
-/// recycle (job 14), the sacrifice (job 8), the create role's classes (job 2) and the equip books' sub-tabs
-/// (job 11), from the start against the server stand-in and its replies.txt, through the town's NPC panel
+/// Tests that need the prefab's own view (data/prefabs): the mine and the map tips, the city
+/// recycle, the sacrifice, the create role's classes and the equip books' sub-tabs,
+/// from the start against the server stand-in and its replies.txt, through the town's NPC panel
 /// and the main panel.
 /// </summary>
 [Collection("Engine")]
