@@ -9,7 +9,7 @@ using Xunit;
 /// server stand-in and its replies.txt (role 侠客 in town 1001 of the tables).
 /// </summary>
 [Collection("Engine")]
-public class PanelTests3
+public class MainPanelTests
 {
     static UIManager UI => CSingletonBase<UIManager>.Instance;
 

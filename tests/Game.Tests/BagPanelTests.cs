@@ -10,7 +10,7 @@ using Xunit;
 /// handed on as the network hands them.
 /// </summary>
 [Collection("Engine")]
-public class PanelTests1 : IDisposable
+public class BagPanelTests : IDisposable
 {
     const string Bag = "UIRoot/UIBagPanel(Clone)/root/view/bagItemObj";
     const string Grids = "UIBagPanel(Clone)/root/view/bagItemObj/Scroll View/Viewport/Content";

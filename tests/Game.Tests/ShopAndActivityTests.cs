@@ -13,7 +13,7 @@ using Xunit;
 /// network hands them.
 /// </summary>
 [Collection("Engine")]
-public class PanelTests2 : IDisposable
+public class ShopAndActivityTests : IDisposable
 {
     readonly LoopbackServer server = new LoopbackServer();
 
