@@ -38,7 +38,7 @@ public class BagPanelTests : IDisposable
     {
         GameHarness.StartToLogin();
         server.Connect();
-        Receive(8002, new RoleV2.ResPlayerBasicInfo { RoleId = 10001, Name = "hero", Level = level, Career = 1, Sex = 1, Hp = 100, MaxHp = 100 });
+        Receive((int)EMServerEventID.ResPlayerBasicInfoMessage, new RoleV2.ResPlayerBasicInfo { RoleId = 10001, Name = "hero", Level = level, Career = 1, Sex = 1, Hp = 100, MaxHp = 100 });
         BagV2.ResBagInfo bag = new BagV2.ResBagInfo { EmptyGridCount = 38, MaxGridCount = 40 };
         bag.ItemList.Add(new BagV2.BagItemInfo { Lid = 501, ItemId = 2000101, Count = 1, BagIndex = 0 });
         bag.ItemList.Add(new BagV2.BagItemInfo { Lid = 502, ItemId = 3000101, Count = 5, BagIndex = 1 });

@@ -149,7 +149,7 @@ public class DataTests
 
         Run("click " + Skill + "/btnLevelUp");
         Run("click UISkillResearchTipsPanel(Clone)/root/BG/btnUse");
-        BagV2.UseItemByItemIdRequest pill = GameHarness.Received(server, 10100, BagV2.UseItemByItemIdRequest.Parser);
+        BagV2.UseItemByItemIdRequest pill = GameHarness.Received(server, (int)EMServerEventID.ReqUseItemByItemIdMessage, BagV2.UseItemByItemIdRequest.Parser);
         Assert.Equal((4060001, 1, 9102), (pill.ItemId, pill.Count, Assert.Single(pill.ClientParams)));
         GameHarness.FramesUntil(() => Touches.Dump(RolePage + Skill).Contains("exp \"经验:140/100\""));
         Run("click " + Skill + "/btnLevelUp");
@@ -229,7 +229,7 @@ public class DataTests
     {
         PlayerPrefs.SetString("GuideStepKey#10001", "1");
         using var server = GameHarness.EnterGame();
-        GameHarness.Receive(13001, new EquipV2.ResAllEquip { EquipList = { new EquipV2.EquipsChange { EquipIndex = 1, ChangeEquip = new BagV2.BagItemInfo { Lid = 520, ItemId = 2000301, Count = 1 } } } });
+        GameHarness.Receive((int)EMServerEventID.ResAllEquipMessage, new EquipV2.ResAllEquip { EquipList = { new EquipV2.EquipsChange { EquipIndex = 1, ChangeEquip = new BagV2.BagItemInfo { Lid = 520, ItemId = 2000301, Count = 1 } } } });
         GameHarness.Receive((int)EMServerEventID.ResPlayerLevelChangeMessage, new RoleV2.ResPlayerLevelChange { Uid = 10001, CurLevel = 23 });
         GameHarness.FramesUntil(() => Touches.Dump("UIRoot/UIGuidePanel(Clone)").Contains("点击角色，打造装备"));
         Run("click UIGuidePanel(Clone)/ClickCollider");

@@ -34,7 +34,7 @@ public class EquipmentTests
         Assert.Contains("Text \"装  备\"", Dump(Tips + "/root/BG/menuObj/btnLeft"));
 
         GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnLeft");
-        Assert.Contains("{\"Index\":1,\"EquipId\":501}", GameHarness.Received(server, 13006));
+        Assert.Contains("{\"Index\":1,\"EquipId\":501}", GameHarness.Received(server, (int)EMServerEventID.ReqPutOnTheEquipMessage));
         GameHarness.FramesUntil(() => Dump(Slots).Contains("UIItem_0"));
         Assert.Contains("gridCount \"8/40\"", Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj"));
 
@@ -43,7 +43,7 @@ public class EquipmentTests
         GameHarness.FramesUntil(() => Touches.Dump().Contains("UIEquipTipsPanel"));
         Assert.Contains("Text \"卸  下\"", Dump(Tips + "/root/BG/menuObj/btnLeft"));
         GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnLeft");
-        Assert.Equal(1, GameHarness.Received(server, 13008, EquipV2.ReqPutOffEquip.Parser).Index);
+        Assert.Equal(1, GameHarness.Received(server, (int)EMServerEventID.ReqPutOffTheEquipMessage, EquipV2.ReqPutOffEquip.Parser).Index);
         GameHarness.FramesUntil(() => !Dump(Slots).Contains("UIItem_0"));
     }
 
@@ -63,7 +63,7 @@ public class EquipmentTests
         GameHarness.FramesUntil(() => ui.GetPanel<UIIronsmithPanel>() != null);
         GameHarness.Touch("click UIIronsmithPanel(Clone)/root/event/btnClose");
         Assert.Null(ui.GetPanel<UIEquipTipsMPanel>());
-        Assert.Contains("\"EquipId\":701", GameHarness.Received(server, 13006));
+        Assert.Contains("\"EquipId\":701", GameHarness.Received(server, (int)EMServerEventID.ReqPutOnTheEquipMessage));
     }
 
     [Fact]
@@ -72,7 +72,7 @@ public class EquipmentTests
         using var server = GameHarness.EnterGame();
         UIManager ui = CSingletonBase<UIManager>.Instance;
         GameHarness.FramesUntil(() => ui.GetPanel<UINPCPanel>() != null);
-        GameHarness.Receive(13001, new EquipV2.ResAllEquip { EquipList = { new EquipV2.EquipsChange { EquipIndex = 1, ChangeEquip = new BagV2.BagItemInfo { Lid = 701, ItemId = 2000301, Count = 1 } } } });
+        GameHarness.Receive((int)EMServerEventID.ResAllEquipMessage, new EquipV2.ResAllEquip { EquipList = { new EquipV2.EquipsChange { EquipIndex = 1, ChangeEquip = new BagV2.BagItemInfo { Lid = 701, ItemId = 2000301, Count = 1 } } } });
         // The worn bronze sword comes first, then a cloth armour for the empty armour slot.
         BagV2.ResBagChange composed = new BagV2.ResBagChange { Action = 31005 };
         composed.ItemList.Add(new BagV2.BagItemInfo { Lid = 701, ItemId = 2000301, Count = 1, BagIndex = 9 });
@@ -82,7 +82,7 @@ public class EquipmentTests
         Assert.Contains("布衣", Dump("UIRoot/UIEquipTipsMPanel(Clone)/root/BG/t_name"));
 
         GameHarness.Touch("click UIEquipTipsMPanel(Clone)/root/BG/btn1");
-        Assert.Contains("\"EquipId\":702", GameHarness.Received(server, 13006));
+        Assert.Contains("\"EquipId\":702", GameHarness.Received(server, (int)EMServerEventID.ReqPutOnTheEquipMessage));
     }
 
     [Fact]
@@ -102,7 +102,7 @@ public class EquipmentTests
         GameHarness.Touch("toggle " + View + "/attrObj/attribute1/Scroll View/Viewport/Content/Item/state on");
         Assert.Contains("costItem \"<color=#12D914>3</color>/2\"", Dump(View));
         GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/btnRefine");
-        EquipV2.ReqQuenchingEquipInfo quench = GameHarness.Received(server, 13039, EquipV2.ReqQuenchingEquipInfo.Parser);
+        EquipV2.ReqQuenchingEquipInfo quench = GameHarness.Received(server, (int)EMServerEventID.ReqQuenchingEquipMessage, EquipV2.ReqQuenchingEquipInfo.Parser);
         BagV2.ItemAttribute locked = Assert.Single(quench.LockAttribute);
         Assert.Equal((505L, 5, 5, 0), (quench.Id, locked.Type, locked.Num, quench.ReduceYuanBao));
         GameHarness.FramesUntil(() => Dump(View + "/attrObj/attribute2").Contains("攻击:7"));
@@ -123,10 +123,10 @@ public class EquipmentTests
         // The first refine rolls an attack; the stones are then gone, which the next answer recounts.
         GameHarness.Touch("click UIRefiningPanel(Clone)/root/event/btn_refine");
         GameHarness.FramesUntil(() => Dump(Stone).Contains(">3</color>/1"));
-        GameHarness.Receive(10003, new BagV2.ResBagChange { RemovedIdList = { 509 } });
+        GameHarness.Receive((int)BagV2.MessageId.ResBagChange, new BagV2.ResBagChange { RemovedIdList = { 509 } });
         BagV2.BagItemInfo rolled = new BagV2.BagItemInfo { Lid = 504, ItemId = 2000301, Count = 1, BagIndex = 3 };
         rolled.RateAttribute.Add(new BagV2.ItemAttribute { Type = 5, Num = 4 });
-        GameHarness.Receive(13030, rolled);
+        GameHarness.Receive((int)EMServerEventID.ResRefinEquipMessage, rolled);
         Assert.Contains(">0</color>/1", Dump(Stone));
 
         // Auto-buy pays 4 of the 500 ingots for the stone: the refine (its roll not kept) goes out with ReduceYuanBao.
@@ -135,7 +135,7 @@ public class EquipmentTests
         GameHarness.FramesUntil(() => Touches.Dump().Contains("UIPublicTipsPanel"));
         GameHarness.Touch("click UIPublicTipsPanel(Clone)/root/BG/menuObj/btn1");
         GameHarness.FramesUntil(() => server.Log.Count(line => line.StartsWith("recv 13029 ")) == 2);
-        EquipV2.ReqRefinEquipInfo refine = GameHarness.Received(server, 13029, EquipV2.ReqRefinEquipInfo.Parser);
+        EquipV2.ReqRefinEquipInfo refine = GameHarness.Received(server, (int)EMServerEventID.ReqRefinEquipMessage, EquipV2.ReqRefinEquipInfo.Parser);
         Assert.Equal((504, 1), (refine.Id, refine.ReduceYuanBao));
     }
 
@@ -157,7 +157,7 @@ public class EquipmentTests
         Assert.Contains("value \"<color=#D93824>1</color>/40\"", view);
 
         GameHarness.Touch("click UIRemodelingPanel(Clone)/root/event/btnRefine");
-        Assert.Equal(505, GameHarness.Received(server, 13044, EquipV2.ReqRemodelingEquipInfo.Parser).Id);
+        Assert.Equal(505, GameHarness.Received(server, (int)EMServerEventID.ReqRemodelingEquipMessage, EquipV2.ReqRemodelingEquipInfo.Parser).Id);
         GameHarness.FramesUntil(() => Dump(View + "/attrObj/attribute2").Contains("坚守符文"));
         GameHarness.Touch("click UIRemodelingPanel(Clone)/root/event/btnSave");
         GameHarness.FramesUntil(() => Dump(View + "/equipObj").Contains("坚守符文"));
@@ -181,7 +181,7 @@ public class EquipmentTests
         GameHarness.Touch("click UISacrificePanel(Clone)/root/highLevelBtn");
         GameHarness.FramesUntil(() => Dump("UIRoot/UISacrificePanel(Clone)/root/attributesFrame/curAttribute2").Contains("(18)"));
         GameHarness.Touch("click UISacrificePanel(Clone)/root/event/btn_save");
-        EquipV2.ReqSaveEquipSacrifice save = GameHarness.Received(server, 13034, EquipV2.ReqSaveEquipSacrifice.Parser);
+        EquipV2.ReqSaveEquipSacrifice save = GameHarness.Received(server, (int)EMServerEventID.ReqSaveEquipSacrificeMessage, EquipV2.ReqSaveEquipSacrifice.Parser);
         Assert.Equal(new[] { (5, 2), (1, 18) }, save.Item.RateHighAttribute.Select(a => (a.Type, a.Num)).ToArray());
     }
 
@@ -208,7 +208,7 @@ public class EquipmentTests
         GameHarness.Touch("toggle tg_Role on");
         GameHarness.Frames(2);
         GameHarness.Touch("click btnEquipBooks");
-        GameHarness.Received(server, 38001);
+        GameHarness.Received(server, (int)EMServerEventID.ReqGetEquipBooksMessage);
         const string Books = "UIRoot/UIEquipBooksPanel(Clone)/root/view";
         GameHarness.FramesUntil(() => Dump(Books).Contains("图鉴积分:10"));
         string books = Dump(Books);
@@ -242,7 +242,7 @@ public class EquipmentTests
         OpenTips(server, "UIItem_0");
         Assert.Contains("Text \"分  解\"", Dump(Tips + "/root/BG/menuObj/btnRight"));
         GameHarness.Touch("click UIEquipTipsPanel(Clone)/root/BG/menuObj/btnRight");
-        BagV2.ResolveInfo resolve = GameHarness.Received(server, 10095, BagV2.ResolveInfo.Parser);
+        BagV2.ResolveInfo resolve = GameHarness.Received(server, (int)EMServerEventID.ReqResolveItemMessage, BagV2.ResolveInfo.Parser);
         Assert.Equal((501, 1), (resolve.ItemId, resolve.Count));
         GameHarness.FramesUntil(() => Dump("UIRoot/UIBagPanel(Clone)/root/view/bagItemObj/menuObj").Contains("gridCount \"8/40\""));
     }
@@ -278,7 +278,7 @@ public class EquipmentTests
         GameHarness.Touch("click btnAddGrid");
         GameHarness.FramesUntil(() => Touches.Dump().Contains("背包容量上限(40/90)"));
         GameHarness.Touch("click UIBagAddGridPanel(Clone)/root/BG/GameObject/btnIngot");
-        Assert.Equal(2, GameHarness.Received(server, 10006, BagV2.AddBagGridRequest.Parser).Type);
+        Assert.Equal(2, GameHarness.Received(server, (int)EMServerEventID.ReqAddEquipMaxCountMessage, BagV2.AddBagGridRequest.Parser).Type);
         GameHarness.FramesUntil(() => Dump(Bag).Contains("gridCount \"9/50\""));
         Assert.Contains("背包容量上限(50/90)", Touches.Dump());
     }

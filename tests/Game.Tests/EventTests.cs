@@ -102,7 +102,7 @@ public class EventTests
             {
                 page.PitInfo.Add(new MineV2.PitInfo { Pitid = i, State = 1 });
             }
-            GameHarness.Receive(131002, page);
+            GameHarness.Receive((int)EMServerEventID.ResMultiMineInfoMessage, page);
         }
         Assert.Contains("\"0004\"", Dump(Pits + "/kuangkengItem3"));
         Assert.DoesNotContain("kuangkengItem4", Dump(Pits));
@@ -114,13 +114,13 @@ public class EventTests
         using var server = GameHarness.EnterGame();
         CountV2.ResCountData kills = new CountV2.ResCountData();
         kills.CountList.Add(new CountV2.CountInfo { CountType = 307, Key = 30001, CountNum = 1 });
-        GameHarness.Receive(21001, kills);
+        GameHarness.Receive((int)EMServerEventID.ResCountDataMessage, kills);
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 1200);
         GameHarness.Touch("click bt_Trusteeship");
         GameHarness.FramesUntil(() => UI.GetPanel<UIEscrowAssistantPanel>() != null);
 
         GameHarness.Touch("toggle killBoss/Scroll View/Viewport/Content/0/checkToggle on");
-        Assert.Equal(new long[] { 3000110 }, GameHarness.Received(server, 8039, RoleV2.SaveRoleSettingsMsg.Parser).RoleSettings);   // 白野猪 on, fight kill
+        Assert.Equal(new long[] { 3000110 }, GameHarness.Received(server, (int)EMServerEventID.ReqSaveRoleSettingsMessage, RoleV2.SaveRoleSettingsMsg.Parser).RoleSettings);   // 白野猪 on, fight kill
     }
 
     [Fact]
@@ -136,13 +136,13 @@ public class EventTests
         GameHarness.EnterGame(server);
         CountV2.ResCountData kills = new CountV2.ResCountData();
         kills.CountList.Add(new CountV2.CountInfo { CountType = 307, Key = 30001, CountNum = 1 });
-        GameHarness.Receive(21001, kills);
+        GameHarness.Receive((int)EMServerEventID.ResCountDataMessage, kills);
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 1200);
         GameHarness.Touch("click bt_Trusteeship");
         GameHarness.FramesUntil(() => UI.GetPanel<UIEscrowAssistantPanel>() != null);
 
         GameHarness.Touch("toggle killBoss/Scroll View/Viewport/Content/0/checkToggle on");
-        Assert.Equal(new long[] { 3000110 }, GameHarness.Received(server, 8039, RoleV2.SaveRoleSettingsMsg.Parser).RoleSettings);   // 白野猪 on, fight kill
+        Assert.Equal(new long[] { 3000110 }, GameHarness.Received(server, (int)EMServerEventID.ReqSaveRoleSettingsMessage, RoleV2.SaveRoleSettingsMsg.Parser).RoleSettings);   // 白野猪 on, fight kill
     }
 
     // A death
@@ -152,7 +152,7 @@ public class EventTests
     {
         using var server = GameHarness.EnterGame();
         GameHarness.FramesUntil(() => Touches.Dump().Contains("MainPlayer(Clone)"));
-        GameHarness.Receive(67049, new MapV2.ResObjectDeadTime { Id = 10001 });
+        GameHarness.Receive((int)EMServerEventID.ResObjectDeadTimeMessage, new MapV2.ResObjectDeadTime { Id = 10001 });
         Assert.Contains("侠客</color>力战不支", Dump("UIRoot/UIMainPanel(Clone)/Root/Message/bg/ScrollView_WarReport"));
     }
 

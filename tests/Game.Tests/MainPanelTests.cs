@@ -72,7 +72,7 @@ public class MainPanelTests
         GameHarness.Frames(1);
         Assert.NotNull(UI.GetPanel<UISliderPanel>());
 
-        Assert.Contains("\"DuplicateId\":2001", GameHarness.Received(server, 71002));
+        Assert.Contains("\"DuplicateId\":2001", GameHarness.Received(server, (int)EMServerEventID.ReqEnterDuplicateMessage));
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.MapID == 2001);
         Assert.Null(UI.GetPanel<UISliderPanel>());
         // The grid is redrawn around the map entered.
@@ -142,7 +142,7 @@ public class MainPanelTests
 
         GameHarness.Touch("type UIGMCommandPanel(Clone)/root/view/if_gm @level 30");
         GameHarness.Touch("click UIGMCommandPanel(Clone)/root/event/btn_excute");
-        Assert.Contains("\"Command\":\"@level 30\"", GameHarness.Received(server, 6001));
+        Assert.Contains("\"Command\":\"@level 30\"", GameHarness.Received(server, (int)EMServerEventID.ReqGMMessage));
         GameHarness.FramesUntil(() => Touches.Dump().Contains("@level 30\""));
         Directory.Delete(web, true);
     }
@@ -196,7 +196,7 @@ public class MainPanelTests
         GameHarness.Touch("click " + Content + "/Item");
         GameHarness.FramesUntil(() => UI.GetPanel<UIMailInfoPanel>() != null);
         GameHarness.Touch("click UIMailInfoPanel(Clone)/root/BG/contentBg/btnGetAll");
-        Assert.Equal(1, Assert.Single(GameHarness.Received(server, 36005, MailV2.MailIdMsg.Parser).MailIds));
+        Assert.Equal(1, Assert.Single(GameHarness.Received(server, (int)EMServerEventID.ReqGetMailItemMessage, MailV2.MailIdMsg.Parser).MailIds));
         // The claim is answered after the deletion asked for none.
         GameHarness.FramesUntil(() => Dump("UIRoot/UIMailInfoPanel(Clone)/root/BG/contentBg").Contains("hasGet"));
         Assert.Contains("title \"欢迎\"", Dump(Content));

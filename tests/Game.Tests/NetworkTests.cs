@@ -24,7 +24,7 @@ public class NetworkTests
         IMessage received = null;
         Action<IMessage, object> onConnect = (msg, data) => connected = true;
         Action<IMessage, object> onReceive = (msg, data) => received = msg;
-        handler.AddMessageParser(257, null, onConnect);
+        handler.AddMessageParser((int)EMServerEventID.Connect, null, onConnect);
         handler.AddMessageParser(id, UseItemRequest.Parser, onReceive);
         TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
@@ -55,7 +55,7 @@ public class NetworkTests
         finally
         {
             CNetwork.Instance.CloseNetwork();
-            handler.RemoveMessageParser(257, onConnect);
+            handler.RemoveMessageParser((int)EMServerEventID.Connect, onConnect);
             handler.RemoveMessageParser(id, onReceive);
             listener.Stop();
         }
@@ -68,8 +68,8 @@ public class NetworkTests
         CNetMessageHandler handler = Singleton<CNetMessageHandler>.Instance;
         bool connected = false;
         byte[] reason = null;
-        handler.AddMessageParser(257, null, (msg, data) => connected = true);
-        handler.AddMessageParser(258, null, (msg, data) => reason = (byte[])data);
+        handler.AddMessageParser((int)EMServerEventID.Connect, null, (msg, data) => connected = true);
+        handler.AddMessageParser((int)EMServerEventID.ConnectFailed, null, (msg, data) => reason = (byte[])data);
         TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
         int port = ((IPEndPoint)listener.LocalEndpoint).Port;

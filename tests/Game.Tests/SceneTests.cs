@@ -50,20 +50,20 @@ public class SceneTests
         int mapId = (int)Singleton<MapTableManager>.Instance.dic.Keys.First();
         uint petMid = Singleton<MonsterTableManager>.Instance.dic.Keys.First();
 
-        Receive(8002, new RoleV2.ResPlayerBasicInfo { RoleId = RoleId, Name = "hero", Level = 10, Hp = 500, MaxHp = 500, Mp = 80, MaxMp = 80, MapId = mapId, X = 2, Y = 2 });
-        Receive(67018, new ResTryEnterMap { Mid = mapId, Line = 1 });
+        Receive((int)EMServerEventID.ResPlayerBasicInfoMessage, new RoleV2.ResPlayerBasicInfo { RoleId = RoleId, Name = "hero", Level = 10, Hp = 500, MaxHp = 500, Mp = 80, MaxMp = 80, MapId = mapId, X = 2, Y = 2 });
+        Receive((int)EMServerEventID.ResTryEnterMapMessage, new ResTryEnterMap { Mid = mapId, Line = 1 });
         if (changeLine != 0)
         {
             Frames(1);
-            Receive(67010, new ResPlayerChangeMap { Mid = mapId, Line = changeLine, X = 2, Y = 2 });
+            Receive((int)EMServerEventID.ResPlayerChangeMapMessage, new ResPlayerChangeMap { Mid = mapId, Line = changeLine, X = 2, Y = 2 });
         }
         Frames(5);
-        Receive(67009, new ResPlayerEnterMap { Lid = RoleId, Hp = 500, Mp = 80, X = 2, Y = 2 });
+        Receive((int)EMServerEventID.ResPlayerEnterMapMessage, new ResPlayerEnterMap { Lid = RoleId, Hp = 500, Mp = 80, X = 2, Y = 2 });
         ResUpdateView view = new ResUpdateView();
         view.AddPlayers.Add(new RoundPlayerInfo { Lid = PlayerId, Name = "other", Career = 2, Hp = 300, MaxHp = 400, X = 3, Y = 1 });
         view.AddMonsters.Add(new RoundMonsterInfo { Lid = MonsterId, Name = "wolf", Mid = 7, Level = 5, Hp = 90, MaxHp = 100, X = 4, Y = 2 });
         view.AddPets.Add(new RoundPetInfo { Lid = PetId, Mid = (int)petMid, Hp = 60, MaxHp = 60, X = 1, Y = 3 });
-        Receive(67001, view);
+        Receive((int)EMServerEventID.ResUpdateViewMessage, view);
         Frames(3);
         return petMid;
     }
@@ -87,7 +87,7 @@ public class SceneTests
         }
         Assert.Equal(Utility.GetBodyRootPosition(4, 2), monster.BodyRootTrans.localPosition);
 
-        Receive(68002, new MoveV2.ResMove { Lid = MonsterId, X = 5, Y = 3 });
+        Receive((int)EMServerEventID.ResMoveMessage, new MoveV2.ResMove { Lid = MonsterId, X = 5, Y = 3 });
         Frames(3);
 
         Assert.Equal((5, 3), (monster.PositionX, monster.PositionY));
@@ -113,7 +113,7 @@ public class SceneTests
 
         ResFightResult fight = new ResFightResult { AttackerId = MonsterId, TargetId = RoleId, SkillId = 1 };
         fight.HurtList.Add(new HurtTarget { TargetId = RoleId, Hp = 0, ShowHurt = 500, EffectType = 1 });
-        Receive(69002, fight);
+        Receive((int)EMServerEventID.ResFightResultMessage, fight);
         Frames(1);
 
         Assert.Equal(EMAvatarState.Attack, StateOf(monster));
@@ -122,13 +122,13 @@ public class SceneTests
         Frames(10);
         Assert.Equal(EMAvatarState.Idle, StateOf(monster));
 
-        Receive(67049, new ResObjectDeadTime { Id = RoleId });
+        Receive((int)EMServerEventID.ResObjectDeadTimeMessage, new ResObjectDeadTime { Id = RoleId });
         Frames(3);
 
         Assert.Equal(EMAvatarState.Dead, StateOf(Scene.Character));
         Assert.NotNull(CSingletonBase<UIManager>.Instance.GetPanel<UIDeadPanel>());
 
-        Receive(67014, new ResRelive { Lid = RoleId, Hp = 500, Mp = 80 });
+        Receive((int)EMServerEventID.ResReliveMessage, new ResRelive { Lid = RoleId, Hp = 500, Mp = 80 });
         Frames(2);
 
         Assert.Equal((500L, 80L), (Scene.Character.HP, Scene.Character.MP));

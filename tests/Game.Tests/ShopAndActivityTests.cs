@@ -34,7 +34,7 @@ public class ShopAndActivityTests : IDisposable
     {
         GameHarness.StartToLogin();
         server.Connect();
-        GameHarness.Receive(8002, new RoleV2.ResPlayerBasicInfo { RoleId = 10001, Name = "hero", Level = 10, Career = 1, Sex = 1, Hp = 100, MaxHp = 100 });
+        GameHarness.Receive((int)EMServerEventID.ResPlayerBasicInfoMessage, new RoleV2.ResPlayerBasicInfo { RoleId = 10001, Name = "hero", Level = 10, Career = 1, Sex = 1, Hp = 100, MaxHp = 100 });
         BagV2.ResBagInfo bag = new BagV2.ResBagInfo { EmptyGridCount = 20, MaxGridCount = 20 };
         foreach (var coin in coins)
         {
@@ -95,8 +95,8 @@ public class ShopAndActivityTests : IDisposable
         GameHarness.Frames(2);
         server.Sent((int)ERechargeProtocol.SendRechargeInfo_C2S);
         // The answer, and the same again (the server sends it on every change): each redraws the packs.
-        GameHarness.Receive(39002, new RechargeV2.ResSendRechargeInfo());
-        GameHarness.Receive(39002, new RechargeV2.ResSendRechargeInfo());
+        GameHarness.Receive((int)EMServerEventID.ResSendRechargeInfoMessage, new RechargeV2.ResSendRechargeInfo());
+        GameHarness.Receive((int)EMServerEventID.ResSendRechargeInfoMessage, new RechargeV2.ResSendRechargeInfo());
         GameHarness.Frames(2);
 
         const string Content = "UIRechargePanel(Clone)/Root/view/rechargeView/Scroll View/Viewport/Content";
@@ -125,8 +125,8 @@ public class ShopAndActivityTests : IDisposable
         GameHarness.Touch("click btn_Recharge");
         GameHarness.Received(game, (int)ERechargeProtocol.SendRechargeInfo_C2S);
         // A recharge made, its first-recharge reward not yet claimed; the server tells it again on every change.
-        GameHarness.Receive(39002, new RechargeV2.ResSendRechargeInfo { TotalRechargeCount = 60 });
-        GameHarness.Receive(39002, new RechargeV2.ResSendRechargeInfo { TotalRechargeCount = 60 });
+        GameHarness.Receive((int)EMServerEventID.ResSendRechargeInfoMessage, new RechargeV2.ResSendRechargeInfo { TotalRechargeCount = 60 });
+        GameHarness.Receive((int)EMServerEventID.ResSendRechargeInfoMessage, new RechargeV2.ResSendRechargeInfo { TotalRechargeCount = 60 });
         GameHarness.Touch("click firstRecharge/btn_getreward");
         GameHarness.Touch("toggle toggle_privilege on");
         Billing billing = new Billing();
@@ -155,7 +155,7 @@ public class ShopAndActivityTests : IDisposable
         // A holder of the kind-3 card (托管助手) is not asked.
         VipV2.ResCardInfo cards = new VipV2.ResCardInfo();
         cards.CardList.Add(new VipV2.CardInfo { Kind = 3 });
-        GameHarness.Receive(28013, cards);
+        GameHarness.Receive((int)EMServerEventID.ResMonthCardInfoMessage, cards);
         Click("UIOfflineBenefitsPanel(Clone)/root/menuGrid/singleGet");
         Assert.Null(Manager.GetPanel<UIPrivilegeTipsPanel>());
     }
@@ -186,14 +186,14 @@ public class ShopAndActivityTests : IDisposable
         GameHarness.Frames(2);
         server.Sent((int)WelfareV2.MessageId.ReqSignInfo);
 
-        GameHarness.Receive(27002, new WelfareV2.ResSignInfo { Days = 3, RewardGet = 2 });
+        GameHarness.Receive((int)EMServerEventID.ResSignInfoMessage, new WelfareV2.ResSignInfo { Days = 3, RewardGet = 2 });
         GameHarness.Frames(2);
         string panel = Touches.Dump("UIRoot/UISignInPanel(Clone)");
         Assert.Contains("\"第3天\"", panel);
         Assert.Contains("金创药x3", panel);
         Assert.Contains("btn_sign [button disabled]", panel);
 
-        GameHarness.Receive(27002, new WelfareV2.ResSignInfo { Days = 3, RewardGet = 0 });
+        GameHarness.Receive((int)EMServerEventID.ResSignInfoMessage, new WelfareV2.ResSignInfo { Days = 3, RewardGet = 0 });
         GameHarness.Frames(2);
         panel = Touches.Dump("UIRoot/UISignInPanel(Clone)");
         Assert.Contains("金创药x4", panel);
@@ -208,14 +208,14 @@ public class ShopAndActivityTests : IDisposable
         EnterGame();
         UIArenaPanel.CreatePanel();
         GameHarness.Frames(2);
-        server.Sent(37001);
+        server.Sent((int)EMServerEventID.ReqArenaInfoMessage);
         Assert.Equal(37, server.Sent((int)StoreV2.MessageId.ReqOpenStoreById, StoreV2.ReqOpenStoreById.Parser).StoreClassId);
         StoreV2.ResOpenStoreById orders = new StoreV2.ResOpenStoreById { StoreClassId = 37 };
         orders.StoreInfo.Add(new StoreV2.StoreInfo { StoreId = 3801001 });
         GameHarness.Receive((int)EMServerEventID.ResOpenStoreByIdMessage, orders);
         ArenaV2.ResArenaInfo info = new ArenaV2.ResArenaInfo { NowRank = 5, ArenaIntegral = 1200, ArenaNum = 0, ArenaChallengedNum = 3 };
         info.ArenaDataList.Add(new ArenaV2.ArenaDataInfo { Name = "rival", Career = 2, Level = 12, Rank = 4, ArenaIntegral = 1300, FightPower = 5000 });
-        GameHarness.Receive(37002, info);
+        GameHarness.Receive((int)EMServerEventID.ResArenaInfoMessage, info);
         GameHarness.Frames(2);
 
         string panel = Touches.Dump("UIRoot/UIArenaPanel(Clone)");
@@ -233,10 +233,10 @@ public class ShopAndActivityTests : IDisposable
         GameHarness.Receive((int)BagV2.MessageId.ResBagInfo, bag);
         GameHarness.Frames(2);
         Assert.Equal("", Click("UIArenaPanel(Clone)/root/view/challenge/list/Item/btn"));
-        Assert.Equal(4, server.Sent(37003, ArenaV2.ReqChallengeOther.Parser).TargetRank);
+        Assert.Equal(4, server.Sent((int)EMServerEventID.ReqChallengeOtherMessage, ArenaV2.ReqChallengeOther.Parser).TargetRank);
 
         Assert.Equal("", Click("UIArenaPanel(Clone)/root/view/challenge/btn_rank"));
-        Assert.Equal((int)RankType.FIGHT_POWER_ALL, server.Sent(26001, RankV2.ReqLookRank.Parser).RankId);
+        Assert.Equal((int)RankType.FIGHT_POWER_ALL, server.Sent((int)EMServerEventID.ReqLookRankMessage, RankV2.ReqLookRank.Parser).RankId);
         Assert.NotNull(Manager.GetPanel<UIRankPanel>());
         // The first three ranks fill their own rows, the fourth on the list below them.
         RankV2.ResLookRank rank = new RankV2.ResLookRank { Ranking = 5 };
@@ -244,7 +244,7 @@ public class ShopAndActivityTests : IDisposable
         {
             rank.RoleRankDataInfos.Add(new RankV2.RoleRankDataInfo { RoleRankInfo = new RankV2.RoleRankInfo { Name = name } });
         }
-        GameHarness.Receive(26002, rank);
+        GameHarness.Receive((int)EMServerEventID.ResLookRankMessage, rank);
         const string List = "UIRankInfoPanel(Clone)/root/BG/Scroll View/Viewport/Content/";
         Assert.Contains("\"甲\"", Touches.Dump(List + "temp0"));
         Assert.Contains("\"丙\"", Touches.Dump(List + "temp2"));
@@ -259,13 +259,13 @@ public class ShopAndActivityTests : IDisposable
         UIRankPanel.CreatePanelSelectChildPanel(0);
         GameHarness.Frames(2);
         // The hub's own request first, then the first tab's.
-        server.Sent(26001);
-        Assert.Equal((int)RankType.FIGHT_POWER_ZHANSHI, server.Sent(26001, RankV2.ReqLookRank.Parser).RankId);
+        server.Sent((int)EMServerEventID.ReqLookRankMessage);
+        Assert.Equal((int)RankType.FIGHT_POWER_ZHANSHI, server.Sent((int)EMServerEventID.ReqLookRankMessage, RankV2.ReqLookRank.Parser).RankId);
 
         const string Tabs = "UIRankInfoPanel(Clone)/root/BG/tabGrid/";
         GameHarness.Touch("toggle " + Tabs + "Item1 on");
-        Assert.Equal((int)RankType.FIGHT_POWER_FASHI, server.Sent(26001, RankV2.ReqLookRank.Parser).RankId);
+        Assert.Equal((int)RankType.FIGHT_POWER_FASHI, server.Sent((int)EMServerEventID.ReqLookRankMessage, RankV2.ReqLookRank.Parser).RankId);
         GameHarness.Touch("toggle " + Tabs + "Item on");
-        Assert.Equal((int)RankType.FIGHT_POWER_ZHANSHI, server.Sent(26001, RankV2.ReqLookRank.Parser).RankId);
+        Assert.Equal((int)RankType.FIGHT_POWER_ZHANSHI, server.Sent((int)EMServerEventID.ReqLookRankMessage, RankV2.ReqLookRank.Parser).RankId);
     }
 }

@@ -78,7 +78,7 @@ public class StartTests
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character != null);
 
         // The server's disconnect closes every panel below the top layer before its tip is answered.
-        server.Send(1017, new DisconnectResponse { Reason = 2 });
+        server.Send((int)EMServerEventID.ResDisconnectMessage, new DisconnectResponse { Reason = 2 });
         GameHarness.FramesUntil(() => Touches.Dump().Contains("当前账号在其他设备登录"));
         Assert.Null(ui.GetPanel<UISettingPanel>());
         Assert.Null(ui.GetPanel<UIMainPanel>());

@@ -50,7 +50,7 @@ public class UIFrameworkTests
         using var server = GameHarness.EnterGame();
         GameHarness.FramesUntil(() => Touches.Dump().Contains("MainPlayer(Clone)"));
 
-        GameHarness.Receive(70002, new FightV2.BufferInfo { RoleId = 10001, BufferConfigId = 101 });
+        GameHarness.Receive((int)EMServerEventID.ResAddBufferMessage, new FightV2.BufferInfo { RoleId = 10001, BufferConfigId = 101 });
         Assert.Contains("Item", Touches.Dump("MainPlayer(Clone)/bufflist"));
     }
 

@@ -26,13 +26,13 @@ public class ViewTests
         // The panel's "EnterMineMap" clip has to report back before a layer click is taken.
         GameHarness.Frames(20);
         GameHarness.Touch("click layer_second/btn_down");
-        GameHarness.Received(server, 131001);
+        GameHarness.Received(server, (int)EMServerEventID.ReqMultiMineInfoMessage);
         Assert.Contains("Text \"1层/3层\"", Dump("UIMinePanel(Clone)/mask/mineRoot/title"));
         const string Pits = "UIMinePanel(Clone)/mask/mineRoot/tielianMask/window/kuangkengLS/Viewport/Content";
         GameHarness.FramesUntil(() => Dump(Pits + "/kuangkengItem1").Contains("ID \"0002\""));
         Assert.Contains("powerText", Dump(Pits + "/kuangkengItem0"));
 
-        GameHarness.Receive(131002, new MineV2.ResMultiMineInfo { PitInfo = { new MineV2.PitInfo { State = 3, RoleCarrer = 2, WristStrengthValue = 500 } } });
+        GameHarness.Receive((int)EMServerEventID.ResMultiMineInfoMessage, new MineV2.ResMultiMineInfo { PitInfo = { new MineV2.PitInfo { State = 3, RoleCarrer = 2, WristStrengthValue = 500 } } });
         Assert.Contains("Text \"500/1000\"", Dump(Pits + "/kuangkengItem0/info/powerInfo/powerText"));
         // Layer 1's pits consume one stamina a second.
         GameHarness.Frames(45);
@@ -54,7 +54,7 @@ public class ViewTests
         Assert.Contains("value \"木剑、青铜剑、装备精华、背包扩展石\"", tips);
         GameHarness.FramesUntil(() => CSingletonBase<CSceneManager>.Instance.Character.FightValue == 1200);
         GameHarness.Touch("click UIMapInfoTipsPanel(Clone)/root/BG/deliverBtns/btnTongqianTP");
-        Assert.Contains("\"DeliverId\":1", GameHarness.Received(server, 72001));
+        Assert.Contains("\"DeliverId\":1", GameHarness.Received(server, (int)EMServerEventID.ReqDeliverByConfigMessage));
         // The answer (67010) closes the tips and puts the map grid and the NPCs on the new map.
         GameHarness.FramesUntil(() => Dump("UIRoot/UIMainPanel(Clone)/Root/Map/MapGrid/bt_map11").Contains("Text \"猪洞\""));
         Assert.Equal(2001, CSingletonBase<CSceneManager>.Instance.Character.MapID);
@@ -73,7 +73,7 @@ public class ViewTests
         GameHarness.FramesUntil(() => Dump(Rows).Contains("name \"普通装备:  1\""));
         Assert.Contains("name \"史诗装备:  2\"", Dump(Rows));
         GameHarness.Touch("click " + Rows + "/quality1/bg");
-        GameHarness.Received(server, 10007);
+        GameHarness.Received(server, (int)EMServerEventID.ReqRecycleEquipmentMessage);
         GameHarness.FramesUntil(() => Dump(Rows).Contains("name \"普通装备:  0\""));
     }
 
@@ -99,7 +99,7 @@ public class ViewTests
         GameHarness.Touch("click highlevelSelect");
         GameHarness.Touch("click equipList/Scroll View/Viewport/Content/Item");
         GameHarness.Touch("click UISacrificePanel(Clone)/root/normalBtn");
-        GameHarness.Received(server, 13032);
+        GameHarness.Received(server, (int)EMServerEventID.ReqEquipSacrificeMessage);
         GameHarness.FramesUntil(() => Dump(Event).Contains("btn_save [button]"));
         Assert.Contains("btn_giveup [button]", Dump(Event));
         Assert.Contains("btn_no [button]", Dump(Event));
