@@ -118,12 +118,13 @@ public class CEventHandlerMgr
         {
             return;
         }
-        // The dispatcher-wide removal runs only when this instance had at least one pair with the
-        // ID.
+        // Only this instance's callbacks for the ID leave the shared dispatcher; other instances
+        // keep theirs, as their records say.
+        List<MessageCallbackPair> list = mCBPairList.FindAll(f => f.ID == eventID);
         int result = mCBPairList.RemoveAll(f => f.ID == eventID);
-        if (result > 0)
+        for (int i = 0; i < result; i++)
         {
-            mEventDispatcher.UnregisterMessage(eventID);
+            mEventDispatcher.UnregisterMessage(eventID, list[i].Callback);
         }
     }
 

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Events raised under one name and awaited under another: tasks and achievements,
+/// Events raised under one name and awaited under another: two listeners of one dispatcher, tasks and achievements,
 /// a closed panel and the escrow boss list, the log panel, a death;
 /// from the start against the server stand-in and its replies.txt.
 /// </summary>
@@ -17,6 +17,24 @@ public class EventTests
     static string Dump(string path) => Touches.Dump(path);
 
     static int Count(GameServer.Server server, int id) => server.Log.Count(line => line.StartsWith("recv " + id + " "));
+
+    // Two listeners of one dispatcher
+
+    [Fact]
+    public void DroppingItsOwnListenersOfAnId_LeavesAnotherListenerOfTheIdHearing()
+    {
+        const int id = (int)EMClientEventID.ResBagChangeMessage;
+        CEventHandlerMgr mine = new CEventHandlerMgr(CEventHandlerMgr.DispatchType.ClientEvent);
+        CEventHandlerMgr other = new CEventHandlerMgr(CEventHandlerMgr.DispatchType.ClientEvent);
+        int heardMine = 0, heardOther = 0;
+        mine.RegisterEvent(id, (e, data) => heardMine++);
+        other.RegisterEvent(id, (e, data) => heardOther++);
+
+        mine.UnregisterAllSameIDEvent(id);
+        mine.ProcessEvent(id);
+        other.UnregisterAllEvent();
+        Assert.Equal((0, 1), (heardMine, heardOther));
+    }
 
     // Tasks
 
