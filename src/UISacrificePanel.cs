@@ -820,6 +820,7 @@ public class UISacrificePanel : UIBase
         {
             if (isConfirm)
             {
+                ReqAbandonEquipSacrificeMessage();
                 Clear();
                 RefreshUI(originEquip);
             }

@@ -186,6 +186,25 @@ public class EquipmentTests
     }
 
     [Fact]
+    public void Sacrifice_GivingUpAResultTellsTheServer()
+    {
+        using var server = new GameServer.Server();
+        OpenTips(server, "UIItem_4");
+        GameHarness.Touch("click btnBuild");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIQuenchingPanel"));
+        GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/toggle2");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UISacrificePanel"));
+        GameHarness.Touch("click UISacrificePanel(Clone)/root/sacrificeFrame/highlevelSelect");
+        GameHarness.Touch("click equipList/Scroll View/Viewport/Content/Item");
+        GameHarness.Touch("click UISacrificePanel(Clone)/root/normalBtn");
+        GameHarness.FramesUntil(() => Dump("UIRoot/UISacrificePanel(Clone)/root/attributesFrame/curAttribute2").Contains("(18)"));
+        GameHarness.Touch("click UISacrificePanel(Clone)/root/event/btn_giveup");
+        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIPublicTipsPanel"));
+        GameHarness.Touch("click UIPublicTipsPanel(Clone)/root/BG/menuObj/btn1");
+        GameHarness.Received(server, (int)EMServerEventID.ReqAbandonEquipSacrificeMessage);
+    }
+
+    [Fact]
     public void TheIronsmithShowsTheServersForgeList_ForgesTheChosenPiece_AndItsAnswerSpendsTheEssenceShown()
     {
         using var server = GameHarness.EnterGame();
