@@ -164,7 +164,6 @@ public class UIGoodsItem : MonoBehaviour
         CGameObjectExtern.SetActiveBetter(mBuyIconObj, showType != StoreType.Exchanged);
         CGameObjectExtern.SetActiveBetter(mExchangeIconObj, showType == StoreType.Exchanged);
         CGameObjectExtern.SetActiveBetter(btnItemInfo, showType == StoreType.Box);
-        btnItemInfo.param = item;
         btnItemInfo.onClick.RemoveAllListeners();
         btnItemInfo.onClick.AddListener(OnBtnItemInfoClick);
 

@@ -678,6 +678,7 @@ public class UISacrificePanel : UIBase
             {
                 if (isConfirm == true)
                 {
+                    ReqAbandonEquipSacrificeMessage();
                     ClosePanel();
                 }
             });
@@ -694,6 +695,7 @@ public class UISacrificePanel : UIBase
             {
                 if (isConfirm == true)
                 {
+                    ReqAbandonEquipSacrificeMessage();
                     UIRefiningPanel.CreatePanel(originEquip);
                 }
             });
@@ -710,6 +712,7 @@ public class UISacrificePanel : UIBase
             {
                 if (isConfirm == true)
                 {
+                    ReqAbandonEquipSacrificeMessage();
                     UIQuenchingPanel.CreatePanel(originEquip);
                 }
             });
@@ -726,6 +729,7 @@ public class UISacrificePanel : UIBase
             {
                 if (isConfirm == true)
                 {
+                    ReqAbandonEquipSacrificeMessage();
                     UIRemodelingPanel.CreatePanel(originEquip);
                 }
             });

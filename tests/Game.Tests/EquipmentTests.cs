@@ -185,8 +185,10 @@ public class EquipmentTests
         Assert.Equal(new[] { (5, 2), (1, 18) }, save.Item.RateHighAttribute.Select(a => (a.Type, a.Num)).ToArray());
     }
 
-    [Fact]
-    public void Sacrifice_GivingUpAResultTellsTheServer()
+    [Theory]
+    [InlineData("UISacrificePanel(Clone)/root/event/btn_giveup")]
+    [InlineData("UISacrificePanel(Clone)/root/closebt")]
+    public void Sacrifice_GivingUpAResultTellsTheServer(string button)
     {
         using var server = new GameServer.Server();
         OpenTips(server, "UIItem_4");
@@ -198,7 +200,7 @@ public class EquipmentTests
         GameHarness.Touch("click equipList/Scroll View/Viewport/Content/Item");
         GameHarness.Touch("click UISacrificePanel(Clone)/root/normalBtn");
         GameHarness.FramesUntil(() => Dump("UIRoot/UISacrificePanel(Clone)/root/attributesFrame/curAttribute2").Contains("(18)"));
-        GameHarness.Touch("click UISacrificePanel(Clone)/root/event/btn_giveup");
+        GameHarness.Touch("click " + button);
         GameHarness.FramesUntil(() => Touches.Dump().Contains("UIPublicTipsPanel"));
         GameHarness.Touch("click UIPublicTipsPanel(Clone)/root/BG/menuObj/btn1");
         GameHarness.Received(server, (int)EMServerEventID.ReqAbandonEquipSacrificeMessage);

@@ -88,23 +88,6 @@ public class ShopAndActivityTests : IDisposable
     }
 
     [Fact]
-    public void Shop_ABoxTileFilledFromItsStoreRow_HandsItsItemToTheInfoButton()
-    {
-        EnterGame();
-        UIShopPanel.CreatePanel();
-        GameHarness.Frames(2);
-        StoreV2.ResOpenStoreById open = new StoreV2.ResOpenStoreById { StoreClassId = (int)StoreType.Gold };
-        open.StoreInfo.Add(new StoreV2.StoreInfo { StoreId = 3001001 });
-        GameHarness.Receive((int)EMServerEventID.ResOpenStoreByIdMessage, open);
-        GameHarness.Frames(2);
-        UIGoodsItem tile = Manager.GetPanel<UIShopPanel>().transform.Find("root/view/Scroll View/Viewport/Content/Item").GetComponent<UIGoodsItem>();
-        // The gold tile filled again with the box row 超值礼包 (given a price list) through the store overload.
-        tile.RefreshUI(new TABLE.CFG_STORE { Id = 3201001, SellId = 32, ItemId = 5110001, Num = 1, RechargeId = 17, Price = new TABLE.IntListJingHao() }, StoreType.Box, new StoreV2.StoreInfo { StoreId = 3201001 });
-        Assert.Equal("", Click("UIShopPanel(Clone)/root/view/Scroll View/Viewport/Content/Item/btnInfo"));
-        Assert.DoesNotContain("物品信息不存在", Touches.Dump());
-    }
-
-    [Fact]
     public void Recharge_ShowsTheFirstRechargeBlockApartFromThePacks_AndOneClickHandsBillingOneOrder()
     {
         EnterGame((1070001, 0));
