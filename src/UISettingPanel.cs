@@ -862,20 +862,19 @@ public class UISettingPanel : UIBase
             }
             icon.SetImage(_iconName);
             skillItemObjs[i].interactable = skillTab != null;
-            skillItemObjs[i].isOn = skillTab != null && mConfigInfo.GetSkillState((int)skillTab.Id);
             // The toggle carries the skill id, which OnSkillSelectChanged parses and
             // OnSkillLongPress casts back to uint; empty slots carry 0 and get no value-changed
             // listener.
             skillItemObjs[i].param = skillTab != null ? skillTab.Id : 0;
             skillItemObjs[i].onValueChangedWithParams.RemoveAllListeners();
+            skillItemObjs[i].OnLongPress.RemoveAllListeners();
+            skillItemObjs[i].isOn = skillTab != null && mConfigInfo.GetSkillState((int)skillTab.Id);
             if (skillTab != null)
             {
                 skillItemObjs[i].onValueChangedWithParams.AddListener(OnSkillSelectChanged);
             }
             if (skillTab != null)
             {
-                // OnLongPress is not cleared with RemoveAllListeners above, so each refresh of an
-                // occupied slot adds one more long-press listener to it.
                 skillItemObjs[i].OnLongPress.AddListener(OnSkillLongPress);
             }
         }

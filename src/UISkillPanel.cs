@@ -79,6 +79,10 @@ public class UISkillPanel : UIBase
     /// </summary>
     private RectTransform curSkillTipsParent = null;
 
+    // True while the list is lifted for the opened last row; the lift is taken back once that
+    // row closes, by its own button or by another row opening.
+    private bool lastRowLifted;
+
     public override UILayerEnum PanelLayer => UILayerEnum.Panel;
 
     /// <summary>
@@ -390,11 +394,13 @@ public class UISkillPanel : UIBase
         // The rebuild waits until end of frame so it runs after the expanded row has resized.
         StartCoroutine(ResetLayout(_SkillListGC.GetComponent<RectTransform>()));
 
-        if (lastSkillTabl != null && curShowSkillId == lastSkillTabl.Id)
+        bool lift = lastSkillTabl != null && curShowSkillId == lastSkillTabl.Id && _SkillInfoTipsTrans.gameObject.activeSelf;
+        if (lift != lastRowLifted)
         {
             //在点击列表的最后一项时，由于此时会有额外的向下偏移，故想保持下边显示完整须向上调整一段长度的高度
             RectTransform rect = _SkillListGC.GetComponentInParent<RectTransform>();
-            rect.offsetMax = new Vector2(rect.offsetMax.x, rect.offsetMax.y + 410f);
+            rect.offsetMax = new Vector2(rect.offsetMax.x, rect.offsetMax.y + (lift ? 410f : -410f));
+            lastRowLifted = lift;
         }
     }
 

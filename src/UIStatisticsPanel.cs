@@ -57,6 +57,19 @@ public class UIStatisticsPanel : UIBase
 
 	private void RefreshUI()
 	{
+		if (_Coin)
+		{
+			CGameObjectExtern.SetText(_Coin, StatisticsInstance.Instance.Statistics_Gold.ToString());
+		}
+		if (_Coin_Speed)
+		{
+			int speed = 0;
+			if (Utility.GetNowtimeStamp() != StatisticsInstance.Instance.StartTime)
+			{
+				speed = (int)(StatisticsInstance.Instance.Statistics_Gold / ((Utility.GetNowtimeStamp() - StatisticsInstance.Instance.StartTime) / 1000f));
+			}
+			CGameObjectExtern.SetText(_Coin_Speed, string.Format("{0}/秒",speed));
+		}
 		if (_Exp)
 		{
 			CGameObjectExtern.SetText(_Exp, StatisticsInstance.Instance.Statistics_Exp.ToString());

@@ -177,6 +177,26 @@ public class BagPanelTests : IDisposable
     }
 
     [Fact]
+    public void TheLastSkillsInfo_LiftsTheListOnlyWhileItIsOpen()
+    {
+        EnterGame();
+        UIBagPanel.CreatePanelSelectChildPanel(3);
+        GameHarness.Frames(3);
+        const string List = "UIRoot/UIBagPanel(Clone)/root/view/panelRoot/UISkillPanel(Clone)/root/Black/Scroll View/Viewport/Content";
+        RectTransform content = (RectTransform)Manager.GetPanel<UISkillPanel>().transform.Find("root/Black/Scroll View/Viewport/Content");
+        float top = content.offsetMax.y;
+
+        // Opening the last row lifts the list by its tips; closing it, or opening another row, takes the lift back.
+        Run("click " + List + "/Item1/btnInfo");
+        Assert.Equal(top + 410f, content.offsetMax.y);
+        Run("click " + List + "/Item1/btnInfo");
+        Assert.Equal(top, content.offsetMax.y);
+        Run("click " + List + "/Item1/btnInfo");
+        Run("click " + List + "/Item/btnInfo");
+        Assert.Equal(top, content.offsetMax.y);
+    }
+
+    [Fact]
     public void Compose_FromAnItemsTips_ListsItsRecipes_AndComposesTheChosenOne()
     {
         EnterGame();

@@ -30,6 +30,43 @@ public class MainPanelTests
     }
 
     [Fact]
+    public void ASkillSwitchedOnInTheSettings_StaysOn_WhenTheSkillListMovesItToAnotherSlot()
+    {
+        using var server = GameHarness.EnterGame();
+        const string Slots = "UIRoot/UISettingPanel(Clone)/root/view/Scroll View/Viewport/Content/skillSetting/skillBg";
+        GameHarness.Touch("click bt_Setting");
+        GameHarness.Frames(2);
+        GameHarness.Touch("toggle skillItemBg (1) on");   // 攻杀剑术
+
+        // The server's list without 基本剑术 moves 攻杀剑术 to the first slot.
+        SkillV2.ResSkill skills = new SkillV2.ResSkill();
+        skills.SkillList.Add(new SkillV2.SkillBean { SkillId = 9102, Level = 1 });
+        GameHarness.Receive((int)EMServerEventID.ResSkillMessage, skills);
+        GameHarness.Touch("click btnCancel");
+        GameHarness.Frames(2);
+        GameHarness.Touch("click bt_Setting");
+        GameHarness.Frames(2);
+        Assert.Contains("skillItemBg [toggle on]", Dump(Slots));
+    }
+
+    [Fact]
+    public void TheStatistics_ShowTheGoldOfTheRun_AndItsRate()
+    {
+        using var server = GameHarness.EnterGame();
+        Protocl_Bag bag = (Protocl_Bag)CSingletonBase<CProtoclManager>.Instance.GetProtoclByType(typeof(Protocl_Bag));
+        GameHarness.FramesUntil(() => bag.Gold == 100000 && CSingletonBase<CSceneManager>.Instance.Character.IsEnterMap);
+        GameHarness.Touch("click bt_Statistics");
+        GameHarness.Frames(2);
+
+        BagV2.ResBagChange gold = new BagV2.ResBagChange { Action = 31005 };
+        gold.CoinList.Add(new BagV2.CoinInfo { ItemId = 1080001, Count = 100500 });
+        GameHarness.Receive((int)BagV2.MessageId.ResBagChange, gold);
+        const string Info = "UIRoot/UIStatisticsPanel(Clone)/Root/view/infoContains/";
+        Assert.Contains("value \"500\"", Dump(Info + "coin"));
+        Assert.Contains("/秒", Dump(Info + "coin_speed"));
+    }
+
+    [Fact]
     public void TheMainPanel_ShowsTheRoleAndTheBossRowsOfTheTables_AndRedrawsTheFightValue()
     {
         using var server = GameHarness.EnterGame();
