@@ -214,8 +214,8 @@ public class UIShopPanel : UIBase
     #endregion
     #region Component Event
     /// <summary>
-    /// Events 511 and 611 both rebuild the shelf. These registrations are made in Init only, and no
-    /// matching unregister appears in OnDestroy.
+    /// Events 511 and 611 both rebuild the shelf. These registrations are made in Init only;
+    /// UIBase.OnDestroy removes them.
     /// </summary>
     protected void RegisterMessage()
     {
