@@ -165,15 +165,20 @@ public class EquipmentTests
         Assert.Contains("value \"<color=#D93824>2</color>/40\"", Dump(View));
     }
 
-    [Fact]
-    public void Sacrifice_AHighLevelSaveKeepsTheLockedAttributesOldBonus_AndTakesTheNewRollForTheRest()
+    static void OpenSacrifice(GameServer.Server server)
     {
-        using var server = new GameServer.Server();
         OpenTips(server, "UIItem_4");
         GameHarness.Touch("click btnBuild");
         GameHarness.FramesUntil(() => Touches.Dump().Contains("UIQuenchingPanel"));
         GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/toggle2");
         GameHarness.FramesUntil(() => Touches.Dump().Contains("UISacrificePanel"));
+    }
+
+    [Fact]
+    public void Sacrifice_AHighLevelSaveKeepsTheLockedAttributesOldBonus_AndTakesTheNewRollForTheRest()
+    {
+        using var server = new GameServer.Server();
+        OpenSacrifice(server);
         // The second ring is the offering; the attack bonus (2) is locked, the life bonus (10) is not.
         GameHarness.Touch("click UISacrificePanel(Clone)/root/sacrificeFrame/highlevelSelect");
         GameHarness.Touch("click equipList/Scroll View/Viewport/Content/Item");
@@ -191,11 +196,7 @@ public class EquipmentTests
     public void Sacrifice_GivingUpAResultTellsTheServer(string button)
     {
         using var server = new GameServer.Server();
-        OpenTips(server, "UIItem_4");
-        GameHarness.Touch("click btnBuild");
-        GameHarness.FramesUntil(() => Touches.Dump().Contains("UIQuenchingPanel"));
-        GameHarness.Touch("click UIQuenchingPanel(Clone)/root/event/toggle2");
-        GameHarness.FramesUntil(() => Touches.Dump().Contains("UISacrificePanel"));
+        OpenSacrifice(server);
         GameHarness.Touch("click UISacrificePanel(Clone)/root/sacrificeFrame/highlevelSelect");
         GameHarness.Touch("click equipList/Scroll View/Viewport/Content/Item");
         GameHarness.Touch("click UISacrificePanel(Clone)/root/normalBtn");
